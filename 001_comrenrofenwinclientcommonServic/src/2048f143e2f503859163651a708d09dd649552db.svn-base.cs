@@ -11,11 +11,11 @@ namespace com.renrofen.winclient.common.Services {
         /// handler twice makes it run twice per completion.
         /// </summary>
         public event addTrackerQueryFieldCompletedEventHandler addTrackerQueryFieldCompleted {
-            add { fh += value; }
+            add { addTrackerQueryFieldCompletedEvent += value; }
             // Removing a handler that was never added leaves the list unchanged and throws
             // nothing. If a handler was added twice, one removal takes out only its last
             // occurrence.
-            remove { fh -= value; }
+            remove { addTrackerQueryFieldCompletedEvent -= value; }
         }
 
         /// <summary>
@@ -24,18 +24,18 @@ namespace com.renrofen.winclient.common.Services {
         /// would deliver the wrong completion type to subscribers.
         /// </summary>
         public event getTrackersCompletedEventHandler getTrackersCompleted {
-            add { fi += value; }
-            remove { fi -= value; }
+            add { getTrackersCompletedEvent += value; }
+            remove { getTrackersCompletedEvent -= value; }
         }
         
         public event getTrackerArrayCompletedEventHandler getTrackerArrayCompleted {
-            add { fj += value; }
-            remove { fj -= value; }
+            add { getTrackerArrayCompletedEvent += value; }
+            remove { getTrackerArrayCompletedEvent -= value; }
         }
         
         public event getTrackerCompletedEventHandler getTrackerCompleted {
-            add { fk += value; }
-            remove { fk -= value; }
+            add { getTrackerCompletedEvent += value; }
+            remove { getTrackerCompletedEvent -= value; }
         }
         
         /// <summary>
@@ -43,58 +43,58 @@ namespace com.renrofen.winclient.common.Services {
         /// one call would receive results from the other.
         /// </summary>
         public event getTrackerFullCompletedEventHandler getTrackerFullCompleted {
-            add { fl += value; }
-            remove { fl -= value; }
+            add { getTrackerFullCompletedEvent += value; }
+            remove { getTrackerFullCompletedEvent -= value; }
         }
         
         public event deleteTrackerCompletedEventHandler deleteTrackerCompleted {
-            add { fm += value; }
-            remove { fm -= value; }
+            add { deleteTrackerCompletedEvent += value; }
+            remove { deleteTrackerCompletedEvent -= value; }
         }
         
         public event updateTrackerCompletedEventHandler updateTrackerCompleted {
-            add { fn += value; }
-            remove { fn -= value; }
+            add { updateTrackerCompletedEvent += value; }
+            remove { updateTrackerCompletedEvent -= value; }
         }
         
         public event addTrackerCompletedEventHandler addTrackerCompleted {
-            add { fo += value; }
-            remove { fo -= value; }
+            add { addTrackerCompletedEvent += value; }
+            remove { addTrackerCompletedEvent -= value; }
         }
         
         public event getTrackerTechniciansCompletedEventHandler getTrackerTechniciansCompleted {
-            add { fp += value; }
-            remove { fp -= value; }
+            add { getTrackerTechniciansCompletedEvent += value; }
+            remove { getTrackerTechniciansCompletedEvent -= value; }
         }
         
         public event getTrackerTimeCodesCompletedEventHandler getTrackerTimeCodesCompleted {
-            add { fq += value; }
-            remove { fq -= value; }
+            add { getTrackerTimeCodesCompletedEvent += value; }
+            remove { getTrackerTimeCodesCompletedEvent -= value; }
         }
         
         public event getTrackerTimeCodeArrayCompletedEventHandler getTrackerTimeCodeArrayCompleted {
-            add { fr += value; }
-            remove { fr -= value; }
+            add { getTrackerTimeCodeArrayCompletedEvent += value; }
+            remove { getTrackerTimeCodeArrayCompletedEvent -= value; }
         }
         
         public event getTrackerTimeCodeCompletedEventHandler getTrackerTimeCodeCompleted {
-            add { fs += value; }
-            remove { fs -= value; }
+            add { getTrackerTimeCodeCompletedEvent += value; }
+            remove { getTrackerTimeCodeCompletedEvent -= value; }
         }
         
         public event deleteTrackerTimeCodeCompletedEventHandler deleteTrackerTimeCodeCompleted {
-            add { ft += value; }
-            remove { ft -= value; }
+            add { deleteTrackerTimeCodeCompletedEvent += value; }
+            remove { deleteTrackerTimeCodeCompletedEvent -= value; }
         }
         
         public event updateTrackerTimeCodeCompletedEventHandler updateTrackerTimeCodeCompleted {
-            add { fu += value; }
-            remove { fu -= value; }
+            add { updateTrackerTimeCodeCompletedEvent += value; }
+            remove { updateTrackerTimeCodeCompletedEvent -= value; }
         }
         
         public event addTrackerTimeCodeCompletedEventHandler addTrackerTimeCodeCompleted {
-            add { fv += value; }
-            remove { fv -= value; }
+            add { addTrackerTimeCodeCompletedEvent += value; }
+            remove { addTrackerTimeCodeCompletedEvent -= value; }
         }
         
         /// <summary>
@@ -102,38 +102,38 @@ namespace com.renrofen.winclient.common.Services {
         /// events above.
         /// </summary>
         public event getCruisecontrolAssigneesCompletedEventHandler getCruisecontrolAssigneesCompleted {
-            add { fw += value; }
-            remove { fw -= value; }
+            add { getCruisecontrolAssigneesCompletedEvent += value; }
+            remove { getCruisecontrolAssigneesCompletedEvent -= value; }
         }
         
         public event addCruisecontrolAssigneeCompletedEventHandler addCruisecontrolAssigneeCompleted {
-            add { fx += value; }
-            remove { fx -= value; }
+            add { addCruisecontrolAssigneeCompletedEvent += value; }
+            remove { addCruisecontrolAssigneeCompletedEvent -= value; }
         }
         
         public event deleteCruisecontrolAssigneeCompletedEventHandler deleteCruisecontrolAssigneeCompleted {
-            add { fy += value; }
-            remove { fy -= value; }
+            add { deleteCruisecontrolAssigneeCompletedEvent += value; }
+            remove { deleteCruisecontrolAssigneeCompletedEvent -= value; }
         }
         
         public event getCruisecontrolBuildChangeUsersCompletedEventHandler getCruisecontrolBuildChangeUsersCompleted {
-            add { fz += value; }
-            remove { fz -= value; }
+            add { getCruisecontrolBuildChangeUsersCompletedEvent += value; }
+            remove { getCruisecontrolBuildChangeUsersCompletedEvent -= value; }
         }
         
         public event addCruisecontrolBuildChangeUserCompletedEventHandler addCruisecontrolBuildChangeUserCompleted {
-            add { ga += value; }
-            remove { ga -= value; }
+            add { addCruisecontrolBuildChangeUserCompletedEvent += value; }
+            remove { addCruisecontrolBuildChangeUserCompletedEvent -= value; }
         }
         
         public event deleteCruisecontrolBuildChangeUserCompletedEventHandler deleteCruisecontrolBuildChangeUserCompleted {
-            add { gb += value; }
-            remove { gb -= value; }
+            add { deleteCruisecontrolBuildChangeUserCompletedEvent += value; }
+            remove { deleteCruisecontrolBuildChangeUserCompletedEvent -= value; }
         }
         
         public event getCruisecontrolBuildsCompletedEventHandler getCruisecontrolBuildsCompleted {
-            add { gc += value; }
-            remove { gc -= value; }
+            add { getCruisecontrolBuildsCompletedEvent += value; }
+            remove { getCruisecontrolBuildsCompletedEvent -= value; }
         }
         
         /// <summary>
@@ -142,18 +142,18 @@ namespace com.renrofen.winclient.common.Services {
         /// other.
         /// </summary>
         public event getCruisecontrolBuildArrayCompletedEventHandler getCruisecontrolBuildArrayCompleted {
-            add { gd += value; }
-            remove { gd -= value; }
+            add { getCruisecontrolBuildArrayCompletedEvent += value; }
+            remove { getCruisecontrolBuildArrayCompletedEvent -= value; }
         }
         
         public event getCruisecontrolBuildCompletedEventHandler getCruisecontrolBuildCompleted {
-            add { ge += value; }
-            remove { ge -= value; }
+            add { getCruisecontrolBuildCompletedEvent += value; }
+            remove { getCruisecontrolBuildCompletedEvent -= value; }
         }
         
         public event deleteCruisecontrolBuildCompletedEventHandler deleteCruisecontrolBuildCompleted {
-            add { gf += value; }
-            remove { gf -= value; }
+            add { deleteCruisecontrolBuildCompletedEvent += value; }
+            remove { deleteCruisecontrolBuildCompletedEvent -= value; }
         }
     }
 }

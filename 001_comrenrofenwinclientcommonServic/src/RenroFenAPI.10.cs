@@ -9,27 +9,6 @@ namespace com.renrofen.winclient.common.Services {
     
     
     /// <remarks/>
-    [System.CodeDom.Compiler.GeneratedCodeAttribute("wsdl", "4.0.30319.1")]
-    [System.Diagnostics.DebuggerStepThroughAttribute()]
-    [System.ComponentModel.DesignerCategoryAttribute("code")]
-    [System.Web.Services.WebServiceBindingAttribute(Name="RenroFenAPIBinding", Namespace="http://soap.example")]
-    [System.Xml.Serialization.SoapIncludeAttribute(typeof(ProjectWithRole))]
-    [System.Xml.Serialization.SoapIncludeAttribute(typeof(FrsReleaseStatus))]
-    [System.Xml.Serialization.SoapIncludeAttribute(typeof(TrackerQueryField))]
-    [System.Xml.Serialization.SoapIncludeAttribute(typeof(TrackerItemShort))]
-    [System.Xml.Serialization.SoapIncludeAttribute(typeof(TrackerItemRelation))]
-    [System.Xml.Serialization.SoapIncludeAttribute(typeof(TrackerItemDuplicate))]
-    [System.Xml.Serialization.SoapIncludeAttribute(typeof(TrackerMyQueue))]
-    [System.Xml.Serialization.SoapIncludeAttribute(typeof(TrackerItemScmCommit))]
-    [System.Xml.Serialization.SoapIncludeAttribute(typeof(TrackerItemAssignee))]
-    [System.Xml.Serialization.SoapIncludeAttribute(typeof(MemberWithRole))]
-    [System.Xml.Serialization.SoapIncludeAttribute(typeof(Role))]
-    [System.Xml.Serialization.SoapIncludeAttribute(typeof(ProjectTemplate))]
-    [System.Xml.Serialization.SoapIncludeAttribute(typeof(DiskUsage))]
-    [System.Xml.Serialization.SoapIncludeAttribute(typeof(Association))]
-    [System.Xml.Serialization.SoapIncludeAttribute(typeof(CruisecontrolPublisher))]
-    [System.Xml.Serialization.SoapIncludeAttribute(typeof(CruisecontrolBuildChangeUser))]
-    [System.Xml.Serialization.SoapIncludeAttribute(typeof(CruisecontrolAssignee))]
     public partial class RenroFenAPI : System.Web.Services.Protocols.SoapHttpClientProtocol {
         
         /// <remarks/>
@@ -61,9 +40,9 @@ namespace com.renrofen.winclient.common.Services {
         }
 
         private void OngetThemeArrayOperationCompleted(object arg) {
-            if ((this.getThemeArrayCompleted != null)) {
+            if ((this.getThemeArrayCompletedEvent != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.getThemeArrayCompleted(this, new getThemeArrayCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.getThemeArrayCompletedEvent(this, new getThemeArrayCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -106,9 +85,9 @@ namespace com.renrofen.winclient.common.Services {
         }
 
         private void OngetThemeOperationCompleted(object arg) {
-            if ((this.getThemeCompleted != null)) {
+            if ((this.getThemeCompletedEvent != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.getThemeCompleted(this, new getThemeCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.getThemeCompletedEvent(this, new getThemeCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -148,9 +127,9 @@ namespace com.renrofen.winclient.common.Services {
         }
 
         private void OngetLanguagesOperationCompleted(object arg) {
-            if ((this.getLanguagesCompleted != null)) {
+            if ((this.getLanguagesCompletedEvent != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.getLanguagesCompleted(this, new getLanguagesCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.getLanguagesCompletedEvent(this, new getLanguagesCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -193,9 +172,9 @@ namespace com.renrofen.winclient.common.Services {
         }
 
         private void OngetLanguageArrayOperationCompleted(object arg) {
-            if ((this.getLanguageArrayCompleted != null)) {
+            if ((this.getLanguageArrayCompletedEvent != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.getLanguageArrayCompleted(this, new getLanguageArrayCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.getLanguageArrayCompletedEvent(this, new getLanguageArrayCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -238,9 +217,9 @@ namespace com.renrofen.winclient.common.Services {
         }
 
         private void OngetLanguageOperationCompleted(object arg) {
-            if ((this.getLanguageCompleted != null)) {
+            if ((this.getLanguageCompletedEvent != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.getLanguageCompleted(this, new getLanguageCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.getLanguageCompletedEvent(this, new getLanguageCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -280,9 +259,9 @@ namespace com.renrofen.winclient.common.Services {
         }
 
         private void OngetCountryCodesOperationCompleted(object arg) {
-            if ((this.getCountryCodesCompleted != null)) {
+            if ((this.getCountryCodesCompletedEvent != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.getCountryCodesCompleted(this, new getCountryCodesCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.getCountryCodesCompletedEvent(this, new getCountryCodesCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -325,9 +304,9 @@ namespace com.renrofen.winclient.common.Services {
         }
 
         private void OngetCountryCodeArrayOperationCompleted(object arg) {
-            if ((this.getCountryCodeArrayCompleted != null)) {
+            if ((this.getCountryCodeArrayCompletedEvent != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.getCountryCodeArrayCompleted(this, new getCountryCodeArrayCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.getCountryCodeArrayCompletedEvent(this, new getCountryCodeArrayCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -370,9 +349,9 @@ namespace com.renrofen.winclient.common.Services {
         }
 
         private void OngetCountryCodeOperationCompleted(object arg) {
-            if ((this.getCountryCodeCompleted != null)) {
+            if ((this.getCountryCodeCompletedEvent != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.getCountryCodeCompleted(this, new getCountryCodeCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.getCountryCodeCompletedEvent(this, new getCountryCodeCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -418,9 +397,9 @@ namespace com.renrofen.winclient.common.Services {
         }
 
         private void OngetDiskUsagesOperationCompleted(object arg) {
-            if ((this.getDiskUsagesCompleted != null)) {
+            if ((this.getDiskUsagesCompletedEvent != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.getDiskUsagesCompleted(this, new getDiskUsagesCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.getDiskUsagesCompletedEvent(this, new getDiskUsagesCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -463,9 +442,9 @@ namespace com.renrofen.winclient.common.Services {
         }
 
         private void OngetUserArrayOperationCompleted(object arg) {
-            if ((this.getUserArrayCompleted != null)) {
+            if ((this.getUserArrayCompletedEvent != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.getUserArrayCompleted(this, new getUserArrayCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.getUserArrayCompletedEvent(this, new getUserArrayCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -508,9 +487,9 @@ namespace com.renrofen.winclient.common.Services {
         }
 
         private void OngetUserOperationCompleted(object arg) {
-            if ((this.getUserCompleted != null)) {
+            if ((this.getUserCompletedEvent != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.getUserCompleted(this, new getUserCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.getUserCompletedEvent(this, new getUserCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -553,9 +532,9 @@ namespace com.renrofen.winclient.common.Services {
         }
 
         private void OngetUserArrayByUnixNameOperationCompleted(object arg) {
-            if ((this.getUserArrayByUnixNameCompleted != null)) {
+            if ((this.getUserArrayByUnixNameCompletedEvent != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.getUserArrayByUnixNameCompleted(this, new getUserArrayByUnixNameCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.getUserArrayByUnixNameCompletedEvent(this, new getUserArrayByUnixNameCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -598,9 +577,9 @@ namespace com.renrofen.winclient.common.Services {
         }
 
         private void OngetUserByUnixNameOperationCompleted(object arg) {
-            if ((this.getUserByUnixNameCompleted != null)) {
+            if ((this.getUserByUnixNameCompletedEvent != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.getUserByUnixNameCompleted(this, new getUserByUnixNameCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.getUserByUnixNameCompletedEvent(this, new getUserByUnixNameCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -643,9 +622,9 @@ namespace com.renrofen.winclient.common.Services {
         }
 
         private void OndeleteUserOperationCompleted(object arg) {
-            if ((this.deleteUserCompleted != null)) {
+            if ((this.deleteUserCompletedEvent != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.deleteUserCompleted(this, new deleteUserCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.deleteUserCompletedEvent(this, new deleteUserCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -751,9 +730,9 @@ namespace com.renrofen.winclient.common.Services {
         }
 
         private void OnaddUserOperationCompleted(object arg) {
-            if ((this.addUserCompleted != null)) {
+            if ((this.addUserCompletedEvent != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.addUserCompleted(this, new addUserCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.addUserCompletedEvent(this, new addUserCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -796,9 +775,9 @@ namespace com.renrofen.winclient.common.Services {
         }
 
         private void OngetUserProjectsOperationCompleted(object arg) {
-            if ((this.getUserProjectsCompleted != null)) {
+            if ((this.getUserProjectsCompletedEvent != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.getUserProjectsCompleted(this, new getUserProjectsCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.getUserProjectsCompletedEvent(this, new getUserProjectsCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
     }

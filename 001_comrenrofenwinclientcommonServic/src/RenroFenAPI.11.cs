@@ -7,27 +7,6 @@ namespace com.renrofen.winclient.common.Services {
     using System;
     
     
-    [System.CodeDom.Compiler.GeneratedCodeAttribute("wsdl", "4.0.30319.1")]
-    [DebuggerStepThroughAttribute()]
-    [DesignerCategoryAttribute("code")]
-    [WebServiceBindingAttribute(Name="RenroFenAPIBinding", Namespace="http://gforgegroup.com")]
-    [System.Xml.Serialization.SoapIncludeAttribute(typeof(Role))]
-    [System.Xml.Serialization.SoapIncludeAttribute(typeof(DiskUsage))]
-    [System.Xml.Serialization.SoapIncludeAttribute(typeof(ProjectTemplate))]
-    [System.Xml.Serialization.SoapIncludeAttribute(typeof(Association))]
-    [System.Xml.Serialization.SoapIncludeAttribute(typeof(ProjectWithRole))]
-    [System.Xml.Serialization.SoapIncludeAttribute(typeof(MemberWithRole))]
-    [System.Xml.Serialization.SoapIncludeAttribute(typeof(FrsReleaseStatus))]
-    [System.Xml.Serialization.SoapIncludeAttribute(typeof(TrackerQueryField))]
-    [System.Xml.Serialization.SoapIncludeAttribute(typeof(TrackerItemShort))]
-    [System.Xml.Serialization.SoapIncludeAttribute(typeof(TrackerItemRelation))]
-    [System.Xml.Serialization.SoapIncludeAttribute(typeof(TrackerItemDuplicate))]
-    [System.Xml.Serialization.SoapIncludeAttribute(typeof(TrackerMyQueue))]
-    [System.Xml.Serialization.SoapIncludeAttribute(typeof(TrackerItemScmCommit))]
-    [System.Xml.Serialization.SoapIncludeAttribute(typeof(TrackerItemAssignee))]
-    [System.Xml.Serialization.SoapIncludeAttribute(typeof(CruisecontrolPublisher))]
-    [System.Xml.Serialization.SoapIncludeAttribute(typeof(CruisecontrolBuildChangeUser))]
-    [System.Xml.Serialization.SoapIncludeAttribute(typeof(CruisecontrolAssignee))]
     public partial class RenroFenAPI : System.Web.Services.Protocols.SoapHttpClientProtocol {
         
         [SoapRpcMethodAttribute("http://forge.zallerel.gov#addUserGroup", RequestNamespace="http://forge.zallerel.gov", ResponseNamespace="http://forge.zallerel.gov")]
@@ -67,9 +46,9 @@ namespace com.renrofen.winclient.common.Services {
         }
         
         private void OnaddUserGroupOperationCompleted(object arg) {
-            if ((this.addUserGroupCompleted != null)) {
+            if ((this.addUserGroupCompletedEvent != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.addUserGroupCompleted(this, new addUserGroupCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.addUserGroupCompletedEvent(this, new addUserGroupCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -107,9 +86,9 @@ namespace com.renrofen.winclient.common.Services {
         }
         
         private void OngetGroupUsersOperationCompleted(object arg) {
-            if ((this.getGroupUsersCompleted != null)) {
+            if ((this.getGroupUsersCompletedEvent != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.getGroupUsersCompleted(this, new getGroupUsersCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.getGroupUsersCompletedEvent(this, new getGroupUsersCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -150,9 +129,9 @@ namespace com.renrofen.winclient.common.Services {
         }
         
         private void OnaddGroupUserOperationCompleted(object arg) {
-            if ((this.addGroupUserCompleted != null)) {
+            if ((this.addGroupUserCompletedEvent != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.addGroupUserCompleted(this, new addGroupUserCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.addGroupUserCompletedEvent(this, new addGroupUserCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -193,9 +172,9 @@ namespace com.renrofen.winclient.common.Services {
         }
         
         private void OndeleteGroupUserOperationCompleted(object arg) {
-            if ((this.deleteGroupUserCompleted != null)) {
+            if ((this.deleteGroupUserCompletedEvent != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.deleteGroupUserCompleted(this, new deleteGroupUserCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.deleteGroupUserCompletedEvent(this, new deleteGroupUserCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -233,9 +212,9 @@ namespace com.renrofen.winclient.common.Services {
         }
         
         private void OnactivateUserOperationCompleted(object arg) {
-            if ((this.activateUserCompleted != null)) {
+            if ((this.activateUserCompletedEvent != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.activateUserCompleted(this, new activateUserCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.activateUserCompletedEvent(this, new activateUserCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -270,9 +249,9 @@ namespace com.renrofen.winclient.common.Services {
         }
         
         private void OngetProjectTemplatesOperationCompleted(object arg) {
-            if ((this.getProjectTemplatesCompleted != null)) {
+            if ((this.getProjectTemplatesCompletedEvent != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.getProjectTemplatesCompleted(this, new getProjectTemplatesCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.getProjectTemplatesCompletedEvent(this, new getProjectTemplatesCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -313,9 +292,9 @@ namespace com.renrofen.winclient.common.Services {
         }
         
         private void OngetProjectsOperationCompleted(object arg) {
-            if ((this.getProjectsCompleted != null)) {
+            if ((this.getProjectsCompletedEvent != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.getProjectsCompleted(this, new getProjectsCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.getProjectsCompletedEvent(this, new getProjectsCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -353,9 +332,9 @@ namespace com.renrofen.winclient.common.Services {
         }
         
         private void OngetProjectArrayOperationCompleted(object arg) {
-            if ((this.getProjectArrayCompleted != null)) {
+            if ((this.getProjectArrayCompletedEvent != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.getProjectArrayCompleted(this, new getProjectArrayCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.getProjectArrayCompletedEvent(this, new getProjectArrayCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -393,9 +372,9 @@ namespace com.renrofen.winclient.common.Services {
         }
         
         private void OngetProjectArrayByUnixNameOperationCompleted(object arg) {
-            if ((this.getProjectArrayByUnixNameCompleted != null)) {
+            if ((this.getProjectArrayByUnixNameCompletedEvent != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.getProjectArrayByUnixNameCompleted(this, new getProjectArrayByUnixNameCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.getProjectArrayByUnixNameCompletedEvent(this, new getProjectArrayByUnixNameCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -433,9 +412,9 @@ namespace com.renrofen.winclient.common.Services {
         }
         
         private void OngetProjectOperationCompleted(object arg) {
-            if ((this.getProjectCompleted != null)) {
+            if ((this.getProjectCompletedEvent != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.getProjectCompleted(this, new getProjectCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.getProjectCompletedEvent(this, new getProjectCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -473,9 +452,9 @@ namespace com.renrofen.winclient.common.Services {
         }
         
         private void OngetProjectByUnixNameOperationCompleted(object arg) {
-            if ((this.getProjectByUnixNameCompleted != null)) {
+            if ((this.getProjectByUnixNameCompletedEvent != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.getProjectByUnixNameCompleted(this, new getProjectByUnixNameCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.getProjectByUnixNameCompletedEvent(this, new getProjectByUnixNameCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -513,9 +492,9 @@ namespace com.renrofen.winclient.common.Services {
         }
         
         private void OndeleteProjectOperationCompleted(object arg) {
-            if ((this.deleteProjectCompleted != null)) {
+            if ((this.deleteProjectCompletedEvent != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.deleteProjectCompleted(this, new deleteProjectCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.deleteProjectCompletedEvent(this, new deleteProjectCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -553,9 +532,9 @@ namespace com.renrofen.winclient.common.Services {
         }
         
         private void OndeleteProjectByUnixNameOperationCompleted(object arg) {
-            if ((this.deleteProjectByUnixNameCompleted != null)) {
+            if ((this.deleteProjectByUnixNameCompletedEvent != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.deleteProjectByUnixNameCompleted(this, new deleteProjectByUnixNameCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.deleteProjectByUnixNameCompletedEvent(this, new deleteProjectByUnixNameCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -632,9 +611,9 @@ namespace com.renrofen.winclient.common.Services {
         }
         
         private void OnupdateProjectOperationCompleted(object arg) {
-            if ((this.updateProjectCompleted != null)) {
+            if ((this.updateProjectCompletedEvent != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.updateProjectCompleted(this, new updateProjectCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.updateProjectCompletedEvent(this, new updateProjectCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         

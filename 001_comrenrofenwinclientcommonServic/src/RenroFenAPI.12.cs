@@ -12,9 +12,9 @@ namespace com.renrofen.winclient.common.Services {
         /// context, and without a subscriber the outcome is discarded.
         /// </summary>
         private void OnaddProjectOperationCompleted(object arg) {
-            if ((this.addProjectCompleted != null)) {
+            if ((this.addProjectCompletedEvent != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.addProjectCompleted(this, new addProjectCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.addProjectCompletedEvent(this, new addProjectCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -82,12 +82,12 @@ namespace com.renrofen.winclient.common.Services {
         /// dropped.
         /// </summary>
         private void OnapproveProjectOperationCompleted(object arg) {
-            if ((this.approveProjectCompleted != null)) {
+            if ((this.approveProjectCompletedEvent != null)) {
                 // arg is always the InvokeCompletedEventArgs built by InvokeAsync. Results is
                 // passed through even when Error is set or the call was cancelled, so handlers
                 // must check Error and Cancelled before they use the result.
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.approveProjectCompleted(this, new approveProjectCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.approveProjectCompletedEvent(this, new approveProjectCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -144,9 +144,9 @@ namespace com.renrofen.winclient.common.Services {
         /// Without a subscriber, the outcome of the call is discarded.
         /// </summary>
         private void OngetProjectMembersOperationCompleted(object arg) {
-            if ((this.getProjectMembersCompleted != null)) {
+            if ((this.getProjectMembersCompletedEvent != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.getProjectMembersCompleted(this, new getProjectMembersCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.getProjectMembersCompletedEvent(this, new getProjectMembersCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -205,9 +205,9 @@ namespace com.renrofen.winclient.common.Services {
         /// If nothing handles the event, any error from the call goes unseen.
         /// </summary>
         private void OnaddUserProjectOperationCompleted(object arg) {
-            if ((this.addUserProjectCompleted != null)) {
+            if ((this.addUserProjectCompletedEvent != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.addUserProjectCompleted(this, new addUserProjectCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.addUserProjectCompletedEvent(this, new addUserProjectCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -256,9 +256,9 @@ namespace com.renrofen.winclient.common.Services {
         }
         
         private void OndeleteUserProjectOperationCompleted(object arg) {
-            if ((this.deleteUserProjectCompleted != null)) {
+            if ((this.deleteUserProjectCompletedEvent != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.deleteUserProjectCompleted(this, new deleteUserProjectCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.deleteUserProjectCompletedEvent(this, new deleteUserProjectCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -306,9 +306,9 @@ namespace com.renrofen.winclient.common.Services {
         }
         
         private void OngetUserProjectRolesOperationCompleted(object arg) {
-            if ((this.getUserProjectRolesCompleted != null)) {
+            if ((this.getUserProjectRolesCompletedEvent != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.getUserProjectRolesCompleted(this, new getUserProjectRolesCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.getUserProjectRolesCompletedEvent(this, new getUserProjectRolesCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -353,9 +353,9 @@ namespace com.renrofen.winclient.common.Services {
         }
         
         private void OngetUserProjectsWithRolesOperationCompleted(object arg) {
-            if ((this.getUserProjectsWithRolesCompleted != null)) {
+            if ((this.getUserProjectsWithRolesCompletedEvent != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.getUserProjectsWithRolesCompleted(this, new getUserProjectsWithRolesCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.getUserProjectsWithRolesCompletedEvent(this, new getUserProjectsWithRolesCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -400,9 +400,9 @@ namespace com.renrofen.winclient.common.Services {
         }
         
         private void OngetProjectRolesOperationCompleted(object arg) {
-            if ((this.getProjectRolesCompleted != null)) {
+            if ((this.getProjectRolesCompletedEvent != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.getProjectRolesCompleted(this, new getProjectRolesCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.getProjectRolesCompletedEvent(this, new getProjectRolesCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -450,9 +450,9 @@ namespace com.renrofen.winclient.common.Services {
         }
         
         private void OnupdateProjectStatusOperationCompleted(object arg) {
-            if ((this.updateProjectStatusCompleted != null)) {
+            if ((this.updateProjectStatusCompletedEvent != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.updateProjectStatusCompleted(this, new updateProjectStatusCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.updateProjectStatusCompletedEvent(this, new updateProjectStatusCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -496,9 +496,9 @@ namespace com.renrofen.winclient.common.Services {
         }
         
         private void OngetProjectMembersWithRolesOperationCompleted(object arg) {
-            if ((this.getProjectMembersWithRolesCompleted != null)) {
+            if ((this.getProjectMembersWithRolesCompletedEvent != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.getProjectMembersWithRolesCompleted(this, new getProjectMembersWithRolesCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.getProjectMembersWithRolesCompletedEvent(this, new getProjectMembersWithRolesCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -546,9 +546,9 @@ namespace com.renrofen.winclient.common.Services {
         }
         
         private void OngetAuditTrailsOperationCompleted(object arg) {
-            if ((this.getAuditTrailsCompleted != null)) {
+            if ((this.getAuditTrailsCompletedEvent != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.getAuditTrailsCompleted(this, new getAuditTrailsCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.getAuditTrailsCompletedEvent(this, new getAuditTrailsCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -603,9 +603,9 @@ namespace com.renrofen.winclient.common.Services {
         }
         
         private void OngetAuditTrailArrayOperationCompleted(object arg) {
-            if ((this.getAuditTrailArrayCompleted != null)) {
+            if ((this.getAuditTrailArrayCompletedEvent != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.getAuditTrailArrayCompleted(this, new getAuditTrailArrayCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.getAuditTrailArrayCompletedEvent(this, new getAuditTrailArrayCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -652,9 +652,9 @@ namespace com.renrofen.winclient.common.Services {
         }
         
         private void OngetAuditTrailOperationCompleted(object arg) {
-            if ((this.getAuditTrailCompleted != null)) {
+            if ((this.getAuditTrailCompletedEvent != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.getAuditTrailCompleted(this, new getAuditTrailCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.getAuditTrailCompletedEvent(this, new getAuditTrailCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -703,9 +703,9 @@ namespace com.renrofen.winclient.common.Services {
         }
         
         private void OngetFilesystemsOperationCompleted(object arg) {
-            if ((this.getFilesystemsCompleted != null)) {
+            if ((this.getFilesystemsCompletedEvent != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.getFilesystemsCompleted(this, new getFilesystemsCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.getFilesystemsCompletedEvent(this, new getFilesystemsCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -751,9 +751,9 @@ namespace com.renrofen.winclient.common.Services {
         }
         
         private void OngetFilesystemArrayOperationCompleted(object arg) {
-            if ((this.getFilesystemArrayCompleted != null)) {
+            if ((this.getFilesystemArrayCompletedEvent != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.getFilesystemArrayCompleted(this, new getFilesystemArrayCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.getFilesystemArrayCompletedEvent(this, new getFilesystemArrayCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -803,9 +803,9 @@ namespace com.renrofen.winclient.common.Services {
         }
         
         private void OngetFilesystemDataArrayOperationCompleted(object arg) {
-            if ((this.getFilesystemDataArrayCompleted != null)) {
+            if ((this.getFilesystemDataArrayCompletedEvent != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.getFilesystemDataArrayCompleted(this, new getFilesystemDataArrayCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.getFilesystemDataArrayCompletedEvent(this, new getFilesystemDataArrayCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         

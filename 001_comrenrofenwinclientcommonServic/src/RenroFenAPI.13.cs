@@ -8,27 +8,6 @@ namespace com.renrofen.winclient.common.Services {
     using System.Web.Services.Protocols;
     
     
-    [System.CodeDom.Compiler.GeneratedCodeAttribute("wsdl", "4.0.30319.1")]
-    [System.Diagnostics.DebuggerStepThroughAttribute()]
-    [System.ComponentModel.DesignerCategoryAttribute("code")]
-    [System.Web.Services.WebServiceBindingAttribute(Name="RenroFenAPIBinding", Namespace="http://api-vendor.example")]
-    [System.Xml.Serialization.SoapIncludeAttribute(typeof(ProjectWithRole))]
-    [System.Xml.Serialization.SoapIncludeAttribute(typeof(FrsReleaseStatus))]
-    [System.Xml.Serialization.SoapIncludeAttribute(typeof(MemberWithRole))]
-    [System.Xml.Serialization.SoapIncludeAttribute(typeof(Role))]
-    [System.Xml.Serialization.SoapIncludeAttribute(typeof(ProjectTemplate))]
-    [System.Xml.Serialization.SoapIncludeAttribute(typeof(DiskUsage))]
-    [System.Xml.Serialization.SoapIncludeAttribute(typeof(Association))]
-    [System.Xml.Serialization.SoapIncludeAttribute(typeof(CruisecontrolPublisher))]
-    [System.Xml.Serialization.SoapIncludeAttribute(typeof(CruisecontrolBuildChangeUser))]
-    [System.Xml.Serialization.SoapIncludeAttribute(typeof(CruisecontrolAssignee))]
-    [System.Xml.Serialization.SoapIncludeAttribute(typeof(TrackerQueryField))]
-    [System.Xml.Serialization.SoapIncludeAttribute(typeof(TrackerItemShort))]
-    [System.Xml.Serialization.SoapIncludeAttribute(typeof(TrackerItemRelation))]
-    [System.Xml.Serialization.SoapIncludeAttribute(typeof(TrackerItemDuplicate))]
-    [System.Xml.Serialization.SoapIncludeAttribute(typeof(TrackerMyQueue))]
-    [System.Xml.Serialization.SoapIncludeAttribute(typeof(TrackerItemScmCommit))]
-    [System.Xml.Serialization.SoapIncludeAttribute(typeof(TrackerItemAssignee))]
     public partial class RenroFenAPI : System.Web.Services.Protocols.SoapHttpClientProtocol {
         
         public System.IAsyncResult BegingetFilesystem(string sessionHash, int filesystem_id, System.AsyncCallback callback, object asyncState) {
@@ -56,9 +35,9 @@ namespace com.renrofen.winclient.common.Services {
         }
         
         private void OngetFilesystemOperationCompleted(object arg) {
-            if ((this.getFilesystemCompleted != null)) {
+            if ((this.getFilesystemCompletedEvent != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.getFilesystemCompleted(this, new getFilesystemCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.getFilesystemCompletedEvent(this, new getFilesystemCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         

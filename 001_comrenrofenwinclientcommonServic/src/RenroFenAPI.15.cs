@@ -28,12 +28,12 @@ namespace com.renrofen.winclient.common.Services {
         private void OngetDocmanFileVersionArrayOperationCompleted(object arg) {
             // If no handler is subscribed when the call completes, the result and any error are
             // dropped without notice. Subscribe before calling the Async method.
-            if ((this.getDocmanFileVersionArrayCompleted != null)) {
+            if ((this.getDocmanFileVersionArrayCompletedEvent != null)) {
                 // The Results, Error and Cancelled values are copied into the typed event args.
                 // Reading the typed Result on those args while Error is set rethrows the error
                 // instead of returning a value.
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.getDocmanFileVersionArrayCompleted(this, new getDocmanFileVersionArrayCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.getDocmanFileVersionArrayCompletedEvent(this, new getDocmanFileVersionArrayCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -95,9 +95,9 @@ namespace com.renrofen.winclient.common.Services {
         /// result.
         /// </summary>
         private void OngetDocmanFileVersionOperationCompleted(object arg) {
-            if ((this.getDocmanFileVersionCompleted != null)) {
+            if ((this.getDocmanFileVersionCompletedEvent != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.getDocmanFileVersionCompleted(this, new getDocmanFileVersionCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.getDocmanFileVersionCompletedEvent(this, new getDocmanFileVersionCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -152,9 +152,9 @@ namespace com.renrofen.winclient.common.Services {
         /// The handler is raised only if something is subscribed.
         /// </summary>
         private void OndeleteDocmanFileVersionOperationCompleted(object arg) {
-            if ((this.deleteDocmanFileVersionCompleted != null)) {
+            if ((this.deleteDocmanFileVersionCompletedEvent != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.deleteDocmanFileVersionCompleted(this, new deleteDocmanFileVersionCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.deleteDocmanFileVersionCompletedEvent(this, new deleteDocmanFileVersionCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -211,9 +211,9 @@ namespace com.renrofen.winclient.common.Services {
         /// The raw results are mapped to the typed event args.
         /// </summary>
         private void OnaddDocmanFileVersionOperationCompleted(object arg) {
-            if ((this.addDocmanFileVersionCompleted != null)) {
+            if ((this.addDocmanFileVersionCompletedEvent != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.addDocmanFileVersionCompleted(this, new addDocmanFileVersionCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.addDocmanFileVersionCompletedEvent(this, new addDocmanFileVersionCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
 
@@ -267,9 +267,9 @@ namespace com.renrofen.winclient.common.Services {
         /// The handler is raised only when it is subscribed.
         /// </summary>
         private void OngetDocmanFoldersOperationCompleted(object arg) {
-            if ((this.getDocmanFoldersCompleted != null)) {
+            if ((this.getDocmanFoldersCompletedEvent != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.getDocmanFoldersCompleted(this, new getDocmanFoldersCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.getDocmanFoldersCompletedEvent(this, new getDocmanFoldersCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -323,9 +323,9 @@ namespace com.renrofen.winclient.common.Services {
         /// The handler is raised only when it is subscribed.
         /// </summary>
         private void OngetDocmanFolderArrayOperationCompleted(object arg) {
-            if ((this.getDocmanFolderArrayCompleted != null)) {
+            if ((this.getDocmanFolderArrayCompletedEvent != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.getDocmanFolderArrayCompleted(this, new getDocmanFolderArrayCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.getDocmanFolderArrayCompletedEvent(this, new getDocmanFolderArrayCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -378,9 +378,9 @@ namespace com.renrofen.winclient.common.Services {
         /// The handler is raised only when it is subscribed.
         /// </summary>
         private void OngetDocmanFolderOperationCompleted(object arg) {
-            if ((this.getDocmanFolderCompleted != null)) {
+            if ((this.getDocmanFolderCompletedEvent != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.getDocmanFolderCompleted(this, new getDocmanFolderCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.getDocmanFolderCompletedEvent(this, new getDocmanFolderCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -433,9 +433,9 @@ namespace com.renrofen.winclient.common.Services {
         /// The handler is raised only when it is subscribed.
         /// </summary>
         private void OndeleteDocmanFolderOperationCompleted(object arg) {
-            if ((this.deleteDocmanFolderCompleted != null)) {
+            if ((this.deleteDocmanFolderCompletedEvent != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.deleteDocmanFolderCompleted(this, new deleteDocmanFolderCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.deleteDocmanFolderCompletedEvent(this, new deleteDocmanFolderCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -502,9 +502,9 @@ namespace com.renrofen.winclient.common.Services {
         /// The handler is raised only when it is subscribed.
         /// </summary>
         private void OnupdateDocmanFolderOperationCompleted(object arg) {
-            if ((this.updateDocmanFolderCompleted != null)) {
+            if ((this.updateDocmanFolderCompletedEvent != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.updateDocmanFolderCompleted(this, new updateDocmanFolderCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.updateDocmanFolderCompletedEvent(this, new updateDocmanFolderCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -570,9 +570,9 @@ namespace com.renrofen.winclient.common.Services {
         /// The handler is raised only when it is subscribed.
         /// </summary>
         private void OnaddDocmanFolderOperationCompleted(object arg) {
-            if ((this.addDocmanFolderCompleted != null)) {
+            if ((this.addDocmanFolderCompletedEvent != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.addDocmanFolderCompleted(this, new addDocmanFolderCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.addDocmanFolderCompletedEvent(this, new addDocmanFolderCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -631,9 +631,9 @@ namespace com.renrofen.winclient.common.Services {
         /// The handler is raised only when it is subscribed.
         /// </summary>
         private void OnsetDocmanProjectSettingsOperationCompleted(object arg) {
-            if ((this.setDocmanProjectSettingsCompleted != null)) {
+            if ((this.setDocmanProjectSettingsCompletedEvent != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.setDocmanProjectSettingsCompleted(this, new setDocmanProjectSettingsCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.setDocmanProjectSettingsCompletedEvent(this, new setDocmanProjectSettingsCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -686,9 +686,9 @@ namespace com.renrofen.winclient.common.Services {
         /// The handler is raised only when it is subscribed.
         /// </summary>
         private void OngetDocmanProjectSettingsOperationCompleted(object arg) {
-            if ((this.getDocmanProjectSettingsCompleted != null)) {
+            if ((this.getDocmanProjectSettingsCompletedEvent != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.getDocmanProjectSettingsCompleted(this, new getDocmanProjectSettingsCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.getDocmanProjectSettingsCompletedEvent(this, new getDocmanProjectSettingsCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
 
@@ -765,9 +765,9 @@ namespace com.renrofen.winclient.common.Services {
         /// The handler is raised only when it is subscribed.
         /// </summary>
         private void OngetTrackerExtraFieldsOperationCompleted(object arg) {
-            if ((this.getTrackerExtraFieldsCompleted != null)) {
+            if ((this.getTrackerExtraFieldsCompletedEvent != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.getTrackerExtraFieldsCompleted(this, new getTrackerExtraFieldsCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.getTrackerExtraFieldsCompletedEvent(this, new getTrackerExtraFieldsCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -824,9 +824,9 @@ namespace com.renrofen.winclient.common.Services {
         /// The handler is raised only when it is subscribed.
         /// </summary>
         private void OngetTrackerExtraFieldArrayOperationCompleted(object arg) {
-            if ((this.getTrackerExtraFieldArrayCompleted != null)) {
+            if ((this.getTrackerExtraFieldArrayCompletedEvent != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.getTrackerExtraFieldArrayCompleted(this, new getTrackerExtraFieldArrayCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.getTrackerExtraFieldArrayCompletedEvent(this, new getTrackerExtraFieldArrayCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
     }

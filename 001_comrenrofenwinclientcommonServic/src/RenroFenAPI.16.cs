@@ -73,11 +73,11 @@ namespace com.renrofen.winclient.common.Services {
         /// including any error, is dropped without notice.
         /// </summary>
         private void OngetTrackerExtraFieldOperationCompleted(object arg) {
-            if ((this.cy != null)) {
+            if ((this.getTrackerExtraFieldCompletedEvent != null)) {
                 // Error, Cancelled and UserState are copied into the typed event args along with
                 // Results. Handlers should check Error and Cancelled before reading the result.
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.cy(this, new getTrackerExtraFieldCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.getTrackerExtraFieldCompletedEvent(this, new getTrackerExtraFieldCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -132,9 +132,9 @@ namespace com.renrofen.winclient.common.Services {
         /// When cz is null, the completion is discarded, including any error.
         /// </summary>
         private void OndeleteTrackerExtraFieldOperationCompleted(object arg) {
-            if ((this.cz != null)) {
+            if ((this.deleteTrackerExtraFieldCompletedEvent != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.cz(this, new deleteTrackerExtraFieldCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.deleteTrackerExtraFieldCompletedEvent(this, new deleteTrackerExtraFieldCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -225,9 +225,9 @@ namespace com.renrofen.winclient.common.Services {
         /// When da is null, the completion is dropped, including any error.
         /// </summary>
         private void OnupdateTrackerExtraFieldOperationCompleted(object arg) {
-            if ((this.da != null)) {
+            if ((this.updateTrackerExtraFieldCompletedEvent != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.da(this, new updateTrackerExtraFieldCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.updateTrackerExtraFieldCompletedEvent(this, new updateTrackerExtraFieldCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -318,9 +318,9 @@ namespace com.renrofen.winclient.common.Services {
         /// When db is null, the completion is dropped, including any error.
         /// </summary>
         private void OnaddTrackerExtraFieldOperationCompleted(object arg) {
-            if ((this.db != null)) {
+            if ((this.addTrackerExtraFieldCompletedEvent != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.db(this, new addTrackerExtraFieldCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.addTrackerExtraFieldCompletedEvent(this, new addTrackerExtraFieldCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -382,9 +382,9 @@ namespace com.renrofen.winclient.common.Services {
         /// When dc is null, the completion is dropped, including any error.
         /// </summary>
         private void OngetTrackerExtraFieldElementsOperationCompleted(object arg) {
-            if ((this.dc != null)) {
+            if ((this.getTrackerExtraFieldElementsCompletedEvent != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.dc(this, new getTrackerExtraFieldElementsCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.getTrackerExtraFieldElementsCompletedEvent(this, new getTrackerExtraFieldElementsCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -446,9 +446,9 @@ namespace com.renrofen.winclient.common.Services {
         /// When dd is null, the completion is dropped, including any error.
         /// </summary>
         private void OngetTrackerExtraFieldElementArrayOperationCompleted(object arg) {
-            if ((this.dd != null)) {
+            if ((this.getTrackerExtraFieldElementArrayCompletedEvent != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.dd(this, new getTrackerExtraFieldElementArrayCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.getTrackerExtraFieldElementArrayCompletedEvent(this, new getTrackerExtraFieldElementArrayCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -498,9 +498,9 @@ namespace com.renrofen.winclient.common.Services {
         /// When de is null, the completion is dropped, including any error.
         /// </summary>
         private void OngetTrackerExtraFieldElementOperationCompleted(object arg) {
-            if ((this.de != null)) {
+            if ((this.getTrackerExtraFieldElementCompletedEvent != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.de(this, new getTrackerExtraFieldElementCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.getTrackerExtraFieldElementCompletedEvent(this, new getTrackerExtraFieldElementCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -552,9 +552,9 @@ namespace com.renrofen.winclient.common.Services {
         /// When df is null, the completion is dropped, including any error.
         /// </summary>
         private void OndeleteTrackerExtraFieldElementOperationCompleted(object arg) {
-            if ((this.df != null)) {
+            if ((this.deleteTrackerExtraFieldElementCompletedEvent != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.df(this, new deleteTrackerExtraFieldElementCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.deleteTrackerExtraFieldElementCompletedEvent(this, new deleteTrackerExtraFieldElementCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -626,9 +626,9 @@ namespace com.renrofen.winclient.common.Services {
         /// When dg is null, the completion is dropped, including any error.
         /// </summary>
         private void OnupdateTrackerExtraFieldElementOperationCompleted(object arg) {
-            if ((this.dg != null)) {
+            if ((this.updateTrackerExtraFieldElementCompletedEvent != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.dg(this, new updateTrackerExtraFieldElementCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.updateTrackerExtraFieldElementCompletedEvent(this, new updateTrackerExtraFieldElementCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -696,9 +696,9 @@ namespace com.renrofen.winclient.common.Services {
         /// When dh is null, the completion is dropped, including any error.
         /// </summary>
         private void OnaddTrackerExtraFieldElementOperationCompleted(object arg) {
-            if ((this.dh != null)) {
+            if ((this.addTrackerExtraFieldElementCompletedEvent != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.dh(this, new addTrackerExtraFieldElementCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.addTrackerExtraFieldElementCompletedEvent(this, new addTrackerExtraFieldElementCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -753,9 +753,9 @@ namespace com.renrofen.winclient.common.Services {
         /// When di is null, the completion is dropped, including any error.
         /// </summary>
         private void OngetTrackerExtraFieldDatasOperationCompleted(object arg) {
-            if ((this.di != null)) {
+            if ((this.getTrackerExtraFieldDatasCompleted != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.di(this, new getTrackerExtraFieldDatasCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.getTrackerExtraFieldDatasCompleted(this, new getTrackerExtraFieldDatasCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
     }

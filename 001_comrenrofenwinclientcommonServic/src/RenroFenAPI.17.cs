@@ -69,12 +69,12 @@ namespace com.renrofen.winclient.common.Services {
         /// With no handler attached, the result is discarded.
         /// </summary>
         private void OngetTrackerExtraFieldDataOperationCompleted(object arg) {
-            if ((this.dj != null)) {
+            if ((this.getTrackerExtraFieldDataCompleted != null)) {
                 // The arg is always the InvokeCompletedEventArgs built by the base class. The
                 // error and cancel flags are passed on unchanged, so handlers must check Error
                 // before reading the result.
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.dj(this, new getTrackerExtraFieldDataCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.getTrackerExtraFieldDataCompleted(this, new getTrackerExtraFieldDataCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -135,9 +135,9 @@ namespace com.renrofen.winclient.common.Services {
         /// int, any error and the cancel flag together.
         /// </summary>
         private void OnupdateTrackerExtraFieldDataOperationCompleted(object arg) {
-            if ((this.dk != null)) {
+            if ((this.updateTrackerExtraFieldDataCompleted != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.dk(this, new updateTrackerExtraFieldDataCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.updateTrackerExtraFieldDataCompleted(this, new updateTrackerExtraFieldDataCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -185,9 +185,9 @@ namespace com.renrofen.winclient.common.Services {
         /// The result is dropped when no handler is attached.
         /// </summary>
         private void OnaddTrackerExtraFieldDataOperationCompleted(object arg) {
-            if ((this.dl != null)) {
+            if ((this.addTrackerExtraFieldDataCompleted != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.dl(this, new addTrackerExtraFieldDataCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.addTrackerExtraFieldDataCompleted(this, new addTrackerExtraFieldDataCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -243,9 +243,9 @@ namespace com.renrofen.winclient.common.Services {
         /// Results, Error, Cancelled and UserState are forwarded without change.
         /// </summary>
         private void OngetTrackerItemByExtraFieldDataOperationCompleted(object arg) {
-            if ((this.dm != null)) {
+            if ((this.getTrackerItemByExtraFieldDataCompleted != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.dm(this, new getTrackerItemByExtraFieldDataCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.getTrackerItemByExtraFieldDataCompleted(this, new getTrackerItemByExtraFieldDataCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -294,9 +294,9 @@ namespace com.renrofen.winclient.common.Services {
         /// The result is discarded when no handler is attached.
         /// </summary>
         private void OngetTrackerItemsNewerThanExtraFieldOperationCompleted(object arg) {
-            if ((this.dn != null)) {
+            if ((this.getTrackerItemsNewerThanExtraFieldCompleted != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.dn(this, new getTrackerItemsNewerThanExtraFieldCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.getTrackerItemsNewerThanExtraFieldCompleted(this, new getTrackerItemsNewerThanExtraFieldCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -336,9 +336,9 @@ namespace com.renrofen.winclient.common.Services {
         }
         
         private void OngetTrackerItemAssigneesOperationCompleted(object arg) {
-            if ((this.dp != null)) {
+            if ((this.getTrackerItemAssigneesCompleted != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.dp(this, new getTrackerItemAssigneesCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.getTrackerItemAssigneesCompleted(this, new getTrackerItemAssigneesCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -383,9 +383,9 @@ namespace com.renrofen.winclient.common.Services {
         /// Raised only when a handler is attached.
         /// </summary>
         private void OndeleteTrackerItemAssigneeOperationCompleted(object arg) {
-            if ((this.dq != null)) {
+            if ((this.deleteTrackerItemAssigneeCompleted != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.dq(this, new deleteTrackerItemAssigneeCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.deleteTrackerItemAssigneeCompleted(this, new deleteTrackerItemAssigneeCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -433,9 +433,9 @@ namespace com.renrofen.winclient.common.Services {
         }
         
         private void OnupdateTrackerItemAssigneeOperationCompleted(object arg) {
-            if ((this.dr != null)) {
+            if ((this.updateTrackerItemAssigneeCompleted != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.dr(this, new updateTrackerItemAssigneeCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.updateTrackerItemAssigneeCompleted(this, new updateTrackerItemAssigneeCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -483,9 +483,9 @@ namespace com.renrofen.winclient.common.Services {
         /// The result is dropped when no handler is attached.
         /// </summary>
         private void OnaddTrackerItemAssigneeOperationCompleted(object arg) {
-            if ((this.ds != null)) {
+            if ((this.addTrackerItemAssigneeCompleted != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.ds(this, new addTrackerItemAssigneeCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.addTrackerItemAssigneeCompleted(this, new addTrackerItemAssigneeCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -527,9 +527,9 @@ namespace com.renrofen.winclient.common.Services {
         }
         
         private void OngetTrackerItemMessagesOperationCompleted(object arg) {
-            if ((this.dt != null)) {
+            if ((this.getTrackerItemMessagesCompleted != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.dt(this, new getTrackerItemMessagesCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.getTrackerItemMessagesCompleted(this, new getTrackerItemMessagesCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -581,9 +581,9 @@ namespace com.renrofen.winclient.common.Services {
         /// Raised only when a handler is attached.
         /// </summary>
         private void OngetTrackerItemMessageArrayOperationCompleted(object arg) {
-            if ((this.du != null)) {
+            if ((this.getTrackerItemMessageArrayCompleted != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.du(this, new getTrackerItemMessageArrayCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.getTrackerItemMessageArrayCompleted(this, new getTrackerItemMessageArrayCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -631,9 +631,9 @@ namespace com.renrofen.winclient.common.Services {
         /// The result is dropped when no handler is attached.
         /// </summary>
         private void OngetTrackerItemMessageOperationCompleted(object arg) {
-            if ((this.dv != null)) {
+            if ((this.getTrackerItemMessageCompleted != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.dv(this, new getTrackerItemMessageCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.getTrackerItemMessageCompleted(this, new getTrackerItemMessageCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         

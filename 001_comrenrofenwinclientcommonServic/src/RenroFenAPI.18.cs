@@ -665,9 +665,9 @@ public partial class RenroFenAPI : System.Web.Services.Protocols.SoapHttpClientP
     }
     
     private void OngetTrackerItemDuplicatesOperationCompleted(object arg) {
-        if ((this.getTrackerItemDuplicatesCompleted != null)) {
+        if ((this.getTrackerItemDuplicatesCompletedEvent != null)) {
             System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-            this.getTrackerItemDuplicatesCompleted(this, new getTrackerItemDuplicatesCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+            this.getTrackerItemDuplicatesCompletedEvent(this, new getTrackerItemDuplicatesCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
         }
     }
     
@@ -719,9 +719,9 @@ public partial class RenroFenAPI : System.Web.Services.Protocols.SoapHttpClientP
     }
     
     private void OnaddTrackerItemDuplicateOperationCompleted(object arg) {
-        if ((this.addTrackerItemDuplicateCompleted != null)) {
+        if ((this.addTrackerItemDuplicateCompletedEvent != null)) {
             System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-            this.addTrackerItemDuplicateCompleted(this, new addTrackerItemDuplicateCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+            this.addTrackerItemDuplicateCompletedEvent(this, new addTrackerItemDuplicateCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
         }
     }
 }

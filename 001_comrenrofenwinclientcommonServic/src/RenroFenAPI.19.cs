@@ -76,13 +76,13 @@ namespace com.renrofen.winclient.common.Services {
         /// any error or cancellation, is dropped, but the delete has still been sent to the server.
         /// </summary>
         private void OndeleteTrackerItemDuplicateOperationCompleted(object arg) {
-            if ((this.ej != null)) {
+            if ((this.deleteTrackerItemDuplicateCompletedEvent != null)) {
                 // InvokeAsync hands an InvokeCompletedEventArgs to this callback, so the cast
                 // matches what the base class posts.
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
                 // Error and Cancelled are passed along with Results so the handler can tell a
                 // failure or a cancellation from success before reading a value.
-                this.ej(this, new deleteTrackerItemDuplicateCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.deleteTrackerItemDuplicateCompletedEvent(this, new deleteTrackerItemDuplicateCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -135,9 +135,9 @@ namespace com.renrofen.winclient.common.Services {
         /// When ek is null the relation list and any error are dropped.
         /// </summary>
         private void OngetTrackerItemRelationsOperationCompleted(object arg) {
-            if ((this.ek != null)) {
+            if ((this.getTrackerItemRelationsCompletedEvent != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.ek(this, new getTrackerItemRelationsCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.getTrackerItemRelationsCompletedEvent(this, new getTrackerItemRelationsCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -186,9 +186,9 @@ namespace com.renrofen.winclient.common.Services {
         /// server.
         /// </summary>
         private void OndeleteTrackerItemRelationOperationCompleted(object arg) {
-            if ((this.el != null)) {
+            if ((this.deleteTrackerItemRelationCompletedEvent != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.el(this, new deleteTrackerItemRelationCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.deleteTrackerItemRelationCompletedEvent(this, new deleteTrackerItemRelationCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -240,9 +240,9 @@ namespace com.renrofen.winclient.common.Services {
         /// When em is null the outcome is dropped, but the link may already exist on the server.
         /// </summary>
         private void OnaddTrackerItemRelationOperationCompleted(object arg) {
-            if ((this.em != null)) {
+            if ((this.addTrackerItemRelationCompletedEvent != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.em(this, new addTrackerItemRelationCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.addTrackerItemRelationCompletedEvent(this, new addTrackerItemRelationCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -324,9 +324,9 @@ namespace com.renrofen.winclient.common.Services {
         /// When en is null the list result and any error are dropped.
         /// </summary>
         private void OngetTrackerItemsOperationCompleted(object arg) {
-            if ((this.en != null)) {
+            if ((this.getTrackerItemsCompletedEvent != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.en(this, new getTrackerItemsCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.getTrackerItemsCompletedEvent(this, new getTrackerItemsCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -408,9 +408,9 @@ namespace com.renrofen.winclient.common.Services {
         /// When eo is null the full item list and any error are dropped.
         /// </summary>
         private void OngetTrackerItemsFullOperationCompleted(object arg) {
-            if ((this.eo != null)) {
+            if ((this.getTrackerItemsFullCompletedEvent != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.eo(this, new getTrackerItemsFullCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.getTrackerItemsFullCompletedEvent(this, new getTrackerItemsFullCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -460,9 +460,9 @@ namespace com.renrofen.winclient.common.Services {
         /// When ep is null the items and any error are dropped.
         /// </summary>
         private void OngetTrackerItemArrayOperationCompleted(object arg) {
-            if ((this.ep != null)) {
+            if ((this.getTrackerItemArrayCompletedEvent != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.ep(this, new getTrackerItemArrayCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.getTrackerItemArrayCompletedEvent(this, new getTrackerItemArrayCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -506,9 +506,9 @@ namespace com.renrofen.winclient.common.Services {
         /// When eq is null the item and any error are dropped.
         /// </summary>
         private void OngetTrackerItemOperationCompleted(object arg) {
-            if ((this.eq != null)) {
+            if ((this.getTrackerItemCompletedEvent != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.eq(this, new getTrackerItemCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.getTrackerItemCompletedEvent(this, new getTrackerItemCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -552,9 +552,9 @@ namespace com.renrofen.winclient.common.Services {
         /// When er is null the item and any error are dropped.
         /// </summary>
         private void OngetTrackerItemFullOperationCompleted(object arg) {
-            if ((this.er != null)) {
+            if ((this.getTrackerItemFullCompletedEvent != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.er(this, new getTrackerItemFullCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.getTrackerItemFullCompletedEvent(this, new getTrackerItemFullCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -600,9 +600,9 @@ namespace com.renrofen.winclient.common.Services {
         /// server.
         /// </summary>
         private void OndeleteTrackerItemOperationCompleted(object arg) {
-            if ((this.es != null)) {
+            if ((this.deleteTrackerItemCompletedEvent != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.es(this, new deleteTrackerItemCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.deleteTrackerItemCompletedEvent(this, new deleteTrackerItemCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -685,9 +685,9 @@ namespace com.renrofen.winclient.common.Services {
         /// When et is null the outcome is dropped, but the update may already be stored.
         /// </summary>
         private void OnupdateTrackerItemFullOperationCompleted(object arg) {
-            if ((this.et != null)) {
+            if ((this.updateTrackerItemFullCompletedEvent != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.et(this, new updateTrackerItemFullCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.updateTrackerItemFullCompletedEvent(this, new updateTrackerItemFullCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -758,9 +758,9 @@ namespace com.renrofen.winclient.common.Services {
         /// When eu is null the new id and any error are dropped, but the item has been created.
         /// </summary>
         private void OnaddTrackerItemOperationCompleted(object arg) {
-            if ((this.eu != null)) {
+            if ((this.addTrackerItemCompletedEvent != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.eu(this, new addTrackerItemCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.addTrackerItemCompletedEvent(this, new addTrackerItemCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         

@@ -60,23 +60,23 @@ namespace com.renrofen.winclient.common.Services {
         /// cast in the helpers fail.
         /// </summary>
         public event getAssociationsCompletedEventHandler getAssociationsCompleted {
-            add { InterlockedCombine(ref this.a, value); }
-            remove { InterlockedRemove(ref this.a, value); }
+            add { InterlockedCombine(ref this.getAssociationsCompletedEvent, value); }
+            remove { InterlockedRemove(ref this.getAssociationsCompletedEvent, value); }
         }
         
         public event addAssociationCompletedEventHandler addAssociationCompleted {
-            add { InterlockedCombine(ref this.b, value); }
-            remove { InterlockedRemove(ref this.b, value); }
+            add { InterlockedCombine(ref this.addAssociationCompletedEvent, value); }
+            remove { InterlockedRemove(ref this.addAssociationCompletedEvent, value); }
         }
         
         public event deleteAssociationCompletedEventHandler deleteAssociationCompleted {
-            add { InterlockedCombine(ref this.c, value); }
-            remove { InterlockedRemove(ref this.c, value); }
+            add { InterlockedCombine(ref this.deleteAssociationCompletedEvent, value); }
+            remove { InterlockedRemove(ref this.deleteAssociationCompletedEvent, value); }
         }
         
         public event getTimezonesCompletedEventHandler getTimezonesCompleted {
-            add { InterlockedCombine(ref this.d, value); }
-            remove { InterlockedRemove(ref this.d, value); }
+            add { InterlockedCombine(ref this.getTimezonesCompletedEvent, value); }
+            remove { InterlockedRemove(ref this.getTimezonesCompletedEvent, value); }
         }
         
         /// <summary>
@@ -84,128 +84,128 @@ namespace com.renrofen.winclient.common.Services {
         /// already uses.
         /// </summary>
         public event getSOAPVersionCompletedEventHandler getSOAPVersionCompleted {
-            add { InterlockedCombine(ref this.f, value); }
-            remove { InterlockedRemove(ref this.f, value); }
+            add { InterlockedCombine(ref this.getSOAPVersionCompletedEvent, value); }
+            remove { InterlockedRemove(ref this.getSOAPVersionCompletedEvent, value); }
         }
         
         public event getServerTimeCompletedEventHandler getServerTimeCompleted {
-            add { InterlockedCombine(ref this.g, value); }
-            remove { InterlockedRemove(ref this.g, value); }
+            add { InterlockedCombine(ref this.getServerTimeCompletedEvent, value); }
+            remove { InterlockedRemove(ref this.getServerTimeCompletedEvent, value); }
         }
         
         public event loginCompletedEventHandler loginCompleted {
-            add { InterlockedCombine(ref this.h, value); }
-            remove { InterlockedRemove(ref this.h, value); }
+            add { InterlockedCombine(ref this.loginCompletedEvent, value); }
+            remove { InterlockedRemove(ref this.loginCompletedEvent, value); }
         }
         
         public event logoutCompletedEventHandler logoutCompleted {
-            add { InterlockedCombine(ref this.i, value); }
-            remove { InterlockedRemove(ref this.i, value); }
+            add { InterlockedCombine(ref this.logoutCompletedEvent, value); }
+            remove { InterlockedRemove(ref this.logoutCompletedEvent, value); }
         }
         
         public event getThemesCompletedEventHandler getThemesCompleted {
-            add { InterlockedCombine(ref this.j, value); }
-            remove { InterlockedRemove(ref this.j, value); }
+            add { InterlockedCombine(ref this.getThemesCompletedEvent, value); }
+            remove { InterlockedRemove(ref this.getThemesCompletedEvent, value); }
         }
         
         public event getThemeArrayCompletedEventHandler getThemeArrayCompleted {
-            add { InterlockedCombine(ref this.k, value); }
-            remove { InterlockedRemove(ref this.k, value); }
+            add { InterlockedCombine(ref this.getThemeArrayCompletedEvent, value); }
+            remove { InterlockedRemove(ref this.getThemeArrayCompletedEvent, value); }
         }
         
         public event getThemeCompletedEventHandler getThemeCompleted {
-            add { InterlockedCombine(ref this.l, value); }
-            remove { InterlockedRemove(ref this.l, value); }
+            add { InterlockedCombine(ref this.getThemeCompletedEvent, value); }
+            remove { InterlockedRemove(ref this.getThemeCompletedEvent, value); }
         }
         
         public event getLanguagesCompletedEventHandler getLanguagesCompleted {
-            add { InterlockedCombine(ref this.m, value); }
-            remove { InterlockedRemove(ref this.m, value); }
+            add { InterlockedCombine(ref this.getLanguagesCompletedEvent, value); }
+            remove { InterlockedRemove(ref this.getLanguagesCompletedEvent, value); }
         }
         
         public event getLanguageArrayCompletedEventHandler getLanguageArrayCompleted {
-            add { InterlockedCombine(ref this.n, value); }
-            remove { InterlockedRemove(ref this.n, value); }
+            add { InterlockedCombine(ref this.getLanguageArrayCompletedEvent, value); }
+            remove { InterlockedRemove(ref this.getLanguageArrayCompletedEvent, value); }
         }
         
         public event getLanguageCompletedEventHandler getLanguageCompleted {
-            add { InterlockedCombine(ref this.o, value); }
-            remove { InterlockedRemove(ref this.o, value); }
+            add { InterlockedCombine(ref this.getLanguageCompletedEvent, value); }
+            remove { InterlockedRemove(ref this.getLanguageCompletedEvent, value); }
         }
         
         public event getCountryCodesCompletedEventHandler getCountryCodesCompleted {
-            add { InterlockedCombine(ref this.q, value); }
-            remove { InterlockedRemove(ref this.q, value); }
+            add { InterlockedCombine(ref this.getCountryCodesCompletedEvent, value); }
+            remove { InterlockedRemove(ref this.getCountryCodesCompletedEvent, value); }
         }
         
         public event getCountryCodeArrayCompletedEventHandler getCountryCodeArrayCompleted {
-            add { InterlockedCombine(ref this.r, value); }
-            remove { InterlockedRemove(ref this.r, value); }
+            add { InterlockedCombine(ref this.getCountryCodeArrayCompletedEvent, value); }
+            remove { InterlockedRemove(ref this.getCountryCodeArrayCompletedEvent, value); }
         }
         
         public event getCountryCodeCompletedEventHandler getCountryCodeCompleted {
-            add { InterlockedCombine(ref this.s, value); }
-            remove { InterlockedRemove(ref this.s, value); }
+            add { InterlockedCombine(ref this.getCountryCodeCompletedEvent, value); }
+            remove { InterlockedRemove(ref this.getCountryCodeCompletedEvent, value); }
         }
         
         public event getDiskUsagesCompletedEventHandler getDiskUsagesCompleted {
-            add { InterlockedCombine(ref this.t, value); }
-            remove { InterlockedRemove(ref this.t, value); }
+            add { InterlockedCombine(ref this.getDiskUsagesCompletedEvent, value); }
+            remove { InterlockedRemove(ref this.getDiskUsagesCompletedEvent, value); }
         }
         
         public event getUserArrayCompletedEventHandler getUserArrayCompleted {
-            add { InterlockedCombine(ref this.u, value); }
-            remove { InterlockedRemove(ref this.u, value); }
+            add { InterlockedCombine(ref this.getUserArrayCompletedEvent, value); }
+            remove { InterlockedRemove(ref this.getUserArrayCompletedEvent, value); }
         }
         
         public event getUserCompletedEventHandler getUserCompleted {
-            add { InterlockedCombine(ref this.v, value); }
-            remove { InterlockedRemove(ref this.v, value); }
+            add { InterlockedCombine(ref this.getUserCompletedEvent, value); }
+            remove { InterlockedRemove(ref this.getUserCompletedEvent, value); }
         }
         
         public event getUserArrayByUnixNameCompletedEventHandler getUserArrayByUnixNameCompleted {
-            add { InterlockedCombine(ref this.w, value); }
-            remove { InterlockedRemove(ref this.w, value); }
+            add { InterlockedCombine(ref this.getUserArrayByUnixNameCompletedEvent, value); }
+            remove { InterlockedRemove(ref this.getUserArrayByUnixNameCompletedEvent, value); }
         }
         
         public event getUserByUnixNameCompletedEventHandler getUserByUnixNameCompleted {
-            add { InterlockedCombine(ref this.x, value); }
-            remove { InterlockedRemove(ref this.x, value); }
+            add { InterlockedCombine(ref this.getUserByUnixNameCompletedEvent, value); }
+            remove { InterlockedRemove(ref this.getUserByUnixNameCompletedEvent, value); }
         }
         
         public event deleteUserCompletedEventHandler deleteUserCompleted {
-            add { InterlockedCombine(ref this.y, value); }
-            remove { InterlockedRemove(ref this.y, value); }
+            add { InterlockedCombine(ref this.deleteUserCompletedEvent, value); }
+            remove { InterlockedRemove(ref this.deleteUserCompletedEvent, value); }
         }
         
         public event addUserCompletedEventHandler addUserCompleted {
-            add { InterlockedCombine(ref this.z, value); }
-            remove { InterlockedRemove(ref this.z, value); }
+            add { InterlockedCombine(ref this.addUserCompletedEvent, value); }
+            remove { InterlockedRemove(ref this.addUserCompletedEvent, value); }
         }
         
         public event getUserProjectsCompletedEventHandler getUserProjectsCompleted {
-            add { InterlockedCombine(ref this.aa, value); }
-            remove { InterlockedRemove(ref this.aa, value); }
+            add { InterlockedCombine(ref this.getUserProjectsCompletedEvent, value); }
+            remove { InterlockedRemove(ref this.getUserProjectsCompletedEvent, value); }
         }
         
         public event addUserGroupCompletedEventHandler addUserGroupCompleted {
-            add { InterlockedCombine(ref this.ab, value); }
-            remove { InterlockedRemove(ref this.ab, value); }
+            add { InterlockedCombine(ref this.addUserGroupCompletedEvent, value); }
+            remove { InterlockedRemove(ref this.addUserGroupCompletedEvent, value); }
         }
         
         public event getGroupUsersCompletedEventHandler getGroupUsersCompleted {
-            add { InterlockedCombine(ref this.ac, value); }
-            remove { InterlockedRemove(ref this.ac, value); }
+            add { InterlockedCombine(ref this.getGroupUsersCompletedEvent, value); }
+            remove { InterlockedRemove(ref this.getGroupUsersCompletedEvent, value); }
         }
         
         public event addGroupUserCompletedEventHandler addGroupUserCompleted {
-            add { InterlockedCombine(ref this.ad, value); }
-            remove { InterlockedRemove(ref this.ad, value); }
+            add { InterlockedCombine(ref this.addGroupUserCompletedEvent, value); }
+            remove { InterlockedRemove(ref this.addGroupUserCompletedEvent, value); }
         }
         
         public event deleteGroupUserCompletedEventHandler deleteGroupUserCompleted {
-            add { InterlockedCombine(ref this.ae, value); }
-            remove { InterlockedRemove(ref this.ae, value); }
+            add { InterlockedCombine(ref this.deleteGroupUserCompletedEvent, value); }
+            remove { InterlockedRemove(ref this.deleteGroupUserCompletedEvent, value); }
         }
     }
 }

@@ -73,11 +73,11 @@ namespace com.renrofen.winclient.common.Services {
         private void OnaddTrackerItemFullOperationCompleted(object arg) {
             // With no handler attached, the result and any error of the call are dropped without
             // notice.
-            if ((this.addTrackerItemFullCompleted != null)) {
+            if ((this.addTrackerItemFullCompletedEvent != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
                 // Error and Cancelled are passed through unchanged. A handler has to look at them
                 // before it uses the result.
-                this.addTrackerItemFullCompleted(this, new addTrackerItemFullCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.addTrackerItemFullCompletedEvent(this, new addTrackerItemFullCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -151,9 +151,9 @@ namespace com.renrofen.winclient.common.Services {
         }
         
         private void OngetTrackerItemsShortOperationCompleted(object arg) {
-            if ((this.getTrackerItemsShortCompleted != null)) {
+            if ((this.getTrackerItemsShortCompletedEvent != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.getTrackerItemsShortCompleted(this, new getTrackerItemsShortCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.getTrackerItemsShortCompletedEvent(this, new getTrackerItemsShortCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -208,9 +208,9 @@ namespace com.renrofen.winclient.common.Services {
         }
         
         private void OngetTrackerQuerysOperationCompleted(object arg) {
-            if ((this.getTrackerQuerysCompleted != null)) {
+            if ((this.getTrackerQuerysCompletedEvent != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.getTrackerQuerysCompleted(this, new getTrackerQuerysCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.getTrackerQuerysCompletedEvent(this, new getTrackerQuerysCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -261,9 +261,9 @@ namespace com.renrofen.winclient.common.Services {
         }
         
         private void OngetTrackerQueryArrayOperationCompleted(object arg) {
-            if ((this.getTrackerQueryArrayCompleted != null)) {
+            if ((this.getTrackerQueryArrayCompletedEvent != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.getTrackerQueryArrayCompleted(this, new getTrackerQueryArrayCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.getTrackerQueryArrayCompletedEvent(this, new getTrackerQueryArrayCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -305,9 +305,9 @@ namespace com.renrofen.winclient.common.Services {
         }
         
         private void OngetTrackerQueryOperationCompleted(object arg) {
-            if ((this.getTrackerQueryCompleted != null)) {
+            if ((this.getTrackerQueryCompletedEvent != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.getTrackerQueryCompleted(this, new getTrackerQueryCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.getTrackerQueryCompletedEvent(this, new getTrackerQueryCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -355,9 +355,9 @@ namespace com.renrofen.winclient.common.Services {
         }
         
         private void OngetTrackerItemsByQueryIdOperationCompleted(object arg) {
-            if ((this.getTrackerItemsByQueryIdCompleted != null)) {
+            if ((this.getTrackerItemsByQueryIdCompletedEvent != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.getTrackerItemsByQueryIdCompleted(this, new getTrackerItemsByQueryIdCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.getTrackerItemsByQueryIdCompletedEvent(this, new getTrackerItemsByQueryIdCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -405,9 +405,9 @@ namespace com.renrofen.winclient.common.Services {
         }
         
         private void OngetTrackerItemsFullByQueryIdOperationCompleted(object arg) {
-            if ((this.getTrackerItemsFullByQueryIdCompleted != null)) {
+            if ((this.getTrackerItemsFullByQueryIdCompletedEvent != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.getTrackerItemsFullByQueryIdCompleted(this, new getTrackerItemsFullByQueryIdCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.getTrackerItemsFullByQueryIdCompletedEvent(this, new getTrackerItemsFullByQueryIdCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -452,9 +452,9 @@ namespace com.renrofen.winclient.common.Services {
         /// failed delete goes unnoticed.
         /// </summary>
         private void OndeleteTrackerQueryOperationCompleted(object arg) {
-            if ((this.deleteTrackerQueryCompleted != null)) {
+            if ((this.deleteTrackerQueryCompletedEvent != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.deleteTrackerQueryCompleted(this, new deleteTrackerQueryCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.deleteTrackerQueryCompletedEvent(this, new deleteTrackerQueryCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -501,9 +501,9 @@ namespace com.renrofen.winclient.common.Services {
         }
         
         private void OnupdateTrackerQueryOperationCompleted(object arg) {
-            if ((this.updateTrackerQueryCompleted != null)) {
+            if ((this.updateTrackerQueryCompletedEvent != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.updateTrackerQueryCompleted(this, new updateTrackerQueryCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.updateTrackerQueryCompletedEvent(this, new updateTrackerQueryCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -558,9 +558,9 @@ namespace com.renrofen.winclient.common.Services {
         }
         
         private void OnaddTrackerQueryOperationCompleted(object arg) {
-            if ((this.addTrackerQueryCompleted != null)) {
+            if ((this.addTrackerQueryCompletedEvent != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.addTrackerQueryCompleted(this, new addTrackerQueryCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.addTrackerQueryCompletedEvent(this, new addTrackerQueryCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -602,9 +602,9 @@ namespace com.renrofen.winclient.common.Services {
         }
         
         private void OngetTrackerQueryFieldsOperationCompleted(object arg) {
-            if ((this.getTrackerQueryFieldsCompleted != null)) {
+            if ((this.getTrackerQueryFieldsCompletedEvent != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.getTrackerQueryFieldsCompleted(this, new getTrackerQueryFieldsCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.getTrackerQueryFieldsCompletedEvent(this, new getTrackerQueryFieldsCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -652,9 +652,9 @@ namespace com.renrofen.winclient.common.Services {
         }
         
         private void OndeleteTrackerQueryFieldOperationCompleted(object arg) {
-            if ((this.deleteTrackerQueryFieldCompleted != null)) {
+            if ((this.deleteTrackerQueryFieldCompletedEvent != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.deleteTrackerQueryFieldCompleted(this, new deleteTrackerQueryFieldCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.deleteTrackerQueryFieldCompletedEvent(this, new deleteTrackerQueryFieldCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -709,9 +709,9 @@ namespace com.renrofen.winclient.common.Services {
         /// Handlers may update controls only if that call was made on the UI thread.
         /// </summary>
         private void OnaddTrackerQueryFieldOperationCompleted(object arg) {
-            if ((this.addTrackerQueryFieldCompleted != null)) {
+            if ((this.addTrackerQueryFieldCompletedEvent != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.addTrackerQueryFieldCompleted(this, new addTrackerQueryFieldCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.addTrackerQueryFieldCompletedEvent(this, new addTrackerQueryFieldCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         

@@ -32,11 +32,11 @@ namespace com.renrofen.winclient.common.Services {
         private void OngetTrackersOperationCompleted(object arg) {
             // With no subscriber the result is dropped. A server fault in invokeArgs.Error then
             // goes unseen.
-            if ((this.getTrackersCompleted != null)) {
+            if ((this.getTrackersCompletedEvent != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
                 // Results, Error and Cancelled are passed on unchanged. Reading the result from
                 // the event args when Error is set throws instead of returning a value.
-                this.getTrackersCompleted(this, new getTrackersCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.getTrackersCompletedEvent(this, new getTrackersCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -95,9 +95,9 @@ namespace com.renrofen.winclient.common.Services {
         }
         
         private void OngetTrackerArrayOperationCompleted(object arg) {
-            if ((this.getTrackerArrayCompleted != null)) {
+            if ((this.getTrackerArrayCompletedEvent != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.getTrackerArrayCompleted(this, new getTrackerArrayCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.getTrackerArrayCompletedEvent(this, new getTrackerArrayCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -142,9 +142,9 @@ namespace com.renrofen.winclient.common.Services {
         }
         
         private void OngetTrackerOperationCompleted(object arg) {
-            if ((this.getTrackerCompleted != null)) {
+            if ((this.getTrackerCompletedEvent != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.getTrackerCompleted(this, new getTrackerCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.getTrackerCompletedEvent(this, new getTrackerCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -187,9 +187,9 @@ namespace com.renrofen.winclient.common.Services {
         }
         
         private void OngetTrackerFullOperationCompleted(object arg) {
-            if ((this.getTrackerFullCompleted != null)) {
+            if ((this.getTrackerFullCompletedEvent != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.getTrackerFullCompleted(this, new getTrackerFullCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.getTrackerFullCompletedEvent(this, new getTrackerFullCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -233,9 +233,9 @@ namespace com.renrofen.winclient.common.Services {
         }
         
         private void OndeleteTrackerOperationCompleted(object arg) {
-            if ((this.deleteTrackerCompleted != null)) {
+            if ((this.deleteTrackerCompletedEvent != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.deleteTrackerCompleted(this, new deleteTrackerCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.deleteTrackerCompletedEvent(this, new deleteTrackerCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -335,9 +335,9 @@ namespace com.renrofen.winclient.common.Services {
         }
         
         private void OnupdateTrackerOperationCompleted(object arg) {
-            if ((this.updateTrackerCompleted != null)) {
+            if ((this.updateTrackerCompletedEvent != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.updateTrackerCompleted(this, new updateTrackerCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.updateTrackerCompletedEvent(this, new updateTrackerCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -432,9 +432,9 @@ namespace com.renrofen.winclient.common.Services {
         /// handler is attached.
         /// </summary>
         private void OnaddTrackerOperationCompleted(object arg) {
-            if ((this.addTrackerCompleted != null)) {
+            if ((this.addTrackerCompletedEvent != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.addTrackerCompleted(this, new addTrackerCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.addTrackerCompletedEvent(this, new addTrackerCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -476,9 +476,9 @@ namespace com.renrofen.winclient.common.Services {
         }
         
         private void OngetTrackerTechniciansOperationCompleted(object arg) {
-            if ((this.getTrackerTechniciansCompleted != null)) {
+            if ((this.getTrackerTechniciansCompletedEvent != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.getTrackerTechniciansCompleted(this, new getTrackerTechniciansCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.getTrackerTechniciansCompletedEvent(this, new getTrackerTechniciansCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -519,9 +519,9 @@ namespace com.renrofen.winclient.common.Services {
         }
         
         private void OngetTrackerTimeCodesOperationCompleted(object arg) {
-            if ((this.getTrackerTimeCodesCompleted != null)) {
+            if ((this.getTrackerTimeCodesCompletedEvent != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.getTrackerTimeCodesCompleted(this, new getTrackerTimeCodesCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.getTrackerTimeCodesCompletedEvent(this, new getTrackerTimeCodesCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -564,9 +564,9 @@ namespace com.renrofen.winclient.common.Services {
         }
         
         private void OngetTrackerTimeCodeArrayOperationCompleted(object arg) {
-            if ((this.getTrackerTimeCodeArrayCompleted != null)) {
+            if ((this.getTrackerTimeCodeArrayCompletedEvent != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.getTrackerTimeCodeArrayCompleted(this, new getTrackerTimeCodeArrayCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.getTrackerTimeCodeArrayCompletedEvent(this, new getTrackerTimeCodeArrayCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -607,9 +607,9 @@ namespace com.renrofen.winclient.common.Services {
         }
         
         private void OngetTrackerTimeCodeOperationCompleted(object arg) {
-            if ((this.getTrackerTimeCodeCompleted != null)) {
+            if ((this.getTrackerTimeCodeCompletedEvent != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.getTrackerTimeCodeCompleted(this, new getTrackerTimeCodeCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.getTrackerTimeCodeCompletedEvent(this, new getTrackerTimeCodeCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -650,9 +650,9 @@ namespace com.renrofen.winclient.common.Services {
         }
         
         private void OndeleteTrackerTimeCodeOperationCompleted(object arg) {
-            if ((this.deleteTrackerTimeCodeCompleted != null)) {
+            if ((this.deleteTrackerTimeCodeCompletedEvent != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.deleteTrackerTimeCodeCompleted(this, new deleteTrackerTimeCodeCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.deleteTrackerTimeCodeCompletedEvent(this, new deleteTrackerTimeCodeCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -696,9 +696,9 @@ namespace com.renrofen.winclient.common.Services {
         }
         
         private void OnupdateTrackerTimeCodeOperationCompleted(object arg) {
-            if ((this.updateTrackerTimeCodeCompleted != null)) {
+            if ((this.updateTrackerTimeCodeCompletedEvent != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.updateTrackerTimeCodeCompleted(this, new updateTrackerTimeCodeCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.updateTrackerTimeCodeCompletedEvent(this, new updateTrackerTimeCodeCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         

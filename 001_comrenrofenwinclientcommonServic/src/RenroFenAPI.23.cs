@@ -6,27 +6,6 @@ using System.Web.Services.Protocols;
 using System.Xml.Serialization;
 
 namespace com.renrofen.winclient.common.Services {
-    [System.CodeDom.Compiler.GeneratedCodeAttribute("wsdl", "4.0.30319.1")]
-    [System.Diagnostics.DebuggerStepThroughAttribute()]
-    [System.ComponentModel.DesignerCategoryAttribute("code")]
-    [System.Web.Services.WebServiceBindingAttribute(Name="RenroFenAPIBinding", Namespace="http://pellelor.com")]
-    [System.Xml.Serialization.SoapIncludeAttribute(typeof(CruisecontrolAssignee))]
-    [System.Xml.Serialization.SoapIncludeAttribute(typeof(CruisecontrolBuildChangeUser))]
-    [System.Xml.Serialization.SoapIncludeAttribute(typeof(CruisecontrolPublisher))]
-    [System.Xml.Serialization.SoapIncludeAttribute(typeof(DiskUsage))]
-    [System.Xml.Serialization.SoapIncludeAttribute(typeof(FrsReleaseStatus))]
-    [System.Xml.Serialization.SoapIncludeAttribute(typeof(Association))]
-    [System.Xml.Serialization.SoapIncludeAttribute(typeof(MemberWithRole))]
-    [System.Xml.Serialization.SoapIncludeAttribute(typeof(ProjectWithRole))]
-    [System.Xml.Serialization.SoapIncludeAttribute(typeof(Role))]
-    [System.Xml.Serialization.SoapIncludeAttribute(typeof(ProjectTemplate))]
-    [System.Xml.Serialization.SoapIncludeAttribute(typeof(TrackerItemAssignee))]
-    [System.Xml.Serialization.SoapIncludeAttribute(typeof(TrackerItemScmCommit))]
-    [System.Xml.Serialization.SoapIncludeAttribute(typeof(TrackerItemDuplicate))]
-    [System.Xml.Serialization.SoapIncludeAttribute(typeof(TrackerItemRelation))]
-    [System.Xml.Serialization.SoapIncludeAttribute(typeof(TrackerItemShort))]
-    [System.Xml.Serialization.SoapIncludeAttribute(typeof(TrackerMyQueue))]
-    [System.Xml.Serialization.SoapIncludeAttribute(typeof(TrackerQueryField))]
     public partial class RenroFenAPI : System.Web.Services.Protocols.SoapHttpClientProtocol {
         [System.Web.Services.Protocols.SoapRpcMethodAttribute("http://forge.zallerel.gov#getCruisecontrolDefects", RequestNamespace="http://forge.zallerel.gov", ResponseNamespace="http://forge.zallerel.gov")]
         [return: System.Xml.Serialization.SoapElementAttribute("getCruisecontrolDefects")]
@@ -65,9 +44,9 @@ namespace com.renrofen.winclient.common.Services {
         }
         
         private void OngetCruisecontrolDefectsOperationCompleted(object arg) {
-            if ((this.getCruisecontrolDefectsCompleted != null)) {
+            if ((this.getCruisecontrolDefectsCompletedEvent != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.getCruisecontrolDefectsCompleted(this, new getCruisecontrolDefectsCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.getCruisecontrolDefectsCompletedEvent(this, new getCruisecontrolDefectsCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -105,9 +84,9 @@ namespace com.renrofen.winclient.common.Services {
         }
         
         private void OngetCruisecontrolDefectArrayOperationCompleted(object arg) {
-            if ((this.getCruisecontrolDefectArrayCompleted != null)) {
+            if ((this.getCruisecontrolDefectArrayCompletedEvent != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.getCruisecontrolDefectArrayCompleted(this, new getCruisecontrolDefectArrayCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.getCruisecontrolDefectArrayCompletedEvent(this, new getCruisecontrolDefectArrayCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -145,9 +124,9 @@ namespace com.renrofen.winclient.common.Services {
         }
         
         private void OngetCruisecontrolDefectOperationCompleted(object arg) {
-            if ((this.getCruisecontrolDefectCompleted != null)) {
+            if ((this.getCruisecontrolDefectCompletedEvent != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.getCruisecontrolDefectCompleted(this, new getCruisecontrolDefectCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.getCruisecontrolDefectCompletedEvent(this, new getCruisecontrolDefectCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -185,9 +164,9 @@ namespace com.renrofen.winclient.common.Services {
         }
         
         private void OndeleteCruisecontrolDefectOperationCompleted(object arg) {
-            if ((this.deleteCruisecontrolDefectCompleted != null)) {
+            if ((this.deleteCruisecontrolDefectCompletedEvent != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.deleteCruisecontrolDefectCompleted(this, new deleteCruisecontrolDefectCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.deleteCruisecontrolDefectCompletedEvent(this, new deleteCruisecontrolDefectCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -234,9 +213,9 @@ namespace com.renrofen.winclient.common.Services {
         }
         
         private void OnupdateCruisecontrolDefectOperationCompleted(object arg) {
-            if ((this.updateCruisecontrolDefectCompleted != null)) {
+            if ((this.updateCruisecontrolDefectCompletedEvent != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.updateCruisecontrolDefectCompleted(this, new updateCruisecontrolDefectCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.updateCruisecontrolDefectCompletedEvent(this, new updateCruisecontrolDefectCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -280,9 +259,9 @@ namespace com.renrofen.winclient.common.Services {
         }
         
         private void OnaddCruisecontrolDefectOperationCompleted(object arg) {
-            if ((this.addCruisecontrolDefectCompleted != null)) {
+            if ((this.addCruisecontrolDefectCompletedEvent != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.addCruisecontrolDefectCompleted(this, new addCruisecontrolDefectCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.addCruisecontrolDefectCompletedEvent(this, new addCruisecontrolDefectCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -323,9 +302,9 @@ namespace com.renrofen.winclient.common.Services {
         }
         
         private void OngetCruisecontrolPublishersOperationCompleted(object arg) {
-            if ((this.getCruisecontrolPublishersCompleted != null)) {
+            if ((this.getCruisecontrolPublishersCompletedEvent != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.getCruisecontrolPublishersCompleted(this, new getCruisecontrolPublishersCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.getCruisecontrolPublishersCompletedEvent(this, new getCruisecontrolPublishersCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -366,9 +345,9 @@ namespace com.renrofen.winclient.common.Services {
         }
         
         private void OnaddCruisecontrolPublisherOperationCompleted(object arg) {
-            if ((this.addCruisecontrolPublisherCompleted != null)) {
+            if ((this.addCruisecontrolPublisherCompletedEvent != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.addCruisecontrolPublisherCompleted(this, new addCruisecontrolPublisherCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.addCruisecontrolPublisherCompletedEvent(this, new addCruisecontrolPublisherCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -409,9 +388,9 @@ namespace com.renrofen.winclient.common.Services {
         }
         
         private void OndeleteCruisecontrolPublisherOperationCompleted(object arg) {
-            if ((this.deleteCruisecontrolPublisherCompleted != null)) {
+            if ((this.deleteCruisecontrolPublisherCompletedEvent != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.deleteCruisecontrolPublisherCompleted(this, new deleteCruisecontrolPublisherCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.deleteCruisecontrolPublisherCompletedEvent(this, new deleteCruisecontrolPublisherCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -449,9 +428,9 @@ namespace com.renrofen.winclient.common.Services {
         }
         
         private void OngetCruisecontrolsOperationCompleted(object arg) {
-            if ((this.getCruisecontrolsCompleted != null)) {
+            if ((this.getCruisecontrolsCompletedEvent != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.getCruisecontrolsCompleted(this, new getCruisecontrolsCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.getCruisecontrolsCompletedEvent(this, new getCruisecontrolsCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -489,9 +468,9 @@ namespace com.renrofen.winclient.common.Services {
         }
         
         private void OngetCruisecontrolArrayOperationCompleted(object arg) {
-            if ((this.getCruisecontrolArrayCompleted != null)) {
+            if ((this.getCruisecontrolArrayCompletedEvent != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.getCruisecontrolArrayCompleted(this, new getCruisecontrolArrayCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.getCruisecontrolArrayCompletedEvent(this, new getCruisecontrolArrayCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -529,9 +508,9 @@ namespace com.renrofen.winclient.common.Services {
         }
         
         private void OngetCruisecontrolOperationCompleted(object arg) {
-            if ((this.getCruisecontrolCompleted != null)) {
+            if ((this.getCruisecontrolCompletedEvent != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.getCruisecontrolCompleted(this, new getCruisecontrolCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.getCruisecontrolCompletedEvent(this, new getCruisecontrolCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -569,9 +548,9 @@ namespace com.renrofen.winclient.common.Services {
         }
         
         private void OndeleteCruisecontrolOperationCompleted(object arg) {
-            if ((this.deleteCruisecontrolCompleted != null)) {
+            if ((this.deleteCruisecontrolCompletedEvent != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.deleteCruisecontrolCompleted(this, new deleteCruisecontrolCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.deleteCruisecontrolCompletedEvent(this, new deleteCruisecontrolCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         

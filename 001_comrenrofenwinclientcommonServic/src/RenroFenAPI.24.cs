@@ -52,13 +52,13 @@ namespace com.renrofen.winclient.common.Services {
         private void OnupdateCruisecontrolOperationCompleted(object arg) {
             // Nothing is raised when gv is null, and the completed result is then dropped. Errors
             // from the call are reported only through the event arguments, never thrown.
-            if ((this.gv != null)) {
+            if ((this.updateCruisecontrolCompletedEvent != null)) {
                 // InvokeAsync always hands back an InvokeCompletedEventArgs, so this cast matches
                 // what the base class posts.
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
                 // Error, Cancelled and UserState are passed through unchanged. Handlers must check
                 // Error and Cancelled before reading a result.
-                this.gv(this, new updateCruisecontrolCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.updateCruisecontrolCompletedEvent(this, new updateCruisecontrolCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -130,9 +130,9 @@ namespace com.renrofen.winclient.common.Services {
         /// </summary>
         private void OnaddCruisecontrolOperationCompleted(object arg) {
             // With no handler in gw, the outcome, including any error, is silently discarded.
-            if ((this.gw != null)) {
+            if ((this.addCruisecontrolCompletedEvent != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.gw(this, new addCruisecontrolCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.addCruisecontrolCompletedEvent(this, new addCruisecontrolCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -194,11 +194,11 @@ namespace com.renrofen.winclient.common.Services {
         /// </summary>
         private void OngetProjectScmArrayOperationCompleted(object arg) {
             // Without a handler in gx, the completed array or error is dropped.
-            if ((this.gx != null)) {
+            if ((this.getProjectScmArrayCompletedEvent != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
                 // Results is passed through as received. The event argument type determines how it
                 // is read.
-                this.gx(this, new getProjectScmArrayCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.getProjectScmArrayCompletedEvent(this, new getProjectScmArrayCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -255,9 +255,9 @@ namespace com.renrofen.winclient.common.Services {
         /// </summary>
         private void OngetProjectScmOperationCompleted(object arg) {
             // With gy null, the result is not delivered anywhere.
-            if ((this.gy != null)) {
+            if ((this.getProjectScmCompletedEvent != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.gy(this, new getProjectScmCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.getProjectScmCompletedEvent(this, new getProjectScmCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -338,9 +338,9 @@ namespace com.renrofen.winclient.common.Services {
         /// </summary>
         private void OnupdateProjectScmOperationCompleted(object arg) {
             // If gz is null, both the result and any error are ignored.
-            if ((this.gz != null)) {
+            if ((this.updateProjectScmCompletedEvent != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.gz(this, new updateProjectScmCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.updateProjectScmCompletedEvent(this, new updateProjectScmCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -419,9 +419,9 @@ namespace com.renrofen.winclient.common.Services {
         /// </summary>
         private void OnaddProjectScmOperationCompleted(object arg) {
             // Nothing is raised when ha is null.
-            if ((this.ha != null)) {
+            if ((this.addProjectScmCompletedEvent != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.ha(this, new addProjectScmCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.addProjectScmCompletedEvent(this, new addProjectScmCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -502,9 +502,9 @@ namespace com.renrofen.winclient.common.Services {
         /// </summary>
         private void OngetForumsOperationCompleted(object arg) {
             // Without a handler in hb, the forum list is dropped.
-            if ((this.hb != null)) {
+            if ((this.getForumsCompletedEvent != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.hb(this, new getForumsCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.getForumsCompletedEvent(this, new getForumsCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -559,9 +559,9 @@ namespace com.renrofen.winclient.common.Services {
         /// </summary>
         private void OngetForumArrayOperationCompleted(object arg) {
             // If hc is null, the result is not reported.
-            if ((this.hc != null)) {
+            if ((this.getForumArrayCompletedEvent != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.hc(this, new getForumArrayCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.getForumArrayCompletedEvent(this, new getForumArrayCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -615,9 +615,9 @@ namespace com.renrofen.winclient.common.Services {
         /// </summary>
         private void OngetForumOperationCompleted(object arg) {
             // With hd null, nothing is raised.
-            if ((this.hd != null)) {
+            if ((this.getForumCompletedEvent != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.hd(this, new getForumCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.getForumCompletedEvent(this, new getForumCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -699,9 +699,9 @@ namespace com.renrofen.winclient.common.Services {
         /// </summary>
         private void OnupdateForumOperationCompleted(object arg) {
             // If he is null, the result and any error are dropped.
-            if ((this.he != null)) {
+            if ((this.updateForumCompletedEvent != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.he(this, new updateForumCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.updateForumCompletedEvent(this, new updateForumCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -777,9 +777,9 @@ namespace com.renrofen.winclient.common.Services {
         /// </summary>
         private void OnaddForumOperationCompleted(object arg) {
             // With hf null, nothing is delivered.
-            if ((this.hf != null)) {
+            if ((this.addForumCompletedEvent != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.hf(this, new addForumCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.addForumCompletedEvent(this, new addForumCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -832,9 +832,9 @@ namespace com.renrofen.winclient.common.Services {
         /// </summary>
         private void OndeleteForumOperationCompleted(object arg) {
             // If hg is null, the outcome is discarded.
-            if ((this.hg != null)) {
+            if ((this.deleteForumCompletedEvent != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.hg(this, new deleteForumCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.deleteForumCompletedEvent(this, new deleteForumCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -907,9 +907,9 @@ namespace com.renrofen.winclient.common.Services {
         /// </summary>
         private void OngetForumThreadsOperationCompleted(object arg) {
             // With hh null, the thread list is dropped.
-            if ((this.hh != null)) {
+            if ((this.getForumThreadsCompletedEvent != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.hh(this, new getForumThreadsCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.getForumThreadsCompletedEvent(this, new getForumThreadsCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         

@@ -15,11 +15,11 @@ namespace com.renrofen.winclient.common.Services {
         private void OngetForumThreadArrayOperationCompleted(object arg) {
             // While hi is null, nothing is raised, and the result and any Error of this call are
             // dropped.
-            if ((this.hi != null)) {
+            if ((this.getForumThreadArrayCompletedEvent != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
                 // Results, Error, Cancelled and UserState are passed on unchanged. A handler has
                 // to check Error and Cancelled before it relies on the results.
-                this.hi(this, new getForumThreadArrayCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.getForumThreadArrayCompletedEvent(this, new getForumThreadArrayCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -81,9 +81,9 @@ namespace com.renrofen.winclient.common.Services {
         
         private void OngetForumThreadOperationCompleted(object arg) {
             // Same rule as above: with hj null, completion is silent.
-            if ((this.hj != null)) {
+            if ((this.getForumThreadCompletedEvent != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.hj(this, new getForumThreadCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.getForumThreadCompletedEvent(this, new getForumThreadCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -128,9 +128,9 @@ namespace com.renrofen.winclient.common.Services {
         
         private void OnupdateForumThreadOperationCompleted(object arg) {
             // With hk null, the outcome of the update is never reported.
-            if ((this.hk != null)) {
+            if ((this.updateForumThreadCompletedEvent != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.hk(this, new updateForumThreadCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.updateForumThreadCompletedEvent(this, new updateForumThreadCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -178,9 +178,9 @@ namespace com.renrofen.winclient.common.Services {
         
         private void OnaddForumThreadOperationCompleted(object arg) {
             // With hl null, the returned value from addForumThread is lost.
-            if ((this.hl != null)) {
+            if ((this.addForumThreadCompletedEvent != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.hl(this, new addForumThreadCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.addForumThreadCompletedEvent(this, new addForumThreadCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -220,9 +220,9 @@ namespace com.renrofen.winclient.common.Services {
         
         private void OndeleteForumThreadOperationCompleted(object arg) {
             // With hm null, completion of the delete is not reported.
-            if ((this.hm != null)) {
+            if ((this.deleteForumThreadCompletedEvent != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.hm(this, new deleteForumThreadCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.deleteForumThreadCompletedEvent(this, new deleteForumThreadCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -298,9 +298,9 @@ namespace com.renrofen.winclient.common.Services {
         
         private void OngetForumMessagesOperationCompleted(object arg) {
             // With hn null, the message list is dropped.
-            if ((this.hn != null)) {
+            if ((this.getForumMessagesCompletedEvent != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.hn(this, new getForumMessagesCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.getForumMessagesCompletedEvent(this, new getForumMessagesCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -347,9 +347,9 @@ namespace com.renrofen.winclient.common.Services {
         
         private void OngetForumMessageArrayOperationCompleted(object arg) {
             // With ho null, completion is not reported.
-            if ((this.ho != null)) {
+            if ((this.getForumMessageArrayCompletedEvent != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.ho(this, new getForumMessageArrayCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.getForumMessageArrayCompletedEvent(this, new getForumMessageArrayCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -394,9 +394,9 @@ namespace com.renrofen.winclient.common.Services {
         
         private void OngetForumMessageOperationCompleted(object arg) {
             // With hp null, completion is not reported.
-            if ((this.hp != null)) {
+            if ((this.getForumMessageCompletedEvent != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.hp(this, new getForumMessageCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.getForumMessageCompletedEvent(this, new getForumMessageCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -449,9 +449,9 @@ namespace com.renrofen.winclient.common.Services {
         
         private void OnupdateForumMessageOperationCompleted(object arg) {
             // With hq null, completion of the update is not reported.
-            if ((this.hq != null)) {
+            if ((this.updateForumMessageCompletedEvent != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.hq(this, new updateForumMessageCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.updateForumMessageCompletedEvent(this, new updateForumMessageCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -517,9 +517,9 @@ namespace com.renrofen.winclient.common.Services {
         
         private void OnaddForumMessageOperationCompleted(object arg) {
             // With hr null, the value returned from addForumMessage is lost.
-            if ((this.hr != null)) {
+            if ((this.addForumMessageCompletedEvent != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.hr(this, new addForumMessageCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.addForumMessageCompletedEvent(this, new addForumMessageCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -559,9 +559,9 @@ namespace com.renrofen.winclient.common.Services {
         
         private void OndeleteForumMessageOperationCompleted(object arg) {
             // With hs null, completion of the delete is not reported.
-            if ((this.hs != null)) {
+            if ((this.deleteForumMessageCompletedEvent != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.hs(this, new deleteForumMessageCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.deleteForumMessageCompletedEvent(this, new deleteForumMessageCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         

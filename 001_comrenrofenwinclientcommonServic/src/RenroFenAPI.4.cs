@@ -7,27 +7,6 @@ namespace com.renrofen.winclient.common.Services {
     
     
     /// <remarks/>
-    [System.CodeDom.Compiler.GeneratedCodeAttribute("wsdl", "4.0.30319.1")]
-    [System.Diagnostics.DebuggerStepThroughAttribute()]
-    [System.ComponentModel.DesignerCategoryAttribute("code")]
-    [System.Web.Services.WebServiceBindingAttribute(Name="RenroFenAPIBinding", Namespace="http://projecthost.example")]
-    [System.Xml.Serialization.SoapIncludeAttribute(typeof(Association))]
-    [System.Xml.Serialization.SoapIncludeAttribute(typeof(TrackerItemAssignee))]
-    [System.Xml.Serialization.SoapIncludeAttribute(typeof(TrackerItemScmCommit))]
-    [System.Xml.Serialization.SoapIncludeAttribute(typeof(TrackerMyQueue))]
-    [System.Xml.Serialization.SoapIncludeAttribute(typeof(TrackerItemDuplicate))]
-    [System.Xml.Serialization.SoapIncludeAttribute(typeof(TrackerItemRelation))]
-    [System.Xml.Serialization.SoapIncludeAttribute(typeof(TrackerItemShort))]
-    [System.Xml.Serialization.SoapIncludeAttribute(typeof(TrackerQueryField))]
-    [System.Xml.Serialization.SoapIncludeAttribute(typeof(CruisecontrolAssignee))]
-    [System.Xml.Serialization.SoapIncludeAttribute(typeof(CruisecontrolBuildChangeUser))]
-    [System.Xml.Serialization.SoapIncludeAttribute(typeof(CruisecontrolPublisher))]
-    [System.Xml.Serialization.SoapIncludeAttribute(typeof(DiskUsage))]
-    [System.Xml.Serialization.SoapIncludeAttribute(typeof(ProjectTemplate))]
-    [System.Xml.Serialization.SoapIncludeAttribute(typeof(Role))]
-    [System.Xml.Serialization.SoapIncludeAttribute(typeof(MemberWithRole))]
-    [System.Xml.Serialization.SoapIncludeAttribute(typeof(FrsReleaseStatus))]
-    [System.Xml.Serialization.SoapIncludeAttribute(typeof(ProjectWithRole))]
     public partial class RenroFenAPI : System.Web.Services.Protocols.SoapHttpClientProtocol {
         
 

@@ -10,19 +10,19 @@ namespace com.renrofen.winclient.common.Services {
         public event updateCruisecontrolBuildCompletedEventHandler updateCruisecontrolBuildCompleted {
             // Adding the same handler twice subscribes it twice, and it then runs twice per
             // completion. Each removal drops only the most recently added matching copy.
-            add { gg += value; }
+            add { updateCruisecontrolBuildCompletedEvent += value; }
             // Removing a handler that was never added leaves the subscription list unchanged and
             // throws nothing. After the last handler is removed, no handler is invoked for this
             // call.
-            remove { gg -= value; }
+            remove { updateCruisecontrolBuildCompletedEvent -= value; }
         }
         
         /// <remarks/>
         public event addCruisecontrolBuildCompletedEventHandler addCruisecontrolBuildCompleted {
             // Each event has its own backing member, so subscribing here affects only the
             // addCruisecontrolBuild completion and no other operation.
-            add { gh += value; }
-            remove { gh -= value; }
+            add { addCruisecontrolBuildCompletedEvent += value; }
+            remove { addCruisecontrolBuildCompletedEvent -= value; }
         }
         
         /// <remarks/>
@@ -30,156 +30,156 @@ namespace com.renrofen.winclient.common.Services {
             // The plural getCruisecontrolDefects call and the getCruisecontrolDefectArray call
             // complete through separate events. A handler attached to one is not notified for the
             // other.
-            add { gi += value; }
-            remove { gi -= value; }
+            add { getCruisecontrolDefectsCompletedEvent += value; }
+            remove { getCruisecontrolDefectsCompletedEvent -= value; }
         }
         
         /// <remarks/>
         public event getCruisecontrolDefectArrayCompletedEventHandler getCruisecontrolDefectArrayCompleted {
-            add { gj += value; }
-            remove { gj -= value; }
+            add { getCruisecontrolDefectArrayCompletedEvent += value; }
+            remove { getCruisecontrolDefectArrayCompletedEvent -= value; }
         }
         
         /// <remarks/>
         public event getCruisecontrolDefectCompletedEventHandler getCruisecontrolDefectCompleted {
             // A handler passed as null to add or remove leaves the current subscriptions as they
             // were.
-            add { gk += value; }
-            remove { gk -= value; }
+            add { getCruisecontrolDefectCompletedEvent += value; }
+            remove { getCruisecontrolDefectCompletedEvent -= value; }
         }
         
         /// <remarks/>
         public event deleteCruisecontrolDefectCompletedEventHandler deleteCruisecontrolDefectCompleted {
-            add { gl += value; }
-            remove { gl -= value; }
+            add { deleteCruisecontrolDefectCompletedEvent += value; }
+            remove { deleteCruisecontrolDefectCompletedEvent -= value; }
         }
         
         /// <remarks/>
         public event updateCruisecontrolDefectCompletedEventHandler updateCruisecontrolDefectCompleted {
-            add { gm += value; }
-            remove { gm -= value; }
+            add { updateCruisecontrolDefectCompletedEvent += value; }
+            remove { updateCruisecontrolDefectCompletedEvent -= value; }
         }
         
         /// <remarks/>
         public event addCruisecontrolDefectCompletedEventHandler addCruisecontrolDefectCompleted {
-            add { gn += value; }
-            remove { gn -= value; }
+            add { addCruisecontrolDefectCompletedEvent += value; }
+            remove { addCruisecontrolDefectCompletedEvent -= value; }
         }
         
         /// <remarks/>
         public event getCruisecontrolPublishersCompletedEventHandler getCruisecontrolPublishersCompleted {
             // Publisher operations expose add, delete and a plural get completion.
-            add { go += value; }
-            remove { go -= value; }
+            add { getCruisecontrolPublishersCompletedEvent += value; }
+            remove { getCruisecontrolPublishersCompletedEvent -= value; }
         }
         
         /// <remarks/>
         public event addCruisecontrolPublisherCompletedEventHandler addCruisecontrolPublisherCompleted {
-            add { gp += value; }
-            remove { gp -= value; }
+            add { addCruisecontrolPublisherCompletedEvent += value; }
+            remove { addCruisecontrolPublisherCompletedEvent -= value; }
         }
         
         /// <remarks/>
         public event deleteCruisecontrolPublisherCompletedEventHandler deleteCruisecontrolPublisherCompleted {
-            add { gq += value; }
-            remove { gq -= value; }
+            add { deleteCruisecontrolPublisherCompletedEvent += value; }
+            remove { deleteCruisecontrolPublisherCompletedEvent -= value; }
         }
         
         /// <remarks/>
         public event getCruisecontrolsCompletedEventHandler getCruisecontrolsCompleted {
             // The plural, Array and single-item get calls each raise their own event, so a caller
             // that needs all three must subscribe three times.
-            add { gr += value; }
-            remove { gr -= value; }
+            add { getCruisecontrolsCompletedEvent += value; }
+            remove { getCruisecontrolsCompletedEvent -= value; }
         }
         
         /// <remarks/>
         public event getCruisecontrolArrayCompletedEventHandler getCruisecontrolArrayCompleted {
-            add { gs += value; }
-            remove { gs -= value; }
+            add { getCruisecontrolArrayCompletedEvent += value; }
+            remove { getCruisecontrolArrayCompletedEvent -= value; }
         }
         
         /// <remarks/>
         public event getCruisecontrolCompletedEventHandler getCruisecontrolCompleted {
-            add { gt += value; }
-            remove { gt -= value; }
+            add { getCruisecontrolCompletedEvent += value; }
+            remove { getCruisecontrolCompletedEvent -= value; }
         }
         
         /// <remarks/>
         public event deleteCruisecontrolCompletedEventHandler deleteCruisecontrolCompleted {
-            add { gu += value; }
-            remove { gu -= value; }
+            add { deleteCruisecontrolCompletedEvent += value; }
+            remove { deleteCruisecontrolCompletedEvent -= value; }
         }
         
         /// <remarks/>
         public event updateCruisecontrolCompletedEventHandler updateCruisecontrolCompleted {
-            add { gv += value; }
-            remove { gv -= value; }
+            add { updateCruisecontrolCompletedEvent += value; }
+            remove { updateCruisecontrolCompletedEvent -= value; }
         }
         
         /// <remarks/>
         public event addCruisecontrolCompletedEventHandler addCruisecontrolCompleted {
-            add { gw += value; }
-            remove { gw -= value; }
+            add { addCruisecontrolCompletedEvent += value; }
+            remove { addCruisecontrolCompletedEvent -= value; }
         }
         
         /// <remarks/>
         public event getProjectScmArrayCompletedEventHandler getProjectScmArrayCompleted {
             // Source-control settings expose get, update and add completions, but no delete.
-            add { gx += value; }
-            remove { gx -= value; }
+            add { getProjectScmArrayCompletedEvent += value; }
+            remove { getProjectScmArrayCompletedEvent -= value; }
         }
         
         /// <remarks/>
         public event getProjectScmCompletedEventHandler getProjectScmCompleted {
-            add { gy += value; }
-            remove { gy -= value; }
+            add { getProjectScmCompletedEvent += value; }
+            remove { getProjectScmCompletedEvent -= value; }
         }
         
         /// <remarks/>
         public event updateProjectScmCompletedEventHandler updateProjectScmCompleted {
-            add { gz += value; }
-            remove { gz -= value; }
+            add { updateProjectScmCompletedEvent += value; }
+            remove { updateProjectScmCompletedEvent -= value; }
         }
         
         /// <remarks/>
         public event addProjectScmCompletedEventHandler addProjectScmCompleted {
-            add { ha += value; }
-            remove { ha -= value; }
+            add { addProjectScmCompletedEvent += value; }
+            remove { addProjectScmCompletedEvent -= value; }
         }
         
         /// <remarks/>
         public event getForumsCompletedEventHandler getForumsCompleted {
             // Forum operations likewise expose no delete completion, so subscribing here covers
             // only get, update and add.
-            add { hb += value; }
-            remove { hb -= value; }
+            add { getForumsCompletedEvent += value; }
+            remove { getForumsCompletedEvent -= value; }
         }
         
         /// <remarks/>
         public event getForumArrayCompletedEventHandler getForumArrayCompleted {
-            add { hc += value; }
-            remove { hc -= value; }
+            add { getForumArrayCompletedEvent += value; }
+            remove { getForumArrayCompletedEvent -= value; }
         }
         
         /// <remarks/>
         public event getForumCompletedEventHandler getForumCompleted {
-            add { hd += value; }
-            remove { hd -= value; }
+            add { getForumCompletedEvent += value; }
+            remove { getForumCompletedEvent -= value; }
         }
         
         /// <remarks/>
         public event updateForumCompletedEventHandler updateForumCompleted {
-            add { he += value; }
-            remove { he -= value; }
+            add { updateForumCompletedEvent += value; }
+            remove { updateForumCompletedEvent -= value; }
         }
         
         /// <remarks/>
         public event addForumCompletedEventHandler addForumCompleted {
             // Subscribers remain referenced by this client until they are removed, which keeps the
             // handler's target object alive as long as the client is.
-            add { hf += value; }
-            remove { hf -= value; }
+            add { addForumCompletedEvent += value; }
+            remove { addForumCompletedEvent -= value; }
         }
     }
 }

@@ -13,118 +13,118 @@ namespace com.renrofen.winclient.common.Services
         /// </summary>
         public event deleteForumCompletedEventHandler deleteForumCompleted {
             add {
-                this.hg += value;
+                this.deleteForumCompletedEvent += value;
             }
             remove {
-                this.hg -= value;
+                this.deleteForumCompletedEvent -= value;
             }
         }
         
         public event getForumThreadsCompletedEventHandler getForumThreadsCompleted {
             add {
-                this.hh += value;
+                this.getForumThreadsCompletedEvent += value;
             }
             remove {
-                this.hh -= value;
+                this.getForumThreadsCompletedEvent -= value;
             }
         }
         
         public event getForumThreadArrayCompletedEventHandler getForumThreadArrayCompleted {
             add {
-                this.hi += value;
+                this.getForumThreadArrayCompletedEvent += value;
             }
             remove {
-                this.hi -= value;
+                this.getForumThreadArrayCompletedEvent -= value;
             }
         }
         
         public event getForumThreadCompletedEventHandler getForumThreadCompleted {
             add {
-                this.hj += value;
+                this.getForumThreadCompletedEvent += value;
             }
             remove {
-                this.hj -= value;
+                this.getForumThreadCompletedEvent -= value;
             }
         }
         
         public event updateForumThreadCompletedEventHandler updateForumThreadCompleted {
             add {
-                this.hk += value;
+                this.updateForumThreadCompletedEvent += value;
             }
             remove {
-                this.hk -= value;
+                this.updateForumThreadCompletedEvent -= value;
             }
         }
         
         public event addForumThreadCompletedEventHandler addForumThreadCompleted {
             add {
-                this.hl += value;
+                this.addForumThreadCompletedEvent += value;
             }
             remove {
-                this.hl -= value;
+                this.addForumThreadCompletedEvent -= value;
             }
         }
         
         public event deleteForumThreadCompletedEventHandler deleteForumThreadCompleted {
             add {
-                this.hm += value;
+                this.deleteForumThreadCompletedEvent += value;
             }
             remove {
-                this.hm -= value;
+                this.deleteForumThreadCompletedEvent -= value;
             }
         }
         
         public event getForumMessagesCompletedEventHandler getForumMessagesCompleted {
             add {
-                this.hn += value;
+                this.getForumMessagesCompletedEvent += value;
             }
             remove {
-                this.hn -= value;
+                this.getForumMessagesCompletedEvent -= value;
             }
         }
         
         public event getForumMessageArrayCompletedEventHandler getForumMessageArrayCompleted {
             add {
-                this.ho += value;
+                this.getForumMessageArrayCompletedEvent += value;
             }
             remove {
-                this.ho -= value;
+                this.getForumMessageArrayCompletedEvent -= value;
             }
         }
         
         public event getForumMessageCompletedEventHandler getForumMessageCompleted {
             add {
-                this.hp += value;
+                this.getForumMessageCompletedEvent += value;
             }
             remove {
-                this.hp -= value;
+                this.getForumMessageCompletedEvent -= value;
             }
         }
         
         public event updateForumMessageCompletedEventHandler updateForumMessageCompleted {
             add {
-                this.hq += value;
+                this.updateForumMessageCompletedEvent += value;
             }
             remove {
-                this.hq -= value;
+                this.updateForumMessageCompletedEvent -= value;
             }
         }
         
         public event addForumMessageCompletedEventHandler addForumMessageCompleted {
             add {
-                this.hr += value;
+                this.addForumMessageCompletedEvent += value;
             }
             remove {
-                this.hr -= value;
+                this.addForumMessageCompletedEvent -= value;
             }
         }
         
         public event deleteForumMessageCompletedEventHandler deleteForumMessageCompleted {
             add {
-                this.hs += value;
+                this.deleteForumMessageCompletedEvent += value;
             }
             remove {
-                this.hs -= value;
+                this.deleteForumMessageCompletedEvent -= value;
             }
         }
 
@@ -197,13 +197,13 @@ namespace com.renrofen.winclient.common.Services
         /// the result, including any error, is dropped without being raised.
         /// </summary>
         private void OngetAssociationsOperationCompleted(object arg) {
-            if ((this.a != null)) {
+            if ((this.getAssociationsCompletedEvent != null)) {
                 // The cast happens only after the null check, so completions nobody listens to
                 // cost nothing beyond the check.
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
                 // Results, Error, Cancelled and UserState are passed through unchanged. When Error
                 // is set, Results may be null, so handlers should check Error first.
-                this.a(this, new getAssociationsCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.getAssociationsCompletedEvent(this, new getAssociationsCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -270,9 +270,9 @@ namespace com.renrofen.winclient.common.Services
         /// addAssociationCompletedEventArgs.
         /// </summary>
         private void OnaddAssociationOperationCompleted(object arg) {
-            if ((this.b != null)) {
+            if ((this.addAssociationCompletedEvent != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.b(this, new addAssociationCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.addAssociationCompletedEvent(this, new addAssociationCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -330,9 +330,9 @@ namespace com.renrofen.winclient.common.Services
         }
         
         private void OndeleteAssociationOperationCompleted(object arg) {
-            if ((this.c != null)) {
+            if ((this.deleteAssociationCompletedEvent != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.c(this, new deleteAssociationCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.deleteAssociationCompletedEvent(this, new deleteAssociationCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -373,9 +373,9 @@ namespace com.renrofen.winclient.common.Services
         }
         
         private void OngetTimezonesOperationCompleted(object arg) {
-            if ((this.d != null)) {
+            if ((this.getTimezonesCompletedEvent != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.d(this, new getTimezonesCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.getTimezonesCompletedEvent(this, new getTimezonesCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
 
@@ -416,9 +416,9 @@ namespace com.renrofen.winclient.common.Services
         }
         
         private void OngetSOAPVersionOperationCompleted(object arg) {
-            if ((this.f != null)) {
+            if ((this.getSOAPVersionCompletedEvent != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.f(this, new getSOAPVersionCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.getSOAPVersionCompletedEvent(this, new getSOAPVersionCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -457,9 +457,9 @@ namespace com.renrofen.winclient.common.Services
         }
         
         private void OngetServerTimeOperationCompleted(object arg) {
-            if ((this.g != null)) {
+            if ((this.getServerTimeCompletedEvent != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.g(this, new getServerTimeCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.getServerTimeCompletedEvent(this, new getServerTimeCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -511,9 +511,9 @@ namespace com.renrofen.winclient.common.Services
         }
         
         private void OnloginOperationCompleted(object arg) {
-            if ((this.h != null)) {
+            if ((this.loginCompletedEvent != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.h(this, new loginCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.loginCompletedEvent(this, new loginCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -555,9 +555,9 @@ namespace com.renrofen.winclient.common.Services
         }
         
         private void OnlogoutOperationCompleted(object arg) {
-            if ((this.i != null)) {
+            if ((this.logoutCompletedEvent != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.i(this, new logoutCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.logoutCompletedEvent(this, new logoutCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -596,9 +596,9 @@ namespace com.renrofen.winclient.common.Services
         }
         
         private void OngetThemesOperationCompleted(object arg) {
-            if ((this.j != null)) {
+            if ((this.getThemesCompletedEvent != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.j(this, new getThemesCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.getThemesCompletedEvent(this, new getThemesCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         

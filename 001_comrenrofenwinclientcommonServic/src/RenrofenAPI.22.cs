@@ -6,12 +6,12 @@ namespace com.renrofen.winclient.common.Services {
         /// no event is raised and the result, including any error, is discarded without notice.
         /// </summary>
         private void OnaddTrackerTimeCodeOperationCompleted(object arg) {
-            if ((this.fv != null)) {
+            if ((this.addTrackerTimeCodeCompletedEvent != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
                 // Results, Error and Cancelled are passed through as received. When Error is set
                 // or Cancelled is true, the Result property of the typed event arguments is
                 // expected to throw rather than return data, so handlers should check those first.
-                this.fv(this, new addTrackerTimeCodeCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.addTrackerTimeCodeCompletedEvent(this, new addTrackerTimeCodeCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -79,9 +79,9 @@ namespace com.renrofen.winclient.common.Services {
         private void OngetCruisecontrolAssigneesOperationCompleted(object arg) {
             // Reading the field and then invoking it is not atomic. If the handler is removed on
             // another thread between the check and the call, the call may see null.
-            if ((this.fw != null)) {
+            if ((this.getCruisecontrolAssigneesCompletedEvent != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.fw(this, new getCruisecontrolAssigneesCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.getCruisecontrolAssigneesCompletedEvent(this, new getCruisecontrolAssigneesCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -129,9 +129,9 @@ namespace com.renrofen.winclient.common.Services {
         }
         
         private void OnaddCruisecontrolAssigneeOperationCompleted(object arg) {
-            if ((this.fx != null)) {
+            if ((this.addCruisecontrolAssigneeCompletedEvent != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.fx(this, new addCruisecontrolAssigneeCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.addCruisecontrolAssigneeCompletedEvent(this, new addCruisecontrolAssigneeCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -179,9 +179,9 @@ namespace com.renrofen.winclient.common.Services {
         }
         
         private void OndeleteCruisecontrolAssigneeOperationCompleted(object arg) {
-            if ((this.fy != null)) {
+            if ((this.deleteCruisecontrolAssigneeCompletedEvent != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.fy(this, new deleteCruisecontrolAssigneeCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.deleteCruisecontrolAssigneeCompletedEvent(this, new deleteCruisecontrolAssigneeCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -231,9 +231,9 @@ namespace com.renrofen.winclient.common.Services {
         }
         
         private void OngetCruisecontrolBuildChangeUsersOperationCompleted(object arg) {
-            if ((this.fz != null)) {
+            if ((this.getCruisecontrolBuildChangeUsersCompletedEvent != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.fz(this, new getCruisecontrolBuildChangeUsersCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.getCruisecontrolBuildChangeUsersCompletedEvent(this, new getCruisecontrolBuildChangeUsersCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -281,9 +281,9 @@ namespace com.renrofen.winclient.common.Services {
         }
         
         private void OnaddCruisecontrolBuildChangeUserOperationCompleted(object arg) {
-            if ((this.ga != null)) {
+            if ((this.addCruisecontrolBuildChangeUserCompletedEvent != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.ga(this, new addCruisecontrolBuildChangeUserCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.addCruisecontrolBuildChangeUserCompletedEvent(this, new addCruisecontrolBuildChangeUserCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -329,9 +329,9 @@ namespace com.renrofen.winclient.common.Services {
         }
         
         private void OndeleteCruisecontrolBuildChangeUserOperationCompleted(object arg) {
-            if ((this.gb != null)) {
+            if ((this.deleteCruisecontrolBuildChangeUserCompletedEvent != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.gb(this, new deleteCruisecontrolBuildChangeUserCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.deleteCruisecontrolBuildChangeUserCompletedEvent(this, new deleteCruisecontrolBuildChangeUserCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -376,9 +376,9 @@ namespace com.renrofen.winclient.common.Services {
         }
         
         private void OngetCruisecontrolBuildsOperationCompleted(object arg) {
-            if ((this.gc != null)) {
+            if ((this.getCruisecontrolBuildsCompletedEvent != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.gc(this, new getCruisecontrolBuildsCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.getCruisecontrolBuildsCompletedEvent(this, new getCruisecontrolBuildsCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -427,9 +427,9 @@ namespace com.renrofen.winclient.common.Services {
         }
         
         private void OngetCruisecontrolBuildArrayOperationCompleted(object arg) {
-            if ((this.gd != null)) {
+            if ((this.getCruisecontrolBuildArrayCompletedEvent != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.gd(this, new getCruisecontrolBuildArrayCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.getCruisecontrolBuildArrayCompletedEvent(this, new getCruisecontrolBuildArrayCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -478,9 +478,9 @@ namespace com.renrofen.winclient.common.Services {
         }
         
         private void OngetCruisecontrolBuildOperationCompleted(object arg) {
-            if ((this.ge != null)) {
+            if ((this.getCruisecontrolBuildCompletedEvent != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.ge(this, new getCruisecontrolBuildCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.getCruisecontrolBuildCompletedEvent(this, new getCruisecontrolBuildCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -525,9 +525,9 @@ namespace com.renrofen.winclient.common.Services {
         }
         
         private void OndeleteCruisecontrolBuildOperationCompleted(object arg) {
-            if ((this.gf != null)) {
+            if ((this.deleteCruisecontrolBuildCompletedEvent != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.gf(this, new deleteCruisecontrolBuildCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.deleteCruisecontrolBuildCompletedEvent(this, new deleteCruisecontrolBuildCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -598,9 +598,9 @@ namespace com.renrofen.winclient.common.Services {
         }
         
         private void OnupdateCruisecontrolBuildOperationCompleted(object arg) {
-            if ((this.gg != null)) {
+            if ((this.updateCruisecontrolBuildCompletedEvent != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.gg(this, new updateCruisecontrolBuildCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.updateCruisecontrolBuildCompletedEvent(this, new updateCruisecontrolBuildCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -667,9 +667,9 @@ namespace com.renrofen.winclient.common.Services {
         }
         
         private void OnaddCruisecontrolBuildOperationCompleted(object arg) {
-            if ((this.gh != null)) {
+            if ((this.addCruisecontrolBuildCompletedEvent != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.gh(this, new addCruisecontrolBuildCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.addCruisecontrolBuildCompletedEvent(this, new addCruisecontrolBuildCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
     }
