@@ -113,7 +113,7 @@ namespace com.renrofen.winclient.msproject.Actions
 
             foreach (MSProjectInterop.Task msTask in project.Tasks)
             {
-                if (!taskIndexByGFID.ContainsKey(msTask.ID.ToString())) msTask.Delete();
+                if (!taskIndexByGFID.ContainsKey(MSProjectTaskUtility.GetAssociatedRenroFenID(msTask))) msTask.Delete();
             }
         }
 

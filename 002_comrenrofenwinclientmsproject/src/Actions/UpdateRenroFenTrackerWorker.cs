@@ -5,6 +5,7 @@ using com.renrofen.winclient.common.Services;
 using com.renrofen.winclient.common.Util;
 using com.renrofen.winclient.msproject.Util;
 using Microsoft.Office.Interop.MSProject;
+using Project = Microsoft.Office.Interop.MSProject.Project;
 
 namespace com.renrofen.winclient.msproject.Actions
 {

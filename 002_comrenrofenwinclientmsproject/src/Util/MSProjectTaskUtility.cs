@@ -327,8 +327,8 @@ namespace com.renrofen.winclient.msproject.Util
             var resources = CreateResources(msTask);
             reqTask.resources = resources.ToArray();
 
-            // The dependency list is built here but not attached to the request task.
             var deps = CreateDependencies(msTask);
+            reqTask.dependenton = deps.ToArray();
 
             return reqTask;
         }

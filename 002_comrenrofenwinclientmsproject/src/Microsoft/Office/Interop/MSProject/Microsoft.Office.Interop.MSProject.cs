@@ -23,7 +23,7 @@ namespace Microsoft.Office.Interop.MSProject
         /// Units is passed as a VARIANT, so callers get and set it as object rather than a typed
         /// number.
         /// </summary>
-        object Units { [global::System.Runtime.InteropServices.DispIdAttribute(255852551)] [return: global::System.Runtime.InteropServices.MarshalAs(global::System.Runtime.InteropServices.UnmanagedType.Struct)] get; [global::System.Runtime.InteropServices.DispIdAttribute(255852551)] [param: global::System.Runtime.InteropServices.InAttribute()] [param: global::System.Runtime.InteropServices.MarshalAs(global::System.Runtime.InteropServices.UnmanagedType.Struct)] set; }
+        dynamic Units { [global::System.Runtime.InteropServices.DispIdAttribute(255852551)] [return: global::System.Runtime.InteropServices.MarshalAs(global::System.Runtime.InteropServices.UnmanagedType.Struct)] get; [global::System.Runtime.InteropServices.DispIdAttribute(255852551)] [param: global::System.Runtime.InteropServices.InAttribute()] [param: global::System.Runtime.InteropServices.MarshalAs(global::System.Runtime.InteropServices.UnmanagedType.Struct)] set; }
         
         [global::System.Runtime.InteropServices.DispIdAttribute(255852680)]
         void Delete();
