@@ -2,8 +2,6 @@
 // a stand-in for the RenroFen tracker server, which these machines don't have), run in-process.
 using System;
 using System.Linq;
-using System.Net;
-using System.Net.Sockets;
 using System.Threading;
 using System.Web.Services.Protocols;
 using com.renrofen.winclient.common.Services;
@@ -13,27 +11,18 @@ namespace com.renrofen.winclient.Tests
 {
     public class RenroFenAPITests : IDisposable
     {
-        RenroFenServer.Server server;
-        RenroFenAPI api;
+        TestServer server = new TestServer();
+        RenroFenAPI api = new RenroFenAPI();
 
         public RenroFenAPITests()
         {
-            TcpListener probe = new TcpListener(IPAddress.Loopback, 0);
-            probe.Start();
-            int port = ((IPEndPoint)probe.LocalEndpoint).Port;
-            probe.Stop();
-
-            // null: the data.xml copied beside RenroFenServer.exe.
-            server = new RenroFenServer.Server(null);
-            server.Start(port);
-            api = new RenroFenAPI();
-            api.Url = "http://localhost:" + port + "/gf/xmlcompatibility/soap5/";
+            api.Url = server.Url + "/gf/xmlcompatibility/soap5/";
         }
 
         public void Dispose()
         {
             api.Dispose();
-            server.Stop();
+            server.Dispose();
         }
 
         [Fact]

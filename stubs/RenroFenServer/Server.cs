@@ -41,6 +41,11 @@ namespace RenroFenServer
 
         public string Url { get; private set; }
 
+        /// <summary>
+        /// What the server holds now, for tests to read a sync's outcome.
+        /// </summary>
+        public Store Store { get { return store; } }
+
         public void Start(int port)
         {
             Url = "http://localhost:" + port + "/";

@@ -32,6 +32,7 @@ namespace com.renrofen.winclient.common.Dialogs {
         }
         cb.Items.Add(RemoveChoice);
         cb.SelectedIndex = 0;
+        this.tblMap.RowStyles.Add(new RowStyle(SizeType.AutoSize));
         this.tblMap.Controls.Add(new Label() { Text = resource, AutoSize = true, Anchor = AnchorStyles.Left });
         this.tblMap.Controls.Add(cb);
         this.choices.Add(resource, cb);
