@@ -102,6 +102,21 @@ namespace com.renrofen.winclient.Tests
         }
 
         [Fact]
+        public void TheMapDialogSetsEachResourceLevelWithItsChoice()
+        {
+            using (MapResourcesDialog dialog = new MapResourcesDialog(new[] { "Temp Worker", "Contractor", "Intern" }, new[] { "alice", "bob" }))
+            {
+                dialog.Show();
+                Control[] cells = dialog.Controls.Find("tblMap", false)[0].Controls.Cast<Control>().ToArray();
+
+                for (int i = 0; i < cells.Length; i += 2)
+                {
+                    Assert.InRange(cells[i].Top + cells[i].Height / 2 - cells[i + 1].Top - cells[i + 1].Height / 2, -2, 2);
+                }
+            }
+        }
+
+        [Fact]
         public void AnUnknownSessionIsAnAPIExceptionWithItsHandle()
         {
             RenroFenProxy proxy = new RenroFenProxy(server.Url) { Token = "expired" };

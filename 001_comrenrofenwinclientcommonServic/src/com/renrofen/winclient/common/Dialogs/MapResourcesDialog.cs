@@ -37,6 +37,8 @@ namespace com.renrofen.winclient.common.Dialogs {
         this.tblMap.Controls.Add(cb);
         this.choices.Add(resource, cb);
       }
+      this.tblMap.RowStyles.Add(new RowStyle(SizeType.Percent, 100F));
+      this.tblMap.RowCount = resources.Count + 1;
     }
 
     private void InitializeComponent() {
