@@ -175,6 +175,32 @@ namespace com.renrofen.winclient.common.Services {
 
 
 namespace com.renrofen.winclient.common.Services {
+    
+    /// <summary>
+    /// The completion of an asynchronous call of RenroFenAPI: Result is the call's return value.
+    /// </summary>
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ComponentModel.DesignerCategoryAttribute("code")]
+    public class RenroFenCompletedEventArgs<T> : System.ComponentModel.AsyncCompletedEventArgs {
+        
+        private object[] results;
+        
+        internal RenroFenCompletedEventArgs(object[] results, System.Exception exception, bool cancelled, object userState) : 
+                base(exception, cancelled, userState) {
+            this.results = results;
+        }
+        
+        public T Result {
+            get {
+                this.RaiseExceptionIfNecessary();
+                return ((T)(this.results[0]));
+            }
+        }
+    }
+}
+
+
+namespace com.renrofen.winclient.common.Services {
     using System.Web.Services;
     using System.Web.Services.Protocols;
     using System.Xml.Serialization;
@@ -185,22 +211,10 @@ namespace com.renrofen.winclient.common.Services {
 
 
     [System.CodeDom.Compiler.GeneratedCodeAttribute("wsdl", "4.0.30319.1")]
-    [System.Diagnostics.DebuggerStepThroughAttribute()]
-    [System.ComponentModel.DesignerCategoryAttribute("code")]
-    public partial class getAssociationsCompletedEventArgs : System.ComponentModel.AsyncCompletedEventArgs {
-        
-        private object[] results;
+    public partial class getAssociationsCompletedEventArgs : RenroFenCompletedEventArgs<Association[]> {
         
         internal getAssociationsCompletedEventArgs(object[] results, System.Exception exception, bool cancelled, object userState) : 
-                base(exception, cancelled, userState) {
-            this.results = results;
-        }
-        
-        public Association[] Result {
-            get {
-                this.RaiseExceptionIfNecessary();
-                return ((Association[])(this.results[0]));
-            }
+                base(results, exception, cancelled, userState) {
         }
     }
 }
@@ -216,22 +230,10 @@ namespace com.renrofen.winclient.common.Services {
 
 
     [System.CodeDom.Compiler.GeneratedCodeAttribute("wsdl", "4.0.30319.1")]
-    [System.Diagnostics.DebuggerStepThroughAttribute()]
-    [System.ComponentModel.DesignerCategoryAttribute("code")]
-    public partial class addAssociationCompletedEventArgs : System.ComponentModel.AsyncCompletedEventArgs {
-        
-        private object[] results;
+    public partial class addAssociationCompletedEventArgs : RenroFenCompletedEventArgs<int> {
         
         internal addAssociationCompletedEventArgs(object[] results, System.Exception exception, bool cancelled, object userState) : 
-                base(exception, cancelled, userState) {
-            this.results = results;
-        }
-        
-        public int Result {
-            get {
-                this.RaiseExceptionIfNecessary();
-                return ((int)(this.results[0]));
-            }
+                base(results, exception, cancelled, userState) {
         }
     }
 }
@@ -247,22 +249,10 @@ namespace com.renrofen.winclient.common.Services {
 
 
     [System.CodeDom.Compiler.GeneratedCodeAttribute("wsdl", "4.0.30319.1")]
-    [System.Diagnostics.DebuggerStepThroughAttribute()]
-    [System.ComponentModel.DesignerCategoryAttribute("code")]
-    public partial class deleteAssociationCompletedEventArgs : System.ComponentModel.AsyncCompletedEventArgs {
-        
-        private object[] results;
+    public partial class deleteAssociationCompletedEventArgs : RenroFenCompletedEventArgs<int> {
         
         internal deleteAssociationCompletedEventArgs(object[] results, System.Exception exception, bool cancelled, object userState) : 
-                base(exception, cancelled, userState) {
-            this.results = results;
-        }
-        
-        public int Result {
-            get {
-                this.RaiseExceptionIfNecessary();
-                return ((int)(this.results[0]));
-            }
+                base(results, exception, cancelled, userState) {
         }
     }
 }
@@ -278,22 +268,10 @@ namespace com.renrofen.winclient.common.Services {
 
 
     [System.CodeDom.Compiler.GeneratedCodeAttribute("wsdl", "4.0.30319.1")]
-    [System.Diagnostics.DebuggerStepThroughAttribute()]
-    [System.ComponentModel.DesignerCategoryAttribute("code")]
-    public partial class getTimezonesCompletedEventArgs : System.ComponentModel.AsyncCompletedEventArgs {
-        
-        private object[] results;
+    public partial class getTimezonesCompletedEventArgs : RenroFenCompletedEventArgs<string[]> {
         
         internal getTimezonesCompletedEventArgs(object[] results, System.Exception exception, bool cancelled, object userState) : 
-                base(exception, cancelled, userState) {
-            this.results = results;
-        }
-        
-        public string[] Result {
-            get {
-                this.RaiseExceptionIfNecessary();
-                return ((string[])(this.results[0]));
-            }
+                base(results, exception, cancelled, userState) {
         }
     }
 }
@@ -309,22 +287,10 @@ namespace com.renrofen.winclient.common.Services {
 
 
     [System.CodeDom.Compiler.GeneratedCodeAttribute("wsdl", "4.0.30319.1")]
-    [System.Diagnostics.DebuggerStepThroughAttribute()]
-    [System.ComponentModel.DesignerCategoryAttribute("code")]
-    public partial class getSOAPVersionCompletedEventArgs : System.ComponentModel.AsyncCompletedEventArgs {
-        
-        private object[] results;
+    public partial class getSOAPVersionCompletedEventArgs : RenroFenCompletedEventArgs<int> {
         
         internal getSOAPVersionCompletedEventArgs(object[] results, System.Exception exception, bool cancelled, object userState) : 
-                base(exception, cancelled, userState) {
-            this.results = results;
-        }
-        
-        public int Result {
-            get {
-                this.RaiseExceptionIfNecessary();
-                return ((int)(this.results[0]));
-            }
+                base(results, exception, cancelled, userState) {
         }
     }
 }
@@ -340,22 +306,10 @@ namespace com.renrofen.winclient.common.Services {
 
 
     [System.CodeDom.Compiler.GeneratedCodeAttribute("wsdl", "4.0.30319.1")]
-    [System.Diagnostics.DebuggerStepThroughAttribute()]
-    [System.ComponentModel.DesignerCategoryAttribute("code")]
-    public partial class getServerTimeCompletedEventArgs : System.ComponentModel.AsyncCompletedEventArgs {
-        
-        private object[] results;
+    public partial class getServerTimeCompletedEventArgs : RenroFenCompletedEventArgs<string> {
         
         internal getServerTimeCompletedEventArgs(object[] results, System.Exception exception, bool cancelled, object userState) : 
-                base(exception, cancelled, userState) {
-            this.results = results;
-        }
-        
-        public string Result {
-            get {
-                this.RaiseExceptionIfNecessary();
-                return ((string)(this.results[0]));
-            }
+                base(results, exception, cancelled, userState) {
         }
     }
 }
@@ -371,22 +325,10 @@ namespace com.renrofen.winclient.common.Services {
 
 
     [System.CodeDom.Compiler.GeneratedCodeAttribute("wsdl", "4.0.30319.1")]
-    [System.Diagnostics.DebuggerStepThroughAttribute()]
-    [System.ComponentModel.DesignerCategoryAttribute("code")]
-    public partial class loginCompletedEventArgs : System.ComponentModel.AsyncCompletedEventArgs {
-        
-        private object[] results;
+    public partial class loginCompletedEventArgs : RenroFenCompletedEventArgs<string> {
         
         internal loginCompletedEventArgs(object[] results, System.Exception exception, bool cancelled, object userState) : 
-                base(exception, cancelled, userState) {
-            this.results = results;
-        }
-        
-        public string Result {
-            get {
-                this.RaiseExceptionIfNecessary();
-                return ((string)(this.results[0]));
-            }
+                base(results, exception, cancelled, userState) {
         }
     }
 }
@@ -402,22 +344,10 @@ namespace com.renrofen.winclient.common.Services {
 
 
     [System.CodeDom.Compiler.GeneratedCodeAttribute("wsdl", "4.0.30319.1")]
-    [System.Diagnostics.DebuggerStepThroughAttribute()]
-    [System.ComponentModel.DesignerCategoryAttribute("code")]
-    public partial class logoutCompletedEventArgs : System.ComponentModel.AsyncCompletedEventArgs {
-        
-        private object[] results;
+    public partial class logoutCompletedEventArgs : RenroFenCompletedEventArgs<string> {
         
         internal logoutCompletedEventArgs(object[] results, System.Exception exception, bool cancelled, object userState) : 
-                base(exception, cancelled, userState) {
-            this.results = results;
-        }
-        
-        public string Result {
-            get {
-                this.RaiseExceptionIfNecessary();
-                return ((string)(this.results[0]));
-            }
+                base(results, exception, cancelled, userState) {
         }
     }
 }
@@ -433,22 +363,10 @@ namespace com.renrofen.winclient.common.Services {
 
 
     [System.CodeDom.Compiler.GeneratedCodeAttribute("wsdl", "4.0.30319.1")]
-    [System.Diagnostics.DebuggerStepThroughAttribute()]
-    [System.ComponentModel.DesignerCategoryAttribute("code")]
-    public partial class getThemesCompletedEventArgs : System.ComponentModel.AsyncCompletedEventArgs {
-        
-        private object[] results;
+    public partial class getThemesCompletedEventArgs : RenroFenCompletedEventArgs<Theme[]> {
         
         internal getThemesCompletedEventArgs(object[] results, System.Exception exception, bool cancelled, object userState) : 
-                base(exception, cancelled, userState) {
-            this.results = results;
-        }
-        
-        public Theme[] Result {
-            get {
-                this.RaiseExceptionIfNecessary();
-                return ((Theme[])(this.results[0]));
-            }
+                base(results, exception, cancelled, userState) {
         }
     }
 }
@@ -464,22 +382,10 @@ namespace com.renrofen.winclient.common.Services {
 
 
     [System.CodeDom.Compiler.GeneratedCodeAttribute("wsdl", "4.0.30319.1")]
-    [System.Diagnostics.DebuggerStepThroughAttribute()]
-    [System.ComponentModel.DesignerCategoryAttribute("code")]
-    public partial class getThemeArrayCompletedEventArgs : System.ComponentModel.AsyncCompletedEventArgs {
-        
-        private object[] results;
+    public partial class getThemeArrayCompletedEventArgs : RenroFenCompletedEventArgs<Theme[]> {
         
         internal getThemeArrayCompletedEventArgs(object[] results, System.Exception exception, bool cancelled, object userState) : 
-                base(exception, cancelled, userState) {
-            this.results = results;
-        }
-        
-        public Theme[] Result {
-            get {
-                this.RaiseExceptionIfNecessary();
-                return ((Theme[])(this.results[0]));
-            }
+                base(results, exception, cancelled, userState) {
         }
     }
 }
@@ -495,22 +401,10 @@ namespace com.renrofen.winclient.common.Services {
 
 
     [System.CodeDom.Compiler.GeneratedCodeAttribute("wsdl", "4.0.30319.1")]
-    [System.Diagnostics.DebuggerStepThroughAttribute()]
-    [System.ComponentModel.DesignerCategoryAttribute("code")]
-    public partial class getThemeCompletedEventArgs : System.ComponentModel.AsyncCompletedEventArgs {
-        
-        private object[] results;
+    public partial class getThemeCompletedEventArgs : RenroFenCompletedEventArgs<Theme> {
         
         internal getThemeCompletedEventArgs(object[] results, System.Exception exception, bool cancelled, object userState) : 
-                base(exception, cancelled, userState) {
-            this.results = results;
-        }
-        
-        public Theme Result {
-            get {
-                this.RaiseExceptionIfNecessary();
-                return ((Theme)(this.results[0]));
-            }
+                base(results, exception, cancelled, userState) {
         }
     }
 }
@@ -526,22 +420,10 @@ namespace com.renrofen.winclient.common.Services {
 
 
     [System.CodeDom.Compiler.GeneratedCodeAttribute("wsdl", "4.0.30319.1")]
-    [System.Diagnostics.DebuggerStepThroughAttribute()]
-    [System.ComponentModel.DesignerCategoryAttribute("code")]
-    public partial class getLanguagesCompletedEventArgs : System.ComponentModel.AsyncCompletedEventArgs {
-        
-        private object[] results;
+    public partial class getLanguagesCompletedEventArgs : RenroFenCompletedEventArgs<Language[]> {
         
         internal getLanguagesCompletedEventArgs(object[] results, System.Exception exception, bool cancelled, object userState) : 
-                base(exception, cancelled, userState) {
-            this.results = results;
-        }
-        
-        public Language[] Result {
-            get {
-                this.RaiseExceptionIfNecessary();
-                return ((Language[])(this.results[0]));
-            }
+                base(results, exception, cancelled, userState) {
         }
     }
 }
@@ -557,22 +439,10 @@ namespace com.renrofen.winclient.common.Services {
 
 
     [System.CodeDom.Compiler.GeneratedCodeAttribute("wsdl", "4.0.30319.1")]
-    [System.Diagnostics.DebuggerStepThroughAttribute()]
-    [System.ComponentModel.DesignerCategoryAttribute("code")]
-    public partial class getLanguageArrayCompletedEventArgs : System.ComponentModel.AsyncCompletedEventArgs {
-        
-        private object[] results;
+    public partial class getLanguageArrayCompletedEventArgs : RenroFenCompletedEventArgs<Language[]> {
         
         internal getLanguageArrayCompletedEventArgs(object[] results, System.Exception exception, bool cancelled, object userState) : 
-                base(exception, cancelled, userState) {
-            this.results = results;
-        }
-        
-        public Language[] Result {
-            get {
-                this.RaiseExceptionIfNecessary();
-                return ((Language[])(this.results[0]));
-            }
+                base(results, exception, cancelled, userState) {
         }
     }
 }
@@ -588,22 +458,10 @@ namespace com.renrofen.winclient.common.Services {
 
 
     [System.CodeDom.Compiler.GeneratedCodeAttribute("wsdl", "4.0.30319.1")]
-    [System.Diagnostics.DebuggerStepThroughAttribute()]
-    [System.ComponentModel.DesignerCategoryAttribute("code")]
-    public partial class getLanguageCompletedEventArgs : System.ComponentModel.AsyncCompletedEventArgs {
-        
-        private object[] results;
+    public partial class getLanguageCompletedEventArgs : RenroFenCompletedEventArgs<Language> {
         
         internal getLanguageCompletedEventArgs(object[] results, System.Exception exception, bool cancelled, object userState) : 
-                base(exception, cancelled, userState) {
-            this.results = results;
-        }
-        
-        public Language Result {
-            get {
-                this.RaiseExceptionIfNecessary();
-                return ((Language)(this.results[0]));
-            }
+                base(results, exception, cancelled, userState) {
         }
     }
 }
@@ -619,22 +477,10 @@ namespace com.renrofen.winclient.common.Services {
 
 
     [System.CodeDom.Compiler.GeneratedCodeAttribute("wsdl", "4.0.30319.1")]
-    [System.Diagnostics.DebuggerStepThroughAttribute()]
-    [System.ComponentModel.DesignerCategoryAttribute("code")]
-    public partial class getCountryCodesCompletedEventArgs : System.ComponentModel.AsyncCompletedEventArgs {
-        
-        private object[] results;
+    public partial class getCountryCodesCompletedEventArgs : RenroFenCompletedEventArgs<CountryCode[]> {
         
         internal getCountryCodesCompletedEventArgs(object[] results, System.Exception exception, bool cancelled, object userState) : 
-                base(exception, cancelled, userState) {
-            this.results = results;
-        }
-        
-        public CountryCode[] Result {
-            get {
-                this.RaiseExceptionIfNecessary();
-                return ((CountryCode[])(this.results[0]));
-            }
+                base(results, exception, cancelled, userState) {
         }
     }
 }
@@ -650,22 +496,10 @@ namespace com.renrofen.winclient.common.Services {
 
 
     [System.CodeDom.Compiler.GeneratedCodeAttribute("wsdl", "4.0.30319.1")]
-    [System.Diagnostics.DebuggerStepThroughAttribute()]
-    [System.ComponentModel.DesignerCategoryAttribute("code")]
-    public partial class getCountryCodeArrayCompletedEventArgs : System.ComponentModel.AsyncCompletedEventArgs {
-        
-        private object[] results;
+    public partial class getCountryCodeArrayCompletedEventArgs : RenroFenCompletedEventArgs<CountryCode[]> {
         
         internal getCountryCodeArrayCompletedEventArgs(object[] results, System.Exception exception, bool cancelled, object userState) : 
-                base(exception, cancelled, userState) {
-            this.results = results;
-        }
-        
-        public CountryCode[] Result {
-            get {
-                this.RaiseExceptionIfNecessary();
-                return ((CountryCode[])(this.results[0]));
-            }
+                base(results, exception, cancelled, userState) {
         }
     }
 }
@@ -681,22 +515,10 @@ namespace com.renrofen.winclient.common.Services {
 
 
     [System.CodeDom.Compiler.GeneratedCodeAttribute("wsdl", "4.0.30319.1")]
-    [System.Diagnostics.DebuggerStepThroughAttribute()]
-    [System.ComponentModel.DesignerCategoryAttribute("code")]
-    public partial class getCountryCodeCompletedEventArgs : System.ComponentModel.AsyncCompletedEventArgs {
-        
-        private object[] results;
+    public partial class getCountryCodeCompletedEventArgs : RenroFenCompletedEventArgs<CountryCode> {
         
         internal getCountryCodeCompletedEventArgs(object[] results, System.Exception exception, bool cancelled, object userState) : 
-                base(exception, cancelled, userState) {
-            this.results = results;
-        }
-        
-        public CountryCode Result {
-            get {
-                this.RaiseExceptionIfNecessary();
-                return ((CountryCode)(this.results[0]));
-            }
+                base(results, exception, cancelled, userState) {
         }
     }
 }
@@ -712,22 +534,10 @@ namespace com.renrofen.winclient.common.Services {
 
 
     [System.CodeDom.Compiler.GeneratedCodeAttribute("wsdl", "4.0.30319.1")]
-    [System.Diagnostics.DebuggerStepThroughAttribute()]
-    [System.ComponentModel.DesignerCategoryAttribute("code")]
-    public partial class getDiskUsagesCompletedEventArgs : System.ComponentModel.AsyncCompletedEventArgs {
-        
-        private object[] results;
+    public partial class getDiskUsagesCompletedEventArgs : RenroFenCompletedEventArgs<DiskUsage[]> {
         
         internal getDiskUsagesCompletedEventArgs(object[] results, System.Exception exception, bool cancelled, object userState) : 
-                base(exception, cancelled, userState) {
-            this.results = results;
-        }
-        
-        public DiskUsage[] Result {
-            get {
-                this.RaiseExceptionIfNecessary();
-                return ((DiskUsage[])(this.results[0]));
-            }
+                base(results, exception, cancelled, userState) {
         }
     }
 }
@@ -743,22 +553,10 @@ namespace com.renrofen.winclient.common.Services {
 
 
     [System.CodeDom.Compiler.GeneratedCodeAttribute("wsdl", "4.0.30319.1")]
-    [System.Diagnostics.DebuggerStepThroughAttribute()]
-    [System.ComponentModel.DesignerCategoryAttribute("code")]
-    public partial class getUserArrayCompletedEventArgs : System.ComponentModel.AsyncCompletedEventArgs {
-        
-        private object[] results;
+    public partial class getUserArrayCompletedEventArgs : RenroFenCompletedEventArgs<User[]> {
         
         internal getUserArrayCompletedEventArgs(object[] results, System.Exception exception, bool cancelled, object userState) : 
-                base(exception, cancelled, userState) {
-            this.results = results;
-        }
-        
-        public User[] Result {
-            get {
-                this.RaiseExceptionIfNecessary();
-                return ((User[])(this.results[0]));
-            }
+                base(results, exception, cancelled, userState) {
         }
     }
 }
@@ -774,22 +572,10 @@ namespace com.renrofen.winclient.common.Services {
 
 
     [System.CodeDom.Compiler.GeneratedCodeAttribute("wsdl", "4.0.30319.1")]
-    [System.Diagnostics.DebuggerStepThroughAttribute()]
-    [System.ComponentModel.DesignerCategoryAttribute("code")]
-    public partial class getUserCompletedEventArgs : System.ComponentModel.AsyncCompletedEventArgs {
-        
-        private object[] results;
+    public partial class getUserCompletedEventArgs : RenroFenCompletedEventArgs<User> {
         
         internal getUserCompletedEventArgs(object[] results, System.Exception exception, bool cancelled, object userState) : 
-                base(exception, cancelled, userState) {
-            this.results = results;
-        }
-        
-        public User Result {
-            get {
-                this.RaiseExceptionIfNecessary();
-                return ((User)(this.results[0]));
-            }
+                base(results, exception, cancelled, userState) {
         }
     }
 }
@@ -805,22 +591,10 @@ namespace com.renrofen.winclient.common.Services {
 
 
     [System.CodeDom.Compiler.GeneratedCodeAttribute("wsdl", "4.0.30319.1")]
-    [System.Diagnostics.DebuggerStepThroughAttribute()]
-    [System.ComponentModel.DesignerCategoryAttribute("code")]
-    public partial class getUserArrayByUnixNameCompletedEventArgs : System.ComponentModel.AsyncCompletedEventArgs {
-        
-        private object[] results;
+    public partial class getUserArrayByUnixNameCompletedEventArgs : RenroFenCompletedEventArgs<User[]> {
         
         internal getUserArrayByUnixNameCompletedEventArgs(object[] results, System.Exception exception, bool cancelled, object userState) : 
-                base(exception, cancelled, userState) {
-            this.results = results;
-        }
-        
-        public User[] Result {
-            get {
-                this.RaiseExceptionIfNecessary();
-                return ((User[])(this.results[0]));
-            }
+                base(results, exception, cancelled, userState) {
         }
     }
 }
@@ -836,22 +610,10 @@ namespace com.renrofen.winclient.common.Services {
 
 
     [System.CodeDom.Compiler.GeneratedCodeAttribute("wsdl", "4.0.30319.1")]
-    [System.Diagnostics.DebuggerStepThroughAttribute()]
-    [System.ComponentModel.DesignerCategoryAttribute("code")]
-    public partial class getUserByUnixNameCompletedEventArgs : System.ComponentModel.AsyncCompletedEventArgs {
-        
-        private object[] results;
+    public partial class getUserByUnixNameCompletedEventArgs : RenroFenCompletedEventArgs<User> {
         
         internal getUserByUnixNameCompletedEventArgs(object[] results, System.Exception exception, bool cancelled, object userState) : 
-                base(exception, cancelled, userState) {
-            this.results = results;
-        }
-        
-        public User Result {
-            get {
-                this.RaiseExceptionIfNecessary();
-                return ((User)(this.results[0]));
-            }
+                base(results, exception, cancelled, userState) {
         }
     }
 }
@@ -867,22 +629,10 @@ namespace com.renrofen.winclient.common.Services {
 
 
     [System.CodeDom.Compiler.GeneratedCodeAttribute("wsdl", "4.0.30319.1")]
-    [System.Diagnostics.DebuggerStepThroughAttribute()]
-    [System.ComponentModel.DesignerCategoryAttribute("code")]
-    public partial class deleteUserCompletedEventArgs : System.ComponentModel.AsyncCompletedEventArgs {
-        
-        private object[] results;
+    public partial class deleteUserCompletedEventArgs : RenroFenCompletedEventArgs<int> {
         
         internal deleteUserCompletedEventArgs(object[] results, System.Exception exception, bool cancelled, object userState) : 
-                base(exception, cancelled, userState) {
-            this.results = results;
-        }
-        
-        public int Result {
-            get {
-                this.RaiseExceptionIfNecessary();
-                return ((int)(this.results[0]));
-            }
+                base(results, exception, cancelled, userState) {
         }
     }
 }
@@ -898,22 +648,10 @@ namespace com.renrofen.winclient.common.Services {
 
 
     [System.CodeDom.Compiler.GeneratedCodeAttribute("wsdl", "4.0.30319.1")]
-    [System.Diagnostics.DebuggerStepThroughAttribute()]
-    [System.ComponentModel.DesignerCategoryAttribute("code")]
-    public partial class addUserCompletedEventArgs : System.ComponentModel.AsyncCompletedEventArgs {
-        
-        private object[] results;
+    public partial class addUserCompletedEventArgs : RenroFenCompletedEventArgs<int> {
         
         internal addUserCompletedEventArgs(object[] results, System.Exception exception, bool cancelled, object userState) : 
-                base(exception, cancelled, userState) {
-            this.results = results;
-        }
-        
-        public int Result {
-            get {
-                this.RaiseExceptionIfNecessary();
-                return ((int)(this.results[0]));
-            }
+                base(results, exception, cancelled, userState) {
         }
     }
 }
@@ -929,22 +667,10 @@ namespace com.renrofen.winclient.common.Services {
 
 
     [System.CodeDom.Compiler.GeneratedCodeAttribute("wsdl", "4.0.30319.1")]
-    [System.Diagnostics.DebuggerStepThroughAttribute()]
-    [System.ComponentModel.DesignerCategoryAttribute("code")]
-    public partial class getUserProjectsCompletedEventArgs : System.ComponentModel.AsyncCompletedEventArgs {
-        
-        private object[] results;
+    public partial class getUserProjectsCompletedEventArgs : RenroFenCompletedEventArgs<Project[]> {
         
         internal getUserProjectsCompletedEventArgs(object[] results, System.Exception exception, bool cancelled, object userState) : 
-                base(exception, cancelled, userState) {
-            this.results = results;
-        }
-        
-        public Project[] Result {
-            get {
-                this.RaiseExceptionIfNecessary();
-                return ((Project[])(this.results[0]));
-            }
+                base(results, exception, cancelled, userState) {
         }
     }
 }
@@ -960,22 +686,10 @@ namespace com.renrofen.winclient.common.Services {
 
 
     [System.CodeDom.Compiler.GeneratedCodeAttribute("wsdl", "4.0.30319.1")]
-    [System.Diagnostics.DebuggerStepThroughAttribute()]
-    [System.ComponentModel.DesignerCategoryAttribute("code")]
-    public partial class addUserGroupCompletedEventArgs : System.ComponentModel.AsyncCompletedEventArgs {
-        
-        private object[] results;
+    public partial class addUserGroupCompletedEventArgs : RenroFenCompletedEventArgs<int> {
         
         internal addUserGroupCompletedEventArgs(object[] results, System.Exception exception, bool cancelled, object userState) : 
-                base(exception, cancelled, userState) {
-            this.results = results;
-        }
-        
-        public int Result {
-            get {
-                this.RaiseExceptionIfNecessary();
-                return ((int)(this.results[0]));
-            }
+                base(results, exception, cancelled, userState) {
         }
     }
 }
@@ -991,22 +705,10 @@ namespace com.renrofen.winclient.common.Services {
 
 
     [System.CodeDom.Compiler.GeneratedCodeAttribute("wsdl", "4.0.30319.1")]
-    [System.Diagnostics.DebuggerStepThroughAttribute()]
-    [System.ComponentModel.DesignerCategoryAttribute("code")]
-    public partial class getGroupUsersCompletedEventArgs : System.ComponentModel.AsyncCompletedEventArgs {
-        
-        private object[] results;
+    public partial class getGroupUsersCompletedEventArgs : RenroFenCompletedEventArgs<int[]> {
         
         internal getGroupUsersCompletedEventArgs(object[] results, System.Exception exception, bool cancelled, object userState) : 
-                base(exception, cancelled, userState) {
-            this.results = results;
-        }
-        
-        public int[] Result {
-            get {
-                this.RaiseExceptionIfNecessary();
-                return ((int[])(this.results[0]));
-            }
+                base(results, exception, cancelled, userState) {
         }
     }
 }
@@ -1022,22 +724,10 @@ namespace com.renrofen.winclient.common.Services {
 
 
     [System.CodeDom.Compiler.GeneratedCodeAttribute("wsdl", "4.0.30319.1")]
-    [System.Diagnostics.DebuggerStepThroughAttribute()]
-    [System.ComponentModel.DesignerCategoryAttribute("code")]
-    public partial class addGroupUserCompletedEventArgs : System.ComponentModel.AsyncCompletedEventArgs {
-        
-        private object[] results;
+    public partial class addGroupUserCompletedEventArgs : RenroFenCompletedEventArgs<int[]> {
         
         internal addGroupUserCompletedEventArgs(object[] results, System.Exception exception, bool cancelled, object userState) : 
-                base(exception, cancelled, userState) {
-            this.results = results;
-        }
-        
-        public int[] Result {
-            get {
-                this.RaiseExceptionIfNecessary();
-                return ((int[])(this.results[0]));
-            }
+                base(results, exception, cancelled, userState) {
         }
     }
 }
@@ -1053,22 +743,10 @@ namespace com.renrofen.winclient.common.Services {
 
 
     [System.CodeDom.Compiler.GeneratedCodeAttribute("wsdl", "4.0.30319.1")]
-    [System.Diagnostics.DebuggerStepThroughAttribute()]
-    [System.ComponentModel.DesignerCategoryAttribute("code")]
-    public partial class deleteGroupUserCompletedEventArgs : System.ComponentModel.AsyncCompletedEventArgs {
-        
-        private object[] results;
+    public partial class deleteGroupUserCompletedEventArgs : RenroFenCompletedEventArgs<int> {
         
         internal deleteGroupUserCompletedEventArgs(object[] results, System.Exception exception, bool cancelled, object userState) : 
-                base(exception, cancelled, userState) {
-            this.results = results;
-        }
-        
-        public int Result {
-            get {
-                this.RaiseExceptionIfNecessary();
-                return ((int)(this.results[0]));
-            }
+                base(results, exception, cancelled, userState) {
         }
     }
 }
@@ -1084,22 +762,10 @@ namespace com.renrofen.winclient.common.Services {
 
 
     [System.CodeDom.Compiler.GeneratedCodeAttribute("wsdl", "4.0.30319.1")]
-    [System.Diagnostics.DebuggerStepThroughAttribute()]
-    [System.ComponentModel.DesignerCategoryAttribute("code")]
-    public partial class activateUserCompletedEventArgs : System.ComponentModel.AsyncCompletedEventArgs {
-        
-        private object[] results;
+    public partial class activateUserCompletedEventArgs : RenroFenCompletedEventArgs<int> {
         
         internal activateUserCompletedEventArgs(object[] results, System.Exception exception, bool cancelled, object userState) : 
-                base(exception, cancelled, userState) {
-            this.results = results;
-        }
-        
-        public int Result {
-            get {
-                this.RaiseExceptionIfNecessary();
-                return ((int)(this.results[0]));
-            }
+                base(results, exception, cancelled, userState) {
         }
     }
 }
@@ -1115,22 +781,10 @@ namespace com.renrofen.winclient.common.Services {
 
 
     [System.CodeDom.Compiler.GeneratedCodeAttribute("wsdl", "4.0.30319.1")]
-    [System.Diagnostics.DebuggerStepThroughAttribute()]
-    [System.ComponentModel.DesignerCategoryAttribute("code")]
-    public partial class getProjectTemplatesCompletedEventArgs : System.ComponentModel.AsyncCompletedEventArgs {
-        
-        private object[] results;
+    public partial class getProjectTemplatesCompletedEventArgs : RenroFenCompletedEventArgs<ProjectTemplate[]> {
         
         internal getProjectTemplatesCompletedEventArgs(object[] results, System.Exception exception, bool cancelled, object userState) : 
-                base(exception, cancelled, userState) {
-            this.results = results;
-        }
-        
-        public ProjectTemplate[] Result {
-            get {
-                this.RaiseExceptionIfNecessary();
-                return ((ProjectTemplate[])(this.results[0]));
-            }
+                base(results, exception, cancelled, userState) {
         }
     }
 }
@@ -1146,22 +800,10 @@ namespace com.renrofen.winclient.common.Services {
 
 
     [System.CodeDom.Compiler.GeneratedCodeAttribute("wsdl", "4.0.30319.1")]
-    [System.Diagnostics.DebuggerStepThroughAttribute()]
-    [System.ComponentModel.DesignerCategoryAttribute("code")]
-    public partial class getProjectsCompletedEventArgs : System.ComponentModel.AsyncCompletedEventArgs {
-        
-        private object[] results;
+    public partial class getProjectsCompletedEventArgs : RenroFenCompletedEventArgs<Project[]> {
         
         internal getProjectsCompletedEventArgs(object[] results, System.Exception exception, bool cancelled, object userState) : 
-                base(exception, cancelled, userState) {
-            this.results = results;
-        }
-        
-        public Project[] Result {
-            get {
-                this.RaiseExceptionIfNecessary();
-                return ((Project[])(this.results[0]));
-            }
+                base(results, exception, cancelled, userState) {
         }
     }
 }
@@ -1177,22 +819,10 @@ namespace com.renrofen.winclient.common.Services {
 
 
     [System.CodeDom.Compiler.GeneratedCodeAttribute("wsdl", "4.0.30319.1")]
-    [System.Diagnostics.DebuggerStepThroughAttribute()]
-    [System.ComponentModel.DesignerCategoryAttribute("code")]
-    public partial class getProjectArrayCompletedEventArgs : System.ComponentModel.AsyncCompletedEventArgs {
-        
-        private object[] results;
+    public partial class getProjectArrayCompletedEventArgs : RenroFenCompletedEventArgs<Project[]> {
         
         internal getProjectArrayCompletedEventArgs(object[] results, System.Exception exception, bool cancelled, object userState) : 
-                base(exception, cancelled, userState) {
-            this.results = results;
-        }
-        
-        public Project[] Result {
-            get {
-                this.RaiseExceptionIfNecessary();
-                return ((Project[])(this.results[0]));
-            }
+                base(results, exception, cancelled, userState) {
         }
     }
 }
@@ -1208,22 +838,10 @@ namespace com.renrofen.winclient.common.Services {
 
 
     [System.CodeDom.Compiler.GeneratedCodeAttribute("wsdl", "4.0.30319.1")]
-    [System.Diagnostics.DebuggerStepThroughAttribute()]
-    [System.ComponentModel.DesignerCategoryAttribute("code")]
-    public partial class getProjectArrayByUnixNameCompletedEventArgs : System.ComponentModel.AsyncCompletedEventArgs {
-        
-        private object[] results;
+    public partial class getProjectArrayByUnixNameCompletedEventArgs : RenroFenCompletedEventArgs<Project[]> {
         
         internal getProjectArrayByUnixNameCompletedEventArgs(object[] results, System.Exception exception, bool cancelled, object userState) : 
-                base(exception, cancelled, userState) {
-            this.results = results;
-        }
-        
-        public Project[] Result {
-            get {
-                this.RaiseExceptionIfNecessary();
-                return ((Project[])(this.results[0]));
-            }
+                base(results, exception, cancelled, userState) {
         }
     }
 }
@@ -1239,22 +857,10 @@ namespace com.renrofen.winclient.common.Services {
 
 
     [System.CodeDom.Compiler.GeneratedCodeAttribute("wsdl", "4.0.30319.1")]
-    [System.Diagnostics.DebuggerStepThroughAttribute()]
-    [System.ComponentModel.DesignerCategoryAttribute("code")]
-    public partial class getProjectCompletedEventArgs : System.ComponentModel.AsyncCompletedEventArgs {
-        
-        private object[] results;
+    public partial class getProjectCompletedEventArgs : RenroFenCompletedEventArgs<Project> {
         
         internal getProjectCompletedEventArgs(object[] results, System.Exception exception, bool cancelled, object userState) : 
-                base(exception, cancelled, userState) {
-            this.results = results;
-        }
-        
-        public Project Result {
-            get {
-                this.RaiseExceptionIfNecessary();
-                return ((Project)(this.results[0]));
-            }
+                base(results, exception, cancelled, userState) {
         }
     }
 }
@@ -1270,22 +876,10 @@ namespace com.renrofen.winclient.common.Services {
 
 
     [System.CodeDom.Compiler.GeneratedCodeAttribute("wsdl", "4.0.30319.1")]
-    [System.Diagnostics.DebuggerStepThroughAttribute()]
-    [System.ComponentModel.DesignerCategoryAttribute("code")]
-    public partial class getProjectByUnixNameCompletedEventArgs : System.ComponentModel.AsyncCompletedEventArgs {
-        
-        private object[] results;
+    public partial class getProjectByUnixNameCompletedEventArgs : RenroFenCompletedEventArgs<Project> {
         
         internal getProjectByUnixNameCompletedEventArgs(object[] results, System.Exception exception, bool cancelled, object userState) : 
-                base(exception, cancelled, userState) {
-            this.results = results;
-        }
-        
-        public Project Result {
-            get {
-                this.RaiseExceptionIfNecessary();
-                return ((Project)(this.results[0]));
-            }
+                base(results, exception, cancelled, userState) {
         }
     }
 }
@@ -1301,22 +895,10 @@ namespace com.renrofen.winclient.common.Services {
 
 
     [System.CodeDom.Compiler.GeneratedCodeAttribute("wsdl", "4.0.30319.1")]
-    [System.Diagnostics.DebuggerStepThroughAttribute()]
-    [System.ComponentModel.DesignerCategoryAttribute("code")]
-    public partial class deleteProjectCompletedEventArgs : System.ComponentModel.AsyncCompletedEventArgs {
-        
-        private object[] results;
+    public partial class deleteProjectCompletedEventArgs : RenroFenCompletedEventArgs<int> {
         
         internal deleteProjectCompletedEventArgs(object[] results, System.Exception exception, bool cancelled, object userState) : 
-                base(exception, cancelled, userState) {
-            this.results = results;
-        }
-        
-        public int Result {
-            get {
-                this.RaiseExceptionIfNecessary();
-                return ((int)(this.results[0]));
-            }
+                base(results, exception, cancelled, userState) {
         }
     }
 }
@@ -1332,22 +914,10 @@ namespace com.renrofen.winclient.common.Services {
 
 
     [System.CodeDom.Compiler.GeneratedCodeAttribute("wsdl", "4.0.30319.1")]
-    [System.Diagnostics.DebuggerStepThroughAttribute()]
-    [System.ComponentModel.DesignerCategoryAttribute("code")]
-    public partial class deleteProjectByUnixNameCompletedEventArgs : System.ComponentModel.AsyncCompletedEventArgs {
-        
-        private object[] results;
+    public partial class deleteProjectByUnixNameCompletedEventArgs : RenroFenCompletedEventArgs<int> {
         
         internal deleteProjectByUnixNameCompletedEventArgs(object[] results, System.Exception exception, bool cancelled, object userState) : 
-                base(exception, cancelled, userState) {
-            this.results = results;
-        }
-        
-        public int Result {
-            get {
-                this.RaiseExceptionIfNecessary();
-                return ((int)(this.results[0]));
-            }
+                base(results, exception, cancelled, userState) {
         }
     }
 }
@@ -1359,22 +929,10 @@ namespace com.renrofen.winclient.common.Services {
 
 
     [System.CodeDom.Compiler.GeneratedCodeAttribute("wsdl", "4.0.30319.1")]
-    [System.Diagnostics.DebuggerStepThroughAttribute()]
-    [System.ComponentModel.DesignerCategoryAttribute("code")]
-    public partial class updateProjectCompletedEventArgs : System.ComponentModel.AsyncCompletedEventArgs {
-        
-        private object[] results;
+    public partial class updateProjectCompletedEventArgs : RenroFenCompletedEventArgs<int> {
         
         internal updateProjectCompletedEventArgs(object[] results, System.Exception exception, bool cancelled, object userState) : 
-                base(exception, cancelled, userState) {
-            this.results = results;
-        }
-        
-        public int Result {
-            get {
-                this.RaiseExceptionIfNecessary();
-                return ((int)(this.results[0]));
-            }
+                base(results, exception, cancelled, userState) {
         }
     }
 }
@@ -1390,22 +948,10 @@ namespace com.renrofen.winclient.common.Services {
 
 
     [System.CodeDom.Compiler.GeneratedCodeAttribute("wsdl", "4.0.30319.1")]
-    [System.Diagnostics.DebuggerStepThroughAttribute()]
-    [System.ComponentModel.DesignerCategoryAttribute("code")]
-    public partial class addProjectCompletedEventArgs : System.ComponentModel.AsyncCompletedEventArgs {
-        
-        private object[] results;
+    public partial class addProjectCompletedEventArgs : RenroFenCompletedEventArgs<int> {
         
         internal addProjectCompletedEventArgs(object[] results, System.Exception exception, bool cancelled, object userState) : 
-                base(exception, cancelled, userState) {
-            this.results = results;
-        }
-        
-        public int Result {
-            get {
-                this.RaiseExceptionIfNecessary();
-                return ((int)(this.results[0]));
-            }
+                base(results, exception, cancelled, userState) {
         }
     }
 }
@@ -1421,22 +967,10 @@ namespace com.renrofen.winclient.common.Services {
 
 
     [System.CodeDom.Compiler.GeneratedCodeAttribute("wsdl", "4.0.30319.1")]
-    [System.Diagnostics.DebuggerStepThroughAttribute()]
-    [System.ComponentModel.DesignerCategoryAttribute("code")]
-    public partial class approveProjectCompletedEventArgs : System.ComponentModel.AsyncCompletedEventArgs {
-        
-        private object[] results;
+    public partial class approveProjectCompletedEventArgs : RenroFenCompletedEventArgs<int> {
         
         internal approveProjectCompletedEventArgs(object[] results, System.Exception exception, bool cancelled, object userState) : 
-                base(exception, cancelled, userState) {
-            this.results = results;
-        }
-        
-        public int Result {
-            get {
-                this.RaiseExceptionIfNecessary();
-                return ((int)(this.results[0]));
-            }
+                base(results, exception, cancelled, userState) {
         }
     }
 }
@@ -1452,22 +986,10 @@ namespace com.renrofen.winclient.common.Services {
 
 
     [System.CodeDom.Compiler.GeneratedCodeAttribute("wsdl", "4.0.30319.1")]
-    [System.Diagnostics.DebuggerStepThroughAttribute()]
-    [System.ComponentModel.DesignerCategoryAttribute("code")]
-    public partial class getProjectMembersCompletedEventArgs : System.ComponentModel.AsyncCompletedEventArgs {
-        
-        private object[] results;
+    public partial class getProjectMembersCompletedEventArgs : RenroFenCompletedEventArgs<User[]> {
         
         internal getProjectMembersCompletedEventArgs(object[] results, System.Exception exception, bool cancelled, object userState) : 
-                base(exception, cancelled, userState) {
-            this.results = results;
-        }
-        
-        public User[] Result {
-            get {
-                this.RaiseExceptionIfNecessary();
-                return ((User[])(this.results[0]));
-            }
+                base(results, exception, cancelled, userState) {
         }
     }
 }
@@ -1483,22 +1005,10 @@ namespace com.renrofen.winclient.common.Services {
 
 
     [System.CodeDom.Compiler.GeneratedCodeAttribute("wsdl", "4.0.30319.1")]
-    [System.Diagnostics.DebuggerStepThroughAttribute()]
-    [System.ComponentModel.DesignerCategoryAttribute("code")]
-    public partial class addUserProjectCompletedEventArgs : System.ComponentModel.AsyncCompletedEventArgs {
-        
-        private object[] results;
+    public partial class addUserProjectCompletedEventArgs : RenroFenCompletedEventArgs<int> {
         
         internal addUserProjectCompletedEventArgs(object[] results, System.Exception exception, bool cancelled, object userState) : 
-                base(exception, cancelled, userState) {
-            this.results = results;
-        }
-        
-        public int Result {
-            get {
-                this.RaiseExceptionIfNecessary();
-                return ((int)(this.results[0]));
-            }
+                base(results, exception, cancelled, userState) {
         }
     }
 }
@@ -1514,22 +1024,10 @@ namespace com.renrofen.winclient.common.Services {
 
 
     [System.CodeDom.Compiler.GeneratedCodeAttribute("wsdl", "4.0.30319.1")]
-    [System.Diagnostics.DebuggerStepThroughAttribute()]
-    [System.ComponentModel.DesignerCategoryAttribute("code")]
-    public partial class deleteUserProjectCompletedEventArgs : System.ComponentModel.AsyncCompletedEventArgs {
-        
-        private object[] results;
+    public partial class deleteUserProjectCompletedEventArgs : RenroFenCompletedEventArgs<int> {
         
         internal deleteUserProjectCompletedEventArgs(object[] results, System.Exception exception, bool cancelled, object userState) : 
-                base(exception, cancelled, userState) {
-            this.results = results;
-        }
-        
-        public int Result {
-            get {
-                this.RaiseExceptionIfNecessary();
-                return ((int)(this.results[0]));
-            }
+                base(results, exception, cancelled, userState) {
         }
     }
 }
@@ -1545,22 +1043,10 @@ namespace com.renrofen.winclient.common.Services {
 
 
     [System.CodeDom.Compiler.GeneratedCodeAttribute("wsdl", "4.0.30319.1")]
-    [System.Diagnostics.DebuggerStepThroughAttribute()]
-    [System.ComponentModel.DesignerCategoryAttribute("code")]
-    public partial class getUserProjectRolesCompletedEventArgs : System.ComponentModel.AsyncCompletedEventArgs {
-        
-        private object[] results;
+    public partial class getUserProjectRolesCompletedEventArgs : RenroFenCompletedEventArgs<Role[]> {
         
         internal getUserProjectRolesCompletedEventArgs(object[] results, System.Exception exception, bool cancelled, object userState) : 
-                base(exception, cancelled, userState) {
-            this.results = results;
-        }
-        
-        public Role[] Result {
-            get {
-                this.RaiseExceptionIfNecessary();
-                return ((Role[])(this.results[0]));
-            }
+                base(results, exception, cancelled, userState) {
         }
     }
 }
@@ -1576,22 +1062,10 @@ namespace com.renrofen.winclient.common.Services {
 
 
     [System.CodeDom.Compiler.GeneratedCodeAttribute("wsdl", "4.0.30319.1")]
-    [System.Diagnostics.DebuggerStepThroughAttribute()]
-    [System.ComponentModel.DesignerCategoryAttribute("code")]
-    public partial class getUserProjectsWithRolesCompletedEventArgs : System.ComponentModel.AsyncCompletedEventArgs {
-        
-        private object[] results;
+    public partial class getUserProjectsWithRolesCompletedEventArgs : RenroFenCompletedEventArgs<ProjectWithRole[]> {
         
         internal getUserProjectsWithRolesCompletedEventArgs(object[] results, System.Exception exception, bool cancelled, object userState) : 
-                base(exception, cancelled, userState) {
-            this.results = results;
-        }
-        
-        public ProjectWithRole[] Result {
-            get {
-                this.RaiseExceptionIfNecessary();
-                return ((ProjectWithRole[])(this.results[0]));
-            }
+                base(results, exception, cancelled, userState) {
         }
     }
 }
@@ -1607,22 +1081,10 @@ namespace com.renrofen.winclient.common.Services {
 
 
     [System.CodeDom.Compiler.GeneratedCodeAttribute("wsdl", "4.0.30319.1")]
-    [System.Diagnostics.DebuggerStepThroughAttribute()]
-    [System.ComponentModel.DesignerCategoryAttribute("code")]
-    public partial class getProjectRolesCompletedEventArgs : System.ComponentModel.AsyncCompletedEventArgs {
-        
-        private object[] results;
+    public partial class getProjectRolesCompletedEventArgs : RenroFenCompletedEventArgs<Role[]> {
         
         internal getProjectRolesCompletedEventArgs(object[] results, System.Exception exception, bool cancelled, object userState) : 
-                base(exception, cancelled, userState) {
-            this.results = results;
-        }
-        
-        public Role[] Result {
-            get {
-                this.RaiseExceptionIfNecessary();
-                return ((Role[])(this.results[0]));
-            }
+                base(results, exception, cancelled, userState) {
         }
     }
 }
@@ -1634,22 +1096,10 @@ namespace com.renrofen.winclient.common.Services {
 
 
     [System.CodeDom.Compiler.GeneratedCodeAttribute("wsdl", "4.0.30319.1")]
-    [System.Diagnostics.DebuggerStepThroughAttribute()]
-    [System.ComponentModel.DesignerCategoryAttribute("code")]
-    public partial class updateProjectStatusCompletedEventArgs : System.ComponentModel.AsyncCompletedEventArgs {
-        
-        private object[] results;
+    public partial class updateProjectStatusCompletedEventArgs : RenroFenCompletedEventArgs<int> {
         
         internal updateProjectStatusCompletedEventArgs(object[] results, System.Exception exception, bool cancelled, object userState) : 
-                base(exception, cancelled, userState) {
-            this.results = results;
-        }
-        
-        public int Result {
-            get {
-                this.RaiseExceptionIfNecessary();
-                return ((int)(this.results[0]));
-            }
+                base(results, exception, cancelled, userState) {
         }
     }
 }
@@ -1665,22 +1115,10 @@ namespace com.renrofen.winclient.common.Services {
 
 
     [System.CodeDom.Compiler.GeneratedCodeAttribute("wsdl", "4.0.30319.1")]
-    [System.Diagnostics.DebuggerStepThroughAttribute()]
-    [System.ComponentModel.DesignerCategoryAttribute("code")]
-    public partial class getProjectMembersWithRolesCompletedEventArgs : System.ComponentModel.AsyncCompletedEventArgs {
-        
-        private object[] results;
+    public partial class getProjectMembersWithRolesCompletedEventArgs : RenroFenCompletedEventArgs<MemberWithRole[]> {
         
         internal getProjectMembersWithRolesCompletedEventArgs(object[] results, System.Exception exception, bool cancelled, object userState) : 
-                base(exception, cancelled, userState) {
-            this.results = results;
-        }
-        
-        public MemberWithRole[] Result {
-            get {
-                this.RaiseExceptionIfNecessary();
-                return ((MemberWithRole[])(this.results[0]));
-            }
+                base(results, exception, cancelled, userState) {
         }
     }
 }
@@ -1696,22 +1134,10 @@ namespace com.renrofen.winclient.common.Services {
 
 
     [System.CodeDom.Compiler.GeneratedCodeAttribute("wsdl", "4.0.30319.1")]
-    [System.Diagnostics.DebuggerStepThroughAttribute()]
-    [System.ComponentModel.DesignerCategoryAttribute("code")]
-    public partial class getAuditTrailsCompletedEventArgs : System.ComponentModel.AsyncCompletedEventArgs {
-        
-        private object[] results;
+    public partial class getAuditTrailsCompletedEventArgs : RenroFenCompletedEventArgs<AuditTrail[]> {
         
         internal getAuditTrailsCompletedEventArgs(object[] results, System.Exception exception, bool cancelled, object userState) : 
-                base(exception, cancelled, userState) {
-            this.results = results;
-        }
-        
-        public AuditTrail[] Result {
-            get {
-                this.RaiseExceptionIfNecessary();
-                return ((AuditTrail[])(this.results[0]));
-            }
+                base(results, exception, cancelled, userState) {
         }
     }
 }
@@ -1727,22 +1153,10 @@ namespace com.renrofen.winclient.common.Services {
 
 
     [System.CodeDom.Compiler.GeneratedCodeAttribute("wsdl", "4.0.30319.1")]
-    [System.Diagnostics.DebuggerStepThroughAttribute()]
-    [System.ComponentModel.DesignerCategoryAttribute("code")]
-    public partial class getAuditTrailArrayCompletedEventArgs : System.ComponentModel.AsyncCompletedEventArgs {
-        
-        private object[] results;
+    public partial class getAuditTrailArrayCompletedEventArgs : RenroFenCompletedEventArgs<AuditTrail[]> {
         
         internal getAuditTrailArrayCompletedEventArgs(object[] results, System.Exception exception, bool cancelled, object userState) : 
-                base(exception, cancelled, userState) {
-            this.results = results;
-        }
-        
-        public AuditTrail[] Result {
-            get {
-                this.RaiseExceptionIfNecessary();
-                return ((AuditTrail[])(this.results[0]));
-            }
+                base(results, exception, cancelled, userState) {
         }
     }
 }
@@ -1758,22 +1172,10 @@ namespace com.renrofen.winclient.common.Services {
 
 
     [System.CodeDom.Compiler.GeneratedCodeAttribute("wsdl", "4.0.30319.1")]
-    [System.Diagnostics.DebuggerStepThroughAttribute()]
-    [System.ComponentModel.DesignerCategoryAttribute("code")]
-    public partial class getAuditTrailCompletedEventArgs : System.ComponentModel.AsyncCompletedEventArgs {
-        
-        private object[] results;
+    public partial class getAuditTrailCompletedEventArgs : RenroFenCompletedEventArgs<AuditTrail> {
         
         internal getAuditTrailCompletedEventArgs(object[] results, System.Exception exception, bool cancelled, object userState) : 
-                base(exception, cancelled, userState) {
-            this.results = results;
-        }
-        
-        public AuditTrail Result {
-            get {
-                this.RaiseExceptionIfNecessary();
-                return ((AuditTrail)(this.results[0]));
-            }
+                base(results, exception, cancelled, userState) {
         }
     }
 }
@@ -1789,22 +1191,10 @@ namespace com.renrofen.winclient.common.Services {
 
 
     [System.CodeDom.Compiler.GeneratedCodeAttribute("wsdl", "4.0.30319.1")]
-    [System.Diagnostics.DebuggerStepThroughAttribute()]
-    [System.ComponentModel.DesignerCategoryAttribute("code")]
-    public partial class getFilesystemsCompletedEventArgs : System.ComponentModel.AsyncCompletedEventArgs {
-        
-        private object[] results;
+    public partial class getFilesystemsCompletedEventArgs : RenroFenCompletedEventArgs<Filesystem[]> {
         
         internal getFilesystemsCompletedEventArgs(object[] results, System.Exception exception, bool cancelled, object userState) : 
-                base(exception, cancelled, userState) {
-            this.results = results;
-        }
-        
-        public Filesystem[] Result {
-            get {
-                this.RaiseExceptionIfNecessary();
-                return ((Filesystem[])(this.results[0]));
-            }
+                base(results, exception, cancelled, userState) {
         }
     }
 }
@@ -1820,22 +1210,10 @@ namespace com.renrofen.winclient.common.Services {
 
 
     [System.CodeDom.Compiler.GeneratedCodeAttribute("wsdl", "4.0.30319.1")]
-    [System.Diagnostics.DebuggerStepThroughAttribute()]
-    [System.ComponentModel.DesignerCategoryAttribute("code")]
-    public partial class getFilesystemArrayCompletedEventArgs : System.ComponentModel.AsyncCompletedEventArgs {
-        
-        private object[] results;
+    public partial class getFilesystemArrayCompletedEventArgs : RenroFenCompletedEventArgs<Filesystem[]> {
         
         internal getFilesystemArrayCompletedEventArgs(object[] results, System.Exception exception, bool cancelled, object userState) : 
-                base(exception, cancelled, userState) {
-            this.results = results;
-        }
-        
-        public Filesystem[] Result {
-            get {
-                this.RaiseExceptionIfNecessary();
-                return ((Filesystem[])(this.results[0]));
-            }
+                base(results, exception, cancelled, userState) {
         }
     }
 }
@@ -1851,22 +1229,10 @@ namespace com.renrofen.winclient.common.Services {
 
 
     [System.CodeDom.Compiler.GeneratedCodeAttribute("wsdl", "4.0.30319.1")]
-    [System.Diagnostics.DebuggerStepThroughAttribute()]
-    [System.ComponentModel.DesignerCategoryAttribute("code")]
-    public partial class getFilesystemDataArrayCompletedEventArgs : System.ComponentModel.AsyncCompletedEventArgs {
-        
-        private object[] results;
+    public partial class getFilesystemDataArrayCompletedEventArgs : RenroFenCompletedEventArgs<FilesystemData[]> {
         
         internal getFilesystemDataArrayCompletedEventArgs(object[] results, System.Exception exception, bool cancelled, object userState) : 
-                base(exception, cancelled, userState) {
-            this.results = results;
-        }
-        
-        public FilesystemData[] Result {
-            get {
-                this.RaiseExceptionIfNecessary();
-                return ((FilesystemData[])(this.results[0]));
-            }
+                base(results, exception, cancelled, userState) {
         }
     }
 }
@@ -1882,22 +1248,10 @@ namespace com.renrofen.winclient.common.Services {
 
 
     [System.CodeDom.Compiler.GeneratedCodeAttribute("wsdl", "4.0.30319.1")]
-    [System.Diagnostics.DebuggerStepThroughAttribute()]
-    [System.ComponentModel.DesignerCategoryAttribute("code")]
-    public partial class getFilesystemCompletedEventArgs : System.ComponentModel.AsyncCompletedEventArgs {
-        
-        private object[] results;
+    public partial class getFilesystemCompletedEventArgs : RenroFenCompletedEventArgs<Filesystem> {
         
         internal getFilesystemCompletedEventArgs(object[] results, System.Exception exception, bool cancelled, object userState) : 
-                base(exception, cancelled, userState) {
-            this.results = results;
-        }
-        
-        public Filesystem Result {
-            get {
-                this.RaiseExceptionIfNecessary();
-                return ((Filesystem)(this.results[0]));
-            }
+                base(results, exception, cancelled, userState) {
         }
     }
 }
@@ -1913,22 +1267,10 @@ namespace com.renrofen.winclient.common.Services {
 
 
     [System.CodeDom.Compiler.GeneratedCodeAttribute("wsdl", "4.0.30319.1")]
-    [System.Diagnostics.DebuggerStepThroughAttribute()]
-    [System.ComponentModel.DesignerCategoryAttribute("code")]
-    public partial class getFilesystemDataCompletedEventArgs : System.ComponentModel.AsyncCompletedEventArgs {
-        
-        private object[] results;
+    public partial class getFilesystemDataCompletedEventArgs : RenroFenCompletedEventArgs<FilesystemData> {
         
         internal getFilesystemDataCompletedEventArgs(object[] results, System.Exception exception, bool cancelled, object userState) : 
-                base(exception, cancelled, userState) {
-            this.results = results;
-        }
-        
-        public FilesystemData Result {
-            get {
-                this.RaiseExceptionIfNecessary();
-                return ((FilesystemData)(this.results[0]));
-            }
+                base(results, exception, cancelled, userState) {
         }
     }
 }
@@ -1944,22 +1286,10 @@ namespace com.renrofen.winclient.common.Services {
 
 
     [System.CodeDom.Compiler.GeneratedCodeAttribute("wsdl", "4.0.30319.1")]
-    [System.Diagnostics.DebuggerStepThroughAttribute()]
-    [System.ComponentModel.DesignerCategoryAttribute("code")]
-    public partial class deleteFilesystemCompletedEventArgs : System.ComponentModel.AsyncCompletedEventArgs {
-        
-        private object[] results;
+    public partial class deleteFilesystemCompletedEventArgs : RenroFenCompletedEventArgs<int> {
         
         internal deleteFilesystemCompletedEventArgs(object[] results, System.Exception exception, bool cancelled, object userState) : 
-                base(exception, cancelled, userState) {
-            this.results = results;
-        }
-        
-        public int Result {
-            get {
-                this.RaiseExceptionIfNecessary();
-                return ((int)(this.results[0]));
-            }
+                base(results, exception, cancelled, userState) {
         }
     }
 }
@@ -1975,22 +1305,10 @@ namespace com.renrofen.winclient.common.Services {
 
 
     [System.CodeDom.Compiler.GeneratedCodeAttribute("wsdl", "4.0.30319.1")]
-    [System.Diagnostics.DebuggerStepThroughAttribute()]
-    [System.ComponentModel.DesignerCategoryAttribute("code")]
-    public partial class addFilesystemCompletedEventArgs : System.ComponentModel.AsyncCompletedEventArgs {
-        
-        private object[] results;
+    public partial class addFilesystemCompletedEventArgs : RenroFenCompletedEventArgs<int> {
         
         internal addFilesystemCompletedEventArgs(object[] results, System.Exception exception, bool cancelled, object userState) : 
-                base(exception, cancelled, userState) {
-            this.results = results;
-        }
-        
-        public int Result {
-            get {
-                this.RaiseExceptionIfNecessary();
-                return ((int)(this.results[0]));
-            }
+                base(results, exception, cancelled, userState) {
         }
     }
 }
@@ -2006,22 +1324,10 @@ namespace com.renrofen.winclient.common.Services {
 
 
     [System.CodeDom.Compiler.GeneratedCodeAttribute("wsdl", "4.0.30319.1")]
-    [System.Diagnostics.DebuggerStepThroughAttribute()]
-    [System.ComponentModel.DesignerCategoryAttribute("code")]
-    public partial class getTagEntriesCompletedEventArgs : System.ComponentModel.AsyncCompletedEventArgs {
-        
-        private object[] results;
+    public partial class getTagEntriesCompletedEventArgs : RenroFenCompletedEventArgs<string[]> {
         
         internal getTagEntriesCompletedEventArgs(object[] results, System.Exception exception, bool cancelled, object userState) : 
-                base(exception, cancelled, userState) {
-            this.results = results;
-        }
-        
-        public string[] Result {
-            get {
-                this.RaiseExceptionIfNecessary();
-                return ((string[])(this.results[0]));
-            }
+                base(results, exception, cancelled, userState) {
         }
     }
 }
@@ -2037,22 +1343,10 @@ namespace com.renrofen.winclient.common.Services {
 
 
     [System.CodeDom.Compiler.GeneratedCodeAttribute("wsdl", "4.0.30319.1")]
-    [System.Diagnostics.DebuggerStepThroughAttribute()]
-    [System.ComponentModel.DesignerCategoryAttribute("code")]
-    public partial class deleteTagEntriesCompletedEventArgs : System.ComponentModel.AsyncCompletedEventArgs {
-        
-        private object[] results;
+    public partial class deleteTagEntriesCompletedEventArgs : RenroFenCompletedEventArgs<int> {
         
         internal deleteTagEntriesCompletedEventArgs(object[] results, System.Exception exception, bool cancelled, object userState) : 
-                base(exception, cancelled, userState) {
-            this.results = results;
-        }
-        
-        public int Result {
-            get {
-                this.RaiseExceptionIfNecessary();
-                return ((int)(this.results[0]));
-            }
+                base(results, exception, cancelled, userState) {
         }
     }
 }
@@ -2068,22 +1362,10 @@ namespace com.renrofen.winclient.common.Services {
 
 
     [System.CodeDom.Compiler.GeneratedCodeAttribute("wsdl", "4.0.30319.1")]
-    [System.Diagnostics.DebuggerStepThroughAttribute()]
-    [System.ComponentModel.DesignerCategoryAttribute("code")]
-    public partial class addTagEntriesCompletedEventArgs : System.ComponentModel.AsyncCompletedEventArgs {
-        
-        private object[] results;
+    public partial class addTagEntriesCompletedEventArgs : RenroFenCompletedEventArgs<int> {
         
         internal addTagEntriesCompletedEventArgs(object[] results, System.Exception exception, bool cancelled, object userState) : 
-                base(exception, cancelled, userState) {
-            this.results = results;
-        }
-        
-        public int Result {
-            get {
-                this.RaiseExceptionIfNecessary();
-                return ((int)(this.results[0]));
-            }
+                base(results, exception, cancelled, userState) {
         }
     }
 }
@@ -2099,22 +1381,10 @@ namespace com.renrofen.winclient.common.Services {
 
 
     [System.CodeDom.Compiler.GeneratedCodeAttribute("wsdl", "4.0.30319.1")]
-    [System.Diagnostics.DebuggerStepThroughAttribute()]
-    [System.ComponentModel.DesignerCategoryAttribute("code")]
-    public partial class getFrsPackagesCompletedEventArgs : System.ComponentModel.AsyncCompletedEventArgs {
-        
-        private object[] results;
+    public partial class getFrsPackagesCompletedEventArgs : RenroFenCompletedEventArgs<FrsPackage[]> {
         
         internal getFrsPackagesCompletedEventArgs(object[] results, System.Exception exception, bool cancelled, object userState) : 
-                base(exception, cancelled, userState) {
-            this.results = results;
-        }
-        
-        public FrsPackage[] Result {
-            get {
-                this.RaiseExceptionIfNecessary();
-                return ((FrsPackage[])(this.results[0]));
-            }
+                base(results, exception, cancelled, userState) {
         }
     }
 }
@@ -2130,22 +1400,10 @@ namespace com.renrofen.winclient.common.Services {
 
 
     [System.CodeDom.Compiler.GeneratedCodeAttribute("wsdl", "4.0.30319.1")]
-    [System.Diagnostics.DebuggerStepThroughAttribute()]
-    [System.ComponentModel.DesignerCategoryAttribute("code")]
-    public partial class getFrsPackageArrayCompletedEventArgs : System.ComponentModel.AsyncCompletedEventArgs {
-        
-        private object[] results;
+    public partial class getFrsPackageArrayCompletedEventArgs : RenroFenCompletedEventArgs<FrsPackage[]> {
         
         internal getFrsPackageArrayCompletedEventArgs(object[] results, System.Exception exception, bool cancelled, object userState) : 
-                base(exception, cancelled, userState) {
-            this.results = results;
-        }
-        
-        public FrsPackage[] Result {
-            get {
-                this.RaiseExceptionIfNecessary();
-                return ((FrsPackage[])(this.results[0]));
-            }
+                base(results, exception, cancelled, userState) {
         }
     }
 }
@@ -2161,22 +1419,10 @@ namespace com.renrofen.winclient.common.Services {
 
 
     [System.CodeDom.Compiler.GeneratedCodeAttribute("wsdl", "4.0.30319.1")]
-    [System.Diagnostics.DebuggerStepThroughAttribute()]
-    [System.ComponentModel.DesignerCategoryAttribute("code")]
-    public partial class getFrsPackageCompletedEventArgs : System.ComponentModel.AsyncCompletedEventArgs {
-        
-        private object[] results;
+    public partial class getFrsPackageCompletedEventArgs : RenroFenCompletedEventArgs<FrsPackage> {
         
         internal getFrsPackageCompletedEventArgs(object[] results, System.Exception exception, bool cancelled, object userState) : 
-                base(exception, cancelled, userState) {
-            this.results = results;
-        }
-        
-        public FrsPackage Result {
-            get {
-                this.RaiseExceptionIfNecessary();
-                return ((FrsPackage)(this.results[0]));
-            }
+                base(results, exception, cancelled, userState) {
         }
     }
 }
@@ -2192,22 +1438,10 @@ namespace com.renrofen.winclient.common.Services {
 
 
     [System.CodeDom.Compiler.GeneratedCodeAttribute("wsdl", "4.0.30319.1")]
-    [System.Diagnostics.DebuggerStepThroughAttribute()]
-    [System.ComponentModel.DesignerCategoryAttribute("code")]
-    public partial class deleteFrsPackageCompletedEventArgs : System.ComponentModel.AsyncCompletedEventArgs {
-        
-        private object[] results;
+    public partial class deleteFrsPackageCompletedEventArgs : RenroFenCompletedEventArgs<int> {
         
         internal deleteFrsPackageCompletedEventArgs(object[] results, System.Exception exception, bool cancelled, object userState) : 
-                base(exception, cancelled, userState) {
-            this.results = results;
-        }
-        
-        public int Result {
-            get {
-                this.RaiseExceptionIfNecessary();
-                return ((int)(this.results[0]));
-            }
+                base(results, exception, cancelled, userState) {
         }
     }
 }
@@ -2219,22 +1453,10 @@ namespace com.renrofen.winclient.common.Services {
 
 
     [System.CodeDom.Compiler.GeneratedCodeAttribute("wsdl", "4.0.30319.1")]
-    [System.Diagnostics.DebuggerStepThroughAttribute()]
-    [System.ComponentModel.DesignerCategoryAttribute("code")]
-    public partial class updateFrsPackageCompletedEventArgs : System.ComponentModel.AsyncCompletedEventArgs {
-        
-        private object[] results;
+    public partial class updateFrsPackageCompletedEventArgs : RenroFenCompletedEventArgs<int> {
         
         internal updateFrsPackageCompletedEventArgs(object[] results, System.Exception exception, bool cancelled, object userState) : 
-                base(exception, cancelled, userState) {
-            this.results = results;
-        }
-        
-        public int Result {
-            get {
-                this.RaiseExceptionIfNecessary();
-                return ((int)(this.results[0]));
-            }
+                base(results, exception, cancelled, userState) {
         }
     }
 }
@@ -2250,22 +1472,10 @@ namespace com.renrofen.winclient.common.Services {
 
 
     [System.CodeDom.Compiler.GeneratedCodeAttribute("wsdl", "4.0.30319.1")]
-    [System.Diagnostics.DebuggerStepThroughAttribute()]
-    [System.ComponentModel.DesignerCategoryAttribute("code")]
-    public partial class addFrsPackageCompletedEventArgs : System.ComponentModel.AsyncCompletedEventArgs {
-        
-        private object[] results;
+    public partial class addFrsPackageCompletedEventArgs : RenroFenCompletedEventArgs<int> {
         
         internal addFrsPackageCompletedEventArgs(object[] results, System.Exception exception, bool cancelled, object userState) : 
-                base(exception, cancelled, userState) {
-            this.results = results;
-        }
-        
-        public int Result {
-            get {
-                this.RaiseExceptionIfNecessary();
-                return ((int)(this.results[0]));
-            }
+                base(results, exception, cancelled, userState) {
         }
     }
 }
@@ -2281,22 +1491,10 @@ namespace com.renrofen.winclient.common.Services {
 
 
     [System.CodeDom.Compiler.GeneratedCodeAttribute("wsdl", "4.0.30319.1")]
-    [System.Diagnostics.DebuggerStepThroughAttribute()]
-    [System.ComponentModel.DesignerCategoryAttribute("code")]
-    public partial class getFrsReleasesCompletedEventArgs : System.ComponentModel.AsyncCompletedEventArgs {
-        
-        private object[] results;
+    public partial class getFrsReleasesCompletedEventArgs : RenroFenCompletedEventArgs<FrsRelease[]> {
         
         internal getFrsReleasesCompletedEventArgs(object[] results, System.Exception exception, bool cancelled, object userState) : 
-                base(exception, cancelled, userState) {
-            this.results = results;
-        }
-        
-        public FrsRelease[] Result {
-            get {
-                this.RaiseExceptionIfNecessary();
-                return ((FrsRelease[])(this.results[0]));
-            }
+                base(results, exception, cancelled, userState) {
         }
     }
 }
@@ -2312,22 +1510,10 @@ namespace com.renrofen.winclient.common.Services {
 
 
     [System.CodeDom.Compiler.GeneratedCodeAttribute("wsdl", "4.0.30319.1")]
-    [System.Diagnostics.DebuggerStepThroughAttribute()]
-    [System.ComponentModel.DesignerCategoryAttribute("code")]
-    public partial class getFrsReleaseArrayCompletedEventArgs : System.ComponentModel.AsyncCompletedEventArgs {
-        
-        private object[] results;
+    public partial class getFrsReleaseArrayCompletedEventArgs : RenroFenCompletedEventArgs<FrsRelease[]> {
         
         internal getFrsReleaseArrayCompletedEventArgs(object[] results, System.Exception exception, bool cancelled, object userState) : 
-                base(exception, cancelled, userState) {
-            this.results = results;
-        }
-        
-        public FrsRelease[] Result {
-            get {
-                this.RaiseExceptionIfNecessary();
-                return ((FrsRelease[])(this.results[0]));
-            }
+                base(results, exception, cancelled, userState) {
         }
     }
 }
@@ -2343,22 +1529,10 @@ namespace com.renrofen.winclient.common.Services {
 
 
     [System.CodeDom.Compiler.GeneratedCodeAttribute("wsdl", "4.0.30319.1")]
-    [System.Diagnostics.DebuggerStepThroughAttribute()]
-    [System.ComponentModel.DesignerCategoryAttribute("code")]
-    public partial class getFrsReleaseCompletedEventArgs : System.ComponentModel.AsyncCompletedEventArgs {
-        
-        private object[] results;
+    public partial class getFrsReleaseCompletedEventArgs : RenroFenCompletedEventArgs<FrsRelease> {
         
         internal getFrsReleaseCompletedEventArgs(object[] results, System.Exception exception, bool cancelled, object userState) : 
-                base(exception, cancelled, userState) {
-            this.results = results;
-        }
-        
-        public FrsRelease Result {
-            get {
-                this.RaiseExceptionIfNecessary();
-                return ((FrsRelease)(this.results[0]));
-            }
+                base(results, exception, cancelled, userState) {
         }
     }
 }
@@ -2374,22 +1548,10 @@ namespace com.renrofen.winclient.common.Services {
 
 
     [System.CodeDom.Compiler.GeneratedCodeAttribute("wsdl", "4.0.30319.1")]
-    [System.Diagnostics.DebuggerStepThroughAttribute()]
-    [System.ComponentModel.DesignerCategoryAttribute("code")]
-    public partial class deleteFrsReleaseCompletedEventArgs : System.ComponentModel.AsyncCompletedEventArgs {
-        
-        private object[] results;
+    public partial class deleteFrsReleaseCompletedEventArgs : RenroFenCompletedEventArgs<int> {
         
         internal deleteFrsReleaseCompletedEventArgs(object[] results, System.Exception exception, bool cancelled, object userState) : 
-                base(exception, cancelled, userState) {
-            this.results = results;
-        }
-        
-        public int Result {
-            get {
-                this.RaiseExceptionIfNecessary();
-                return ((int)(this.results[0]));
-            }
+                base(results, exception, cancelled, userState) {
         }
     }
 }
@@ -2401,22 +1563,10 @@ namespace com.renrofen.winclient.common.Services {
 
 
     [System.CodeDom.Compiler.GeneratedCodeAttribute("wsdl", "4.0.30319.1")]
-    [System.Diagnostics.DebuggerStepThroughAttribute()]
-    [System.ComponentModel.DesignerCategoryAttribute("code")]
-    public partial class updateFrsReleaseCompletedEventArgs : System.ComponentModel.AsyncCompletedEventArgs {
-        
-        private object[] results;
+    public partial class updateFrsReleaseCompletedEventArgs : RenroFenCompletedEventArgs<int> {
         
         internal updateFrsReleaseCompletedEventArgs(object[] results, System.Exception exception, bool cancelled, object userState) : 
-                base(exception, cancelled, userState) {
-            this.results = results;
-        }
-        
-        public int Result {
-            get {
-                this.RaiseExceptionIfNecessary();
-                return ((int)(this.results[0]));
-            }
+                base(results, exception, cancelled, userState) {
         }
     }
 }
@@ -2432,22 +1582,10 @@ namespace com.renrofen.winclient.common.Services {
 
 
     [System.CodeDom.Compiler.GeneratedCodeAttribute("wsdl", "4.0.30319.1")]
-    [System.Diagnostics.DebuggerStepThroughAttribute()]
-    [System.ComponentModel.DesignerCategoryAttribute("code")]
-    public partial class addFrsReleaseCompletedEventArgs : System.ComponentModel.AsyncCompletedEventArgs {
-        
-        private object[] results;
+    public partial class addFrsReleaseCompletedEventArgs : RenroFenCompletedEventArgs<int> {
         
         internal addFrsReleaseCompletedEventArgs(object[] results, System.Exception exception, bool cancelled, object userState) : 
-                base(exception, cancelled, userState) {
-            this.results = results;
-        }
-        
-        public int Result {
-            get {
-                this.RaiseExceptionIfNecessary();
-                return ((int)(this.results[0]));
-            }
+                base(results, exception, cancelled, userState) {
         }
     }
 }
@@ -2463,22 +1601,10 @@ namespace com.renrofen.winclient.common.Services {
 
 
     [System.CodeDom.Compiler.GeneratedCodeAttribute("wsdl", "4.0.30319.1")]
-    [System.Diagnostics.DebuggerStepThroughAttribute()]
-    [System.ComponentModel.DesignerCategoryAttribute("code")]
-    public partial class getFrsReleaseStatusesCompletedEventArgs : System.ComponentModel.AsyncCompletedEventArgs {
-        
-        private object[] results;
+    public partial class getFrsReleaseStatusesCompletedEventArgs : RenroFenCompletedEventArgs<FrsReleaseStatus[]> {
         
         internal getFrsReleaseStatusesCompletedEventArgs(object[] results, System.Exception exception, bool cancelled, object userState) : 
-                base(exception, cancelled, userState) {
-            this.results = results;
-        }
-        
-        public FrsReleaseStatus[] Result {
-            get {
-                this.RaiseExceptionIfNecessary();
-                return ((FrsReleaseStatus[])(this.results[0]));
-            }
+                base(results, exception, cancelled, userState) {
         }
     }
 }
@@ -2494,22 +1620,10 @@ namespace com.renrofen.winclient.common.Services {
 
 
     [System.CodeDom.Compiler.GeneratedCodeAttribute("wsdl", "4.0.30319.1")]
-    [System.Diagnostics.DebuggerStepThroughAttribute()]
-    [System.ComponentModel.DesignerCategoryAttribute("code")]
-    public partial class setFrsProjectSettingsCompletedEventArgs : System.ComponentModel.AsyncCompletedEventArgs {
-        
-        private object[] results;
+    public partial class setFrsProjectSettingsCompletedEventArgs : RenroFenCompletedEventArgs<int> {
         
         internal setFrsProjectSettingsCompletedEventArgs(object[] results, System.Exception exception, bool cancelled, object userState) : 
-                base(exception, cancelled, userState) {
-            this.results = results;
-        }
-        
-        public int Result {
-            get {
-                this.RaiseExceptionIfNecessary();
-                return ((int)(this.results[0]));
-            }
+                base(results, exception, cancelled, userState) {
         }
     }
 }
@@ -2525,22 +1639,10 @@ namespace com.renrofen.winclient.common.Services {
 
 
     [System.CodeDom.Compiler.GeneratedCodeAttribute("wsdl", "4.0.30319.1")]
-    [System.Diagnostics.DebuggerStepThroughAttribute()]
-    [System.ComponentModel.DesignerCategoryAttribute("code")]
-    public partial class getFrsProjectSettingsCompletedEventArgs : System.ComponentModel.AsyncCompletedEventArgs {
-        
-        private object[] results;
+    public partial class getFrsProjectSettingsCompletedEventArgs : RenroFenCompletedEventArgs<FrsProjectSetting> {
         
         internal getFrsProjectSettingsCompletedEventArgs(object[] results, System.Exception exception, bool cancelled, object userState) : 
-                base(exception, cancelled, userState) {
-            this.results = results;
-        }
-        
-        public FrsProjectSetting Result {
-            get {
-                this.RaiseExceptionIfNecessary();
-                return ((FrsProjectSetting)(this.results[0]));
-            }
+                base(results, exception, cancelled, userState) {
         }
     }
 }
@@ -2556,22 +1658,10 @@ namespace com.renrofen.winclient.common.Services {
 
 
     [System.CodeDom.Compiler.GeneratedCodeAttribute("wsdl", "4.0.30319.1")]
-    [System.Diagnostics.DebuggerStepThroughAttribute()]
-    [System.ComponentModel.DesignerCategoryAttribute("code")]
-    public partial class getDocmanFilesCompletedEventArgs : System.ComponentModel.AsyncCompletedEventArgs {
-        
-        private object[] results;
+    public partial class getDocmanFilesCompletedEventArgs : RenroFenCompletedEventArgs<DocmanFile[]> {
         
         internal getDocmanFilesCompletedEventArgs(object[] results, System.Exception exception, bool cancelled, object userState) : 
-                base(exception, cancelled, userState) {
-            this.results = results;
-        }
-        
-        public DocmanFile[] Result {
-            get {
-                this.RaiseExceptionIfNecessary();
-                return ((DocmanFile[])(this.results[0]));
-            }
+                base(results, exception, cancelled, userState) {
         }
     }
 }
@@ -2587,22 +1677,10 @@ namespace com.renrofen.winclient.common.Services {
 
 
     [System.CodeDom.Compiler.GeneratedCodeAttribute("wsdl", "4.0.30319.1")]
-    [System.Diagnostics.DebuggerStepThroughAttribute()]
-    [System.ComponentModel.DesignerCategoryAttribute("code")]
-    public partial class getDocmanFileArrayCompletedEventArgs : System.ComponentModel.AsyncCompletedEventArgs {
-        
-        private object[] results;
+    public partial class getDocmanFileArrayCompletedEventArgs : RenroFenCompletedEventArgs<DocmanFile[]> {
         
         internal getDocmanFileArrayCompletedEventArgs(object[] results, System.Exception exception, bool cancelled, object userState) : 
-                base(exception, cancelled, userState) {
-            this.results = results;
-        }
-        
-        public DocmanFile[] Result {
-            get {
-                this.RaiseExceptionIfNecessary();
-                return ((DocmanFile[])(this.results[0]));
-            }
+                base(results, exception, cancelled, userState) {
         }
     }
 }
@@ -2618,22 +1696,10 @@ namespace com.renrofen.winclient.common.Services {
 
 
     [System.CodeDom.Compiler.GeneratedCodeAttribute("wsdl", "4.0.30319.1")]
-    [System.Diagnostics.DebuggerStepThroughAttribute()]
-    [System.ComponentModel.DesignerCategoryAttribute("code")]
-    public partial class getDocmanFileCompletedEventArgs : System.ComponentModel.AsyncCompletedEventArgs {
-        
-        private object[] results;
+    public partial class getDocmanFileCompletedEventArgs : RenroFenCompletedEventArgs<DocmanFile> {
         
         internal getDocmanFileCompletedEventArgs(object[] results, System.Exception exception, bool cancelled, object userState) : 
-                base(exception, cancelled, userState) {
-            this.results = results;
-        }
-        
-        public DocmanFile Result {
-            get {
-                this.RaiseExceptionIfNecessary();
-                return ((DocmanFile)(this.results[0]));
-            }
+                base(results, exception, cancelled, userState) {
         }
     }
 }
@@ -2649,22 +1715,10 @@ namespace com.renrofen.winclient.common.Services {
 
 
     [System.CodeDom.Compiler.GeneratedCodeAttribute("wsdl", "4.0.30319.1")]
-    [System.Diagnostics.DebuggerStepThroughAttribute()]
-    [System.ComponentModel.DesignerCategoryAttribute("code")]
-    public partial class deleteDocmanFileCompletedEventArgs : System.ComponentModel.AsyncCompletedEventArgs {
-        
-        private object[] results;
+    public partial class deleteDocmanFileCompletedEventArgs : RenroFenCompletedEventArgs<int> {
         
         internal deleteDocmanFileCompletedEventArgs(object[] results, System.Exception exception, bool cancelled, object userState) : 
-                base(exception, cancelled, userState) {
-            this.results = results;
-        }
-        
-        public int Result {
-            get {
-                this.RaiseExceptionIfNecessary();
-                return ((int)(this.results[0]));
-            }
+                base(results, exception, cancelled, userState) {
         }
     }
 }
@@ -2680,22 +1734,10 @@ namespace com.renrofen.winclient.common.Services {
 
 
     [System.CodeDom.Compiler.GeneratedCodeAttribute("wsdl", "4.0.30319.1")]
-    [System.Diagnostics.DebuggerStepThroughAttribute()]
-    [System.ComponentModel.DesignerCategoryAttribute("code")]
-    public partial class updateDocmanFileCompletedEventArgs : System.ComponentModel.AsyncCompletedEventArgs {
-        
-        private object[] results;
+    public partial class updateDocmanFileCompletedEventArgs : RenroFenCompletedEventArgs<int> {
         
         internal updateDocmanFileCompletedEventArgs(object[] results, System.Exception exception, bool cancelled, object userState) : 
-                base(exception, cancelled, userState) {
-            this.results = results;
-        }
-        
-        public int Result {
-            get {
-                this.RaiseExceptionIfNecessary();
-                return ((int)(this.results[0]));
-            }
+                base(results, exception, cancelled, userState) {
         }
     }
 }
@@ -2711,22 +1753,10 @@ namespace com.renrofen.winclient.common.Services {
 
 
     [System.CodeDom.Compiler.GeneratedCodeAttribute("wsdl", "4.0.30319.1")]
-    [System.Diagnostics.DebuggerStepThroughAttribute()]
-    [System.ComponentModel.DesignerCategoryAttribute("code")]
-    public partial class addDocmanFileCompletedEventArgs : System.ComponentModel.AsyncCompletedEventArgs {
-        
-        private object[] results;
+    public partial class addDocmanFileCompletedEventArgs : RenroFenCompletedEventArgs<int> {
         
         internal addDocmanFileCompletedEventArgs(object[] results, System.Exception exception, bool cancelled, object userState) : 
-                base(exception, cancelled, userState) {
-            this.results = results;
-        }
-        
-        public int Result {
-            get {
-                this.RaiseExceptionIfNecessary();
-                return ((int)(this.results[0]));
-            }
+                base(results, exception, cancelled, userState) {
         }
     }
 }
@@ -2742,22 +1772,10 @@ namespace com.renrofen.winclient.common.Services {
 
 
     [System.CodeDom.Compiler.GeneratedCodeAttribute("wsdl", "4.0.30319.1")]
-    [System.Diagnostics.DebuggerStepThroughAttribute()]
-    [System.ComponentModel.DesignerCategoryAttribute("code")]
-    public partial class getDocmanFileVersionsCompletedEventArgs : System.ComponentModel.AsyncCompletedEventArgs {
-        
-        private object[] results;
+    public partial class getDocmanFileVersionsCompletedEventArgs : RenroFenCompletedEventArgs<DocmanFileVersion[]> {
         
         internal getDocmanFileVersionsCompletedEventArgs(object[] results, System.Exception exception, bool cancelled, object userState) : 
-                base(exception, cancelled, userState) {
-            this.results = results;
-        }
-        
-        public DocmanFileVersion[] Result {
-            get {
-                this.RaiseExceptionIfNecessary();
-                return ((DocmanFileVersion[])(this.results[0]));
-            }
+                base(results, exception, cancelled, userState) {
         }
     }
 }
@@ -2773,22 +1791,10 @@ namespace com.renrofen.winclient.common.Services {
 
 
     [System.CodeDom.Compiler.GeneratedCodeAttribute("wsdl", "4.0.30319.1")]
-    [System.Diagnostics.DebuggerStepThroughAttribute()]
-    [System.ComponentModel.DesignerCategoryAttribute("code")]
-    public partial class getDocmanFileVersionArrayCompletedEventArgs : System.ComponentModel.AsyncCompletedEventArgs {
-        
-        private object[] results;
+    public partial class getDocmanFileVersionArrayCompletedEventArgs : RenroFenCompletedEventArgs<DocmanFileVersion[]> {
         
         internal getDocmanFileVersionArrayCompletedEventArgs(object[] results, System.Exception exception, bool cancelled, object userState) : 
-                base(exception, cancelled, userState) {
-            this.results = results;
-        }
-        
-        public DocmanFileVersion[] Result {
-            get {
-                this.RaiseExceptionIfNecessary();
-                return ((DocmanFileVersion[])(this.results[0]));
-            }
+                base(results, exception, cancelled, userState) {
         }
     }
 }
@@ -2804,22 +1810,10 @@ namespace com.renrofen.winclient.common.Services {
 
 
     [System.CodeDom.Compiler.GeneratedCodeAttribute("wsdl", "4.0.30319.1")]
-    [System.Diagnostics.DebuggerStepThroughAttribute()]
-    [System.ComponentModel.DesignerCategoryAttribute("code")]
-    public partial class getDocmanFileVersionCompletedEventArgs : System.ComponentModel.AsyncCompletedEventArgs {
-        
-        private object[] results;
+    public partial class getDocmanFileVersionCompletedEventArgs : RenroFenCompletedEventArgs<DocmanFileVersion> {
         
         internal getDocmanFileVersionCompletedEventArgs(object[] results, System.Exception exception, bool cancelled, object userState) : 
-                base(exception, cancelled, userState) {
-            this.results = results;
-        }
-        
-        public DocmanFileVersion Result {
-            get {
-                this.RaiseExceptionIfNecessary();
-                return ((DocmanFileVersion)(this.results[0]));
-            }
+                base(results, exception, cancelled, userState) {
         }
     }
 }
@@ -2835,22 +1829,10 @@ namespace com.renrofen.winclient.common.Services {
 
 
     [System.CodeDom.Compiler.GeneratedCodeAttribute("wsdl", "4.0.30319.1")]
-    [System.Diagnostics.DebuggerStepThroughAttribute()]
-    [System.ComponentModel.DesignerCategoryAttribute("code")]
-    public partial class deleteDocmanFileVersionCompletedEventArgs : System.ComponentModel.AsyncCompletedEventArgs {
-        
-        private object[] results;
+    public partial class deleteDocmanFileVersionCompletedEventArgs : RenroFenCompletedEventArgs<int> {
         
         internal deleteDocmanFileVersionCompletedEventArgs(object[] results, System.Exception exception, bool cancelled, object userState) : 
-                base(exception, cancelled, userState) {
-            this.results = results;
-        }
-        
-        public int Result {
-            get {
-                this.RaiseExceptionIfNecessary();
-                return ((int)(this.results[0]));
-            }
+                base(results, exception, cancelled, userState) {
         }
     }
 }
@@ -2866,22 +1848,10 @@ namespace com.renrofen.winclient.common.Services {
 
 
     [System.CodeDom.Compiler.GeneratedCodeAttribute("wsdl", "4.0.30319.1")]
-    [System.Diagnostics.DebuggerStepThroughAttribute()]
-    [System.ComponentModel.DesignerCategoryAttribute("code")]
-    public partial class addDocmanFileVersionCompletedEventArgs : System.ComponentModel.AsyncCompletedEventArgs {
-        
-        private object[] results;
+    public partial class addDocmanFileVersionCompletedEventArgs : RenroFenCompletedEventArgs<int> {
         
         internal addDocmanFileVersionCompletedEventArgs(object[] results, System.Exception exception, bool cancelled, object userState) : 
-                base(exception, cancelled, userState) {
-            this.results = results;
-        }
-        
-        public int Result {
-            get {
-                this.RaiseExceptionIfNecessary();
-                return ((int)(this.results[0]));
-            }
+                base(results, exception, cancelled, userState) {
         }
     }
 }
@@ -2897,22 +1867,10 @@ namespace com.renrofen.winclient.common.Services {
 
 
     [System.CodeDom.Compiler.GeneratedCodeAttribute("wsdl", "4.0.30319.1")]
-    [System.Diagnostics.DebuggerStepThroughAttribute()]
-    [System.ComponentModel.DesignerCategoryAttribute("code")]
-    public partial class getDocmanFoldersCompletedEventArgs : System.ComponentModel.AsyncCompletedEventArgs {
-        
-        private object[] results;
+    public partial class getDocmanFoldersCompletedEventArgs : RenroFenCompletedEventArgs<DocmanFolder[]> {
         
         internal getDocmanFoldersCompletedEventArgs(object[] results, System.Exception exception, bool cancelled, object userState) : 
-                base(exception, cancelled, userState) {
-            this.results = results;
-        }
-        
-        public DocmanFolder[] Result {
-            get {
-                this.RaiseExceptionIfNecessary();
-                return ((DocmanFolder[])(this.results[0]));
-            }
+                base(results, exception, cancelled, userState) {
         }
     }
 }
@@ -2928,22 +1886,10 @@ namespace com.renrofen.winclient.common.Services {
 
 
     [System.CodeDom.Compiler.GeneratedCodeAttribute("wsdl", "4.0.30319.1")]
-    [System.Diagnostics.DebuggerStepThroughAttribute()]
-    [System.ComponentModel.DesignerCategoryAttribute("code")]
-    public partial class getDocmanFolderArrayCompletedEventArgs : System.ComponentModel.AsyncCompletedEventArgs {
-        
-        private object[] results;
+    public partial class getDocmanFolderArrayCompletedEventArgs : RenroFenCompletedEventArgs<DocmanFolder[]> {
         
         internal getDocmanFolderArrayCompletedEventArgs(object[] results, System.Exception exception, bool cancelled, object userState) : 
-                base(exception, cancelled, userState) {
-            this.results = results;
-        }
-        
-        public DocmanFolder[] Result {
-            get {
-                this.RaiseExceptionIfNecessary();
-                return ((DocmanFolder[])(this.results[0]));
-            }
+                base(results, exception, cancelled, userState) {
         }
     }
 }
@@ -2959,22 +1905,10 @@ namespace com.renrofen.winclient.common.Services {
 
 
     [System.CodeDom.Compiler.GeneratedCodeAttribute("wsdl", "4.0.30319.1")]
-    [System.Diagnostics.DebuggerStepThroughAttribute()]
-    [System.ComponentModel.DesignerCategoryAttribute("code")]
-    public partial class getDocmanFolderCompletedEventArgs : System.ComponentModel.AsyncCompletedEventArgs {
-        
-        private object[] results;
+    public partial class getDocmanFolderCompletedEventArgs : RenroFenCompletedEventArgs<DocmanFolder> {
         
         internal getDocmanFolderCompletedEventArgs(object[] results, System.Exception exception, bool cancelled, object userState) : 
-                base(exception, cancelled, userState) {
-            this.results = results;
-        }
-        
-        public DocmanFolder Result {
-            get {
-                this.RaiseExceptionIfNecessary();
-                return ((DocmanFolder)(this.results[0]));
-            }
+                base(results, exception, cancelled, userState) {
         }
     }
 }
@@ -2990,22 +1924,10 @@ namespace com.renrofen.winclient.common.Services {
 
 
     [System.CodeDom.Compiler.GeneratedCodeAttribute("wsdl", "4.0.30319.1")]
-    [System.Diagnostics.DebuggerStepThroughAttribute()]
-    [System.ComponentModel.DesignerCategoryAttribute("code")]
-    public partial class deleteDocmanFolderCompletedEventArgs : System.ComponentModel.AsyncCompletedEventArgs {
-        
-        private object[] results;
+    public partial class deleteDocmanFolderCompletedEventArgs : RenroFenCompletedEventArgs<int> {
         
         internal deleteDocmanFolderCompletedEventArgs(object[] results, System.Exception exception, bool cancelled, object userState) : 
-                base(exception, cancelled, userState) {
-            this.results = results;
-        }
-        
-        public int Result {
-            get {
-                this.RaiseExceptionIfNecessary();
-                return ((int)(this.results[0]));
-            }
+                base(results, exception, cancelled, userState) {
         }
     }
 }
@@ -3021,22 +1943,10 @@ namespace com.renrofen.winclient.common.Services {
 
 
     [System.CodeDom.Compiler.GeneratedCodeAttribute("wsdl", "4.0.30319.1")]
-    [System.Diagnostics.DebuggerStepThroughAttribute()]
-    [System.ComponentModel.DesignerCategoryAttribute("code")]
-    public partial class updateDocmanFolderCompletedEventArgs : System.ComponentModel.AsyncCompletedEventArgs {
-        
-        private object[] results;
+    public partial class updateDocmanFolderCompletedEventArgs : RenroFenCompletedEventArgs<int> {
         
         internal updateDocmanFolderCompletedEventArgs(object[] results, System.Exception exception, bool cancelled, object userState) : 
-                base(exception, cancelled, userState) {
-            this.results = results;
-        }
-        
-        public int Result {
-            get {
-                this.RaiseExceptionIfNecessary();
-                return ((int)(this.results[0]));
-            }
+                base(results, exception, cancelled, userState) {
         }
     }
 }
@@ -3052,22 +1962,10 @@ namespace com.renrofen.winclient.common.Services {
 
 
     [System.CodeDom.Compiler.GeneratedCodeAttribute("wsdl", "4.0.30319.1")]
-    [System.Diagnostics.DebuggerStepThroughAttribute()]
-    [System.ComponentModel.DesignerCategoryAttribute("code")]
-    public partial class addDocmanFolderCompletedEventArgs : System.ComponentModel.AsyncCompletedEventArgs {
-        
-        private object[] results;
+    public partial class addDocmanFolderCompletedEventArgs : RenroFenCompletedEventArgs<int> {
         
         internal addDocmanFolderCompletedEventArgs(object[] results, System.Exception exception, bool cancelled, object userState) : 
-                base(exception, cancelled, userState) {
-            this.results = results;
-        }
-        
-        public int Result {
-            get {
-                this.RaiseExceptionIfNecessary();
-                return ((int)(this.results[0]));
-            }
+                base(results, exception, cancelled, userState) {
         }
     }
 }
@@ -3083,22 +1981,10 @@ namespace com.renrofen.winclient.common.Services {
 
 
     [System.CodeDom.Compiler.GeneratedCodeAttribute("wsdl", "4.0.30319.1")]
-    [System.Diagnostics.DebuggerStepThroughAttribute()]
-    [System.ComponentModel.DesignerCategoryAttribute("code")]
-    public partial class setDocmanProjectSettingsCompletedEventArgs : System.ComponentModel.AsyncCompletedEventArgs {
-        
-        private object[] results;
+    public partial class setDocmanProjectSettingsCompletedEventArgs : RenroFenCompletedEventArgs<int> {
         
         internal setDocmanProjectSettingsCompletedEventArgs(object[] results, System.Exception exception, bool cancelled, object userState) : 
-                base(exception, cancelled, userState) {
-            this.results = results;
-        }
-        
-        public int Result {
-            get {
-                this.RaiseExceptionIfNecessary();
-                return ((int)(this.results[0]));
-            }
+                base(results, exception, cancelled, userState) {
         }
     }
 }
@@ -3114,22 +2000,10 @@ namespace com.renrofen.winclient.common.Services {
 
 
     [System.CodeDom.Compiler.GeneratedCodeAttribute("wsdl", "4.0.30319.1")]
-    [System.Diagnostics.DebuggerStepThroughAttribute()]
-    [System.ComponentModel.DesignerCategoryAttribute("code")]
-    public partial class getDocmanProjectSettingsCompletedEventArgs : System.ComponentModel.AsyncCompletedEventArgs {
-        
-        private object[] results;
+    public partial class getDocmanProjectSettingsCompletedEventArgs : RenroFenCompletedEventArgs<DocmanProjectSetting> {
         
         internal getDocmanProjectSettingsCompletedEventArgs(object[] results, System.Exception exception, bool cancelled, object userState) : 
-                base(exception, cancelled, userState) {
-            this.results = results;
-        }
-        
-        public DocmanProjectSetting Result {
-            get {
-                this.RaiseExceptionIfNecessary();
-                return ((DocmanProjectSetting)(this.results[0]));
-            }
+                base(results, exception, cancelled, userState) {
         }
     }
 }
@@ -3145,22 +2019,10 @@ namespace com.renrofen.winclient.common.Services {
 
 
     [System.CodeDom.Compiler.GeneratedCodeAttribute("wsdl", "4.0.30319.1")]
-    [System.Diagnostics.DebuggerStepThroughAttribute()]
-    [System.ComponentModel.DesignerCategoryAttribute("code")]
-    public partial class getTrackerExtraFieldsCompletedEventArgs : System.ComponentModel.AsyncCompletedEventArgs {
-        
-        private object[] results;
+    public partial class getTrackerExtraFieldsCompletedEventArgs : RenroFenCompletedEventArgs<TrackerExtraField[]> {
         
         internal getTrackerExtraFieldsCompletedEventArgs(object[] results, System.Exception exception, bool cancelled, object userState) : 
-                base(exception, cancelled, userState) {
-            this.results = results;
-        }
-        
-        public TrackerExtraField[] Result {
-            get {
-                this.RaiseExceptionIfNecessary();
-                return ((TrackerExtraField[])(this.results[0]));
-            }
+                base(results, exception, cancelled, userState) {
         }
     }
 }
@@ -3176,22 +2038,10 @@ namespace com.renrofen.winclient.common.Services {
 
 
     [System.CodeDom.Compiler.GeneratedCodeAttribute("wsdl", "4.0.30319.1")]
-    [System.Diagnostics.DebuggerStepThroughAttribute()]
-    [System.ComponentModel.DesignerCategoryAttribute("code")]
-    public partial class getTrackerExtraFieldArrayCompletedEventArgs : System.ComponentModel.AsyncCompletedEventArgs {
-        
-        private object[] results;
+    public partial class getTrackerExtraFieldArrayCompletedEventArgs : RenroFenCompletedEventArgs<TrackerExtraField[]> {
         
         internal getTrackerExtraFieldArrayCompletedEventArgs(object[] results, System.Exception exception, bool cancelled, object userState) : 
-                base(exception, cancelled, userState) {
-            this.results = results;
-        }
-        
-        public TrackerExtraField[] Result {
-            get {
-                this.RaiseExceptionIfNecessary();
-                return ((TrackerExtraField[])(this.results[0]));
-            }
+                base(results, exception, cancelled, userState) {
         }
     }
 }
@@ -3207,22 +2057,10 @@ namespace com.renrofen.winclient.common.Services {
 
 
     [System.CodeDom.Compiler.GeneratedCodeAttribute("wsdl", "4.0.30319.1")]
-    [System.Diagnostics.DebuggerStepThroughAttribute()]
-    [System.ComponentModel.DesignerCategoryAttribute("code")]
-    public partial class getTrackerExtraFieldCompletedEventArgs : System.ComponentModel.AsyncCompletedEventArgs {
-        
-        private object[] results;
+    public partial class getTrackerExtraFieldCompletedEventArgs : RenroFenCompletedEventArgs<TrackerExtraField> {
         
         internal getTrackerExtraFieldCompletedEventArgs(object[] results, System.Exception exception, bool cancelled, object userState) : 
-                base(exception, cancelled, userState) {
-            this.results = results;
-        }
-        
-        public TrackerExtraField Result {
-            get {
-                this.RaiseExceptionIfNecessary();
-                return ((TrackerExtraField)(this.results[0]));
-            }
+                base(results, exception, cancelled, userState) {
         }
     }
 }
@@ -3238,22 +2076,10 @@ namespace com.renrofen.winclient.common.Services {
 
 
     [System.CodeDom.Compiler.GeneratedCodeAttribute("wsdl", "4.0.30319.1")]
-    [System.Diagnostics.DebuggerStepThroughAttribute()]
-    [System.ComponentModel.DesignerCategoryAttribute("code")]
-    public partial class deleteTrackerExtraFieldCompletedEventArgs : System.ComponentModel.AsyncCompletedEventArgs {
-        
-        private object[] results;
+    public partial class deleteTrackerExtraFieldCompletedEventArgs : RenroFenCompletedEventArgs<int> {
         
         internal deleteTrackerExtraFieldCompletedEventArgs(object[] results, System.Exception exception, bool cancelled, object userState) : 
-                base(exception, cancelled, userState) {
-            this.results = results;
-        }
-        
-        public int Result {
-            get {
-                this.RaiseExceptionIfNecessary();
-                return ((int)(this.results[0]));
-            }
+                base(results, exception, cancelled, userState) {
         }
     }
 }
@@ -3265,22 +2091,10 @@ namespace com.renrofen.winclient.common.Services {
 
 
     [System.CodeDom.Compiler.GeneratedCodeAttribute("wsdl", "4.0.30319.1")]
-    [System.Diagnostics.DebuggerStepThroughAttribute()]
-    [System.ComponentModel.DesignerCategoryAttribute("code")]
-    public partial class updateTrackerExtraFieldCompletedEventArgs : System.ComponentModel.AsyncCompletedEventArgs {
-        
-        private object[] results;
+    public partial class updateTrackerExtraFieldCompletedEventArgs : RenroFenCompletedEventArgs<int> {
         
         internal updateTrackerExtraFieldCompletedEventArgs(object[] results, System.Exception exception, bool cancelled, object userState) : 
-                base(exception, cancelled, userState) {
-            this.results = results;
-        }
-        
-        public int Result {
-            get {
-                this.RaiseExceptionIfNecessary();
-                return ((int)(this.results[0]));
-            }
+                base(results, exception, cancelled, userState) {
         }
     }
 }
@@ -3296,22 +2110,10 @@ namespace com.renrofen.winclient.common.Services {
 
 
     [System.CodeDom.Compiler.GeneratedCodeAttribute("wsdl", "4.0.30319.1")]
-    [System.Diagnostics.DebuggerStepThroughAttribute()]
-    [System.ComponentModel.DesignerCategoryAttribute("code")]
-    public partial class addTrackerExtraFieldCompletedEventArgs : System.ComponentModel.AsyncCompletedEventArgs {
-        
-        private object[] results;
+    public partial class addTrackerExtraFieldCompletedEventArgs : RenroFenCompletedEventArgs<int> {
         
         internal addTrackerExtraFieldCompletedEventArgs(object[] results, System.Exception exception, bool cancelled, object userState) : 
-                base(exception, cancelled, userState) {
-            this.results = results;
-        }
-        
-        public int Result {
-            get {
-                this.RaiseExceptionIfNecessary();
-                return ((int)(this.results[0]));
-            }
+                base(results, exception, cancelled, userState) {
         }
     }
 }
@@ -3327,22 +2129,10 @@ namespace com.renrofen.winclient.common.Services {
 
 
     [System.CodeDom.Compiler.GeneratedCodeAttribute("wsdl", "4.0.30319.1")]
-    [System.Diagnostics.DebuggerStepThroughAttribute()]
-    [System.ComponentModel.DesignerCategoryAttribute("code")]
-    public partial class getTrackerExtraFieldElementsCompletedEventArgs : System.ComponentModel.AsyncCompletedEventArgs {
-        
-        private object[] results;
+    public partial class getTrackerExtraFieldElementsCompletedEventArgs : RenroFenCompletedEventArgs<TrackerExtraFieldElement[]> {
         
         internal getTrackerExtraFieldElementsCompletedEventArgs(object[] results, System.Exception exception, bool cancelled, object userState) : 
-                base(exception, cancelled, userState) {
-            this.results = results;
-        }
-        
-        public TrackerExtraFieldElement[] Result {
-            get {
-                this.RaiseExceptionIfNecessary();
-                return ((TrackerExtraFieldElement[])(this.results[0]));
-            }
+                base(results, exception, cancelled, userState) {
         }
     }
 }
@@ -3358,22 +2148,10 @@ namespace com.renrofen.winclient.common.Services {
 
 
     [System.CodeDom.Compiler.GeneratedCodeAttribute("wsdl", "4.0.30319.1")]
-    [System.Diagnostics.DebuggerStepThroughAttribute()]
-    [System.ComponentModel.DesignerCategoryAttribute("code")]
-    public partial class getTrackerExtraFieldElementArrayCompletedEventArgs : System.ComponentModel.AsyncCompletedEventArgs {
-        
-        private object[] results;
+    public partial class getTrackerExtraFieldElementArrayCompletedEventArgs : RenroFenCompletedEventArgs<TrackerExtraFieldElement[]> {
         
         internal getTrackerExtraFieldElementArrayCompletedEventArgs(object[] results, System.Exception exception, bool cancelled, object userState) : 
-                base(exception, cancelled, userState) {
-            this.results = results;
-        }
-        
-        public TrackerExtraFieldElement[] Result {
-            get {
-                this.RaiseExceptionIfNecessary();
-                return ((TrackerExtraFieldElement[])(this.results[0]));
-            }
+                base(results, exception, cancelled, userState) {
         }
     }
 }
@@ -3389,22 +2167,10 @@ namespace com.renrofen.winclient.common.Services {
 
 
     [System.CodeDom.Compiler.GeneratedCodeAttribute("wsdl", "4.0.30319.1")]
-    [System.Diagnostics.DebuggerStepThroughAttribute()]
-    [System.ComponentModel.DesignerCategoryAttribute("code")]
-    public partial class getTrackerExtraFieldElementCompletedEventArgs : System.ComponentModel.AsyncCompletedEventArgs {
-        
-        private object[] results;
+    public partial class getTrackerExtraFieldElementCompletedEventArgs : RenroFenCompletedEventArgs<TrackerExtraFieldElement> {
         
         internal getTrackerExtraFieldElementCompletedEventArgs(object[] results, System.Exception exception, bool cancelled, object userState) : 
-                base(exception, cancelled, userState) {
-            this.results = results;
-        }
-        
-        public TrackerExtraFieldElement Result {
-            get {
-                this.RaiseExceptionIfNecessary();
-                return ((TrackerExtraFieldElement)(this.results[0]));
-            }
+                base(results, exception, cancelled, userState) {
         }
     }
 }
@@ -3420,22 +2186,10 @@ namespace com.renrofen.winclient.common.Services {
 
 
     [System.CodeDom.Compiler.GeneratedCodeAttribute("wsdl", "4.0.30319.1")]
-    [System.Diagnostics.DebuggerStepThroughAttribute()]
-    [System.ComponentModel.DesignerCategoryAttribute("code")]
-    public partial class deleteTrackerExtraFieldElementCompletedEventArgs : System.ComponentModel.AsyncCompletedEventArgs {
-        
-        private object[] results;
+    public partial class deleteTrackerExtraFieldElementCompletedEventArgs : RenroFenCompletedEventArgs<int> {
         
         internal deleteTrackerExtraFieldElementCompletedEventArgs(object[] results, System.Exception exception, bool cancelled, object userState) : 
-                base(exception, cancelled, userState) {
-            this.results = results;
-        }
-        
-        public int Result {
-            get {
-                this.RaiseExceptionIfNecessary();
-                return ((int)(this.results[0]));
-            }
+                base(results, exception, cancelled, userState) {
         }
     }
 }
@@ -3447,22 +2201,10 @@ namespace com.renrofen.winclient.common.Services {
 
 
     [System.CodeDom.Compiler.GeneratedCodeAttribute("wsdl", "4.0.30319.1")]
-    [System.Diagnostics.DebuggerStepThroughAttribute()]
-    [System.ComponentModel.DesignerCategoryAttribute("code")]
-    public partial class updateTrackerExtraFieldElementCompletedEventArgs : System.ComponentModel.AsyncCompletedEventArgs {
-        
-        private object[] results;
+    public partial class updateTrackerExtraFieldElementCompletedEventArgs : RenroFenCompletedEventArgs<int> {
         
         internal updateTrackerExtraFieldElementCompletedEventArgs(object[] results, System.Exception exception, bool cancelled, object userState) : 
-                base(exception, cancelled, userState) {
-            this.results = results;
-        }
-        
-        public int Result {
-            get {
-                this.RaiseExceptionIfNecessary();
-                return ((int)(this.results[0]));
-            }
+                base(results, exception, cancelled, userState) {
         }
     }
 }
@@ -3478,22 +2220,10 @@ namespace com.renrofen.winclient.common.Services {
 
 
     [System.CodeDom.Compiler.GeneratedCodeAttribute("wsdl", "4.0.30319.1")]
-    [System.Diagnostics.DebuggerStepThroughAttribute()]
-    [System.ComponentModel.DesignerCategoryAttribute("code")]
-    public partial class addTrackerExtraFieldElementCompletedEventArgs : System.ComponentModel.AsyncCompletedEventArgs {
-        
-        private object[] results;
+    public partial class addTrackerExtraFieldElementCompletedEventArgs : RenroFenCompletedEventArgs<int> {
         
         internal addTrackerExtraFieldElementCompletedEventArgs(object[] results, System.Exception exception, bool cancelled, object userState) : 
-                base(exception, cancelled, userState) {
-            this.results = results;
-        }
-        
-        public int Result {
-            get {
-                this.RaiseExceptionIfNecessary();
-                return ((int)(this.results[0]));
-            }
+                base(results, exception, cancelled, userState) {
         }
     }
 }
@@ -3509,22 +2239,10 @@ namespace com.renrofen.winclient.common.Services {
 
 
     [System.CodeDom.Compiler.GeneratedCodeAttribute("wsdl", "4.0.30319.1")]
-    [System.Diagnostics.DebuggerStepThroughAttribute()]
-    [System.ComponentModel.DesignerCategoryAttribute("code")]
-    public partial class getTrackerExtraFieldDatasCompletedEventArgs : System.ComponentModel.AsyncCompletedEventArgs {
-        
-        private object[] results;
+    public partial class getTrackerExtraFieldDatasCompletedEventArgs : RenroFenCompletedEventArgs<TrackerExtraFieldData[]> {
         
         internal getTrackerExtraFieldDatasCompletedEventArgs(object[] results, System.Exception exception, bool cancelled, object userState) : 
-                base(exception, cancelled, userState) {
-            this.results = results;
-        }
-        
-        public TrackerExtraFieldData[] Result {
-            get {
-                this.RaiseExceptionIfNecessary();
-                return ((TrackerExtraFieldData[])(this.results[0]));
-            }
+                base(results, exception, cancelled, userState) {
         }
     }
 }
@@ -3540,22 +2258,10 @@ namespace com.renrofen.winclient.common.Services {
 
 
     [System.CodeDom.Compiler.GeneratedCodeAttribute("wsdl", "4.0.30319.1")]
-    [System.Diagnostics.DebuggerStepThroughAttribute()]
-    [System.ComponentModel.DesignerCategoryAttribute("code")]
-    public partial class getTrackerExtraFieldDataCompletedEventArgs : System.ComponentModel.AsyncCompletedEventArgs {
-        
-        private object[] results;
+    public partial class getTrackerExtraFieldDataCompletedEventArgs : RenroFenCompletedEventArgs<TrackerExtraFieldData> {
         
         internal getTrackerExtraFieldDataCompletedEventArgs(object[] results, System.Exception exception, bool cancelled, object userState) : 
-                base(exception, cancelled, userState) {
-            this.results = results;
-        }
-        
-        public TrackerExtraFieldData Result {
-            get {
-                this.RaiseExceptionIfNecessary();
-                return ((TrackerExtraFieldData)(this.results[0]));
-            }
+                base(results, exception, cancelled, userState) {
         }
     }
 }
@@ -3567,22 +2273,10 @@ namespace com.renrofen.winclient.common.Services {
 
 
     [System.CodeDom.Compiler.GeneratedCodeAttribute("wsdl", "4.0.30319.1")]
-    [System.Diagnostics.DebuggerStepThroughAttribute()]
-    [System.ComponentModel.DesignerCategoryAttribute("code")]
-    public partial class updateTrackerExtraFieldDataCompletedEventArgs : System.ComponentModel.AsyncCompletedEventArgs {
-        
-        private object[] results;
+    public partial class updateTrackerExtraFieldDataCompletedEventArgs : RenroFenCompletedEventArgs<int> {
         
         internal updateTrackerExtraFieldDataCompletedEventArgs(object[] results, System.Exception exception, bool cancelled, object userState) : 
-                base(exception, cancelled, userState) {
-            this.results = results;
-        }
-        
-        public int Result {
-            get {
-                this.RaiseExceptionIfNecessary();
-                return ((int)(this.results[0]));
-            }
+                base(results, exception, cancelled, userState) {
         }
     }
 }
@@ -3598,22 +2292,10 @@ namespace com.renrofen.winclient.common.Services {
 
 
     [System.CodeDom.Compiler.GeneratedCodeAttribute("wsdl", "4.0.30319.1")]
-    [System.Diagnostics.DebuggerStepThroughAttribute()]
-    [System.ComponentModel.DesignerCategoryAttribute("code")]
-    public partial class addTrackerExtraFieldDataCompletedEventArgs : System.ComponentModel.AsyncCompletedEventArgs {
-        
-        private object[] results;
+    public partial class addTrackerExtraFieldDataCompletedEventArgs : RenroFenCompletedEventArgs<int> {
         
         internal addTrackerExtraFieldDataCompletedEventArgs(object[] results, System.Exception exception, bool cancelled, object userState) : 
-                base(exception, cancelled, userState) {
-            this.results = results;
-        }
-        
-        public int Result {
-            get {
-                this.RaiseExceptionIfNecessary();
-                return ((int)(this.results[0]));
-            }
+                base(results, exception, cancelled, userState) {
         }
     }
 }
@@ -3629,22 +2311,10 @@ namespace com.renrofen.winclient.common.Services {
 
 
     [System.CodeDom.Compiler.GeneratedCodeAttribute("wsdl", "4.0.30319.1")]
-    [System.Diagnostics.DebuggerStepThroughAttribute()]
-    [System.ComponentModel.DesignerCategoryAttribute("code")]
-    public partial class getTrackerItemByExtraFieldDataCompletedEventArgs : System.ComponentModel.AsyncCompletedEventArgs {
-        
-        private object[] results;
+    public partial class getTrackerItemByExtraFieldDataCompletedEventArgs : RenroFenCompletedEventArgs<TrackerItem[]> {
         
         internal getTrackerItemByExtraFieldDataCompletedEventArgs(object[] results, System.Exception exception, bool cancelled, object userState) : 
-                base(exception, cancelled, userState) {
-            this.results = results;
-        }
-        
-        public TrackerItem[] Result {
-            get {
-                this.RaiseExceptionIfNecessary();
-                return ((TrackerItem[])(this.results[0]));
-            }
+                base(results, exception, cancelled, userState) {
         }
     }
 }
@@ -3660,22 +2330,10 @@ namespace com.renrofen.winclient.common.Services {
 
 
     [System.CodeDom.Compiler.GeneratedCodeAttribute("wsdl", "4.0.30319.1")]
-    [System.Diagnostics.DebuggerStepThroughAttribute()]
-    [System.ComponentModel.DesignerCategoryAttribute("code")]
-    public partial class getTrackerItemsNewerThanExtraFieldCompletedEventArgs : System.ComponentModel.AsyncCompletedEventArgs {
-        
-        private object[] results;
+    public partial class getTrackerItemsNewerThanExtraFieldCompletedEventArgs : RenroFenCompletedEventArgs<TrackerItem[]> {
         
         internal getTrackerItemsNewerThanExtraFieldCompletedEventArgs(object[] results, System.Exception exception, bool cancelled, object userState) : 
-                base(exception, cancelled, userState) {
-            this.results = results;
-        }
-        
-        public TrackerItem[] Result {
-            get {
-                this.RaiseExceptionIfNecessary();
-                return ((TrackerItem[])(this.results[0]));
-            }
+                base(results, exception, cancelled, userState) {
         }
     }
 }
@@ -3691,22 +2349,10 @@ namespace com.renrofen.winclient.common.Services {
 
 
     [System.CodeDom.Compiler.GeneratedCodeAttribute("wsdl", "4.0.30319.1")]
-    [System.Diagnostics.DebuggerStepThroughAttribute()]
-    [System.ComponentModel.DesignerCategoryAttribute("code")]
-    public partial class getTrackerItemAssigneesCompletedEventArgs : System.ComponentModel.AsyncCompletedEventArgs {
-        
-        private object[] results;
+    public partial class getTrackerItemAssigneesCompletedEventArgs : RenroFenCompletedEventArgs<TrackerItemAssignee[]> {
         
         internal getTrackerItemAssigneesCompletedEventArgs(object[] results, System.Exception exception, bool cancelled, object userState) : 
-                base(exception, cancelled, userState) {
-            this.results = results;
-        }
-        
-        public TrackerItemAssignee[] Result {
-            get {
-                this.RaiseExceptionIfNecessary();
-                return ((TrackerItemAssignee[])(this.results[0]));
-            }
+                base(results, exception, cancelled, userState) {
         }
     }
 }
@@ -3722,22 +2368,10 @@ namespace com.renrofen.winclient.common.Services {
 
 
     [System.CodeDom.Compiler.GeneratedCodeAttribute("wsdl", "4.0.30319.1")]
-    [System.Diagnostics.DebuggerStepThroughAttribute()]
-    [System.ComponentModel.DesignerCategoryAttribute("code")]
-    public partial class deleteTrackerItemAssigneeCompletedEventArgs : System.ComponentModel.AsyncCompletedEventArgs {
-        
-        private object[] results;
+    public partial class deleteTrackerItemAssigneeCompletedEventArgs : RenroFenCompletedEventArgs<int> {
         
         internal deleteTrackerItemAssigneeCompletedEventArgs(object[] results, System.Exception exception, bool cancelled, object userState) : 
-                base(exception, cancelled, userState) {
-            this.results = results;
-        }
-        
-        public int Result {
-            get {
-                this.RaiseExceptionIfNecessary();
-                return ((int)(this.results[0]));
-            }
+                base(results, exception, cancelled, userState) {
         }
     }
 }
@@ -3749,22 +2383,10 @@ namespace com.renrofen.winclient.common.Services {
 
 
     [System.CodeDom.Compiler.GeneratedCodeAttribute("wsdl", "4.0.30319.1")]
-    [System.Diagnostics.DebuggerStepThroughAttribute()]
-    [System.ComponentModel.DesignerCategoryAttribute("code")]
-    public partial class updateTrackerItemAssigneeCompletedEventArgs : System.ComponentModel.AsyncCompletedEventArgs {
-        
-        private object[] results;
+    public partial class updateTrackerItemAssigneeCompletedEventArgs : RenroFenCompletedEventArgs<int> {
         
         internal updateTrackerItemAssigneeCompletedEventArgs(object[] results, System.Exception exception, bool cancelled, object userState) : 
-                base(exception, cancelled, userState) {
-            this.results = results;
-        }
-        
-        public int Result {
-            get {
-                this.RaiseExceptionIfNecessary();
-                return ((int)(this.results[0]));
-            }
+                base(results, exception, cancelled, userState) {
         }
     }
 }
@@ -3780,22 +2402,10 @@ namespace com.renrofen.winclient.common.Services {
 
 
     [System.CodeDom.Compiler.GeneratedCodeAttribute("wsdl", "4.0.30319.1")]
-    [System.Diagnostics.DebuggerStepThroughAttribute()]
-    [System.ComponentModel.DesignerCategoryAttribute("code")]
-    public partial class addTrackerItemAssigneeCompletedEventArgs : System.ComponentModel.AsyncCompletedEventArgs {
-        
-        private object[] results;
+    public partial class addTrackerItemAssigneeCompletedEventArgs : RenroFenCompletedEventArgs<int> {
         
         internal addTrackerItemAssigneeCompletedEventArgs(object[] results, System.Exception exception, bool cancelled, object userState) : 
-                base(exception, cancelled, userState) {
-            this.results = results;
-        }
-        
-        public int Result {
-            get {
-                this.RaiseExceptionIfNecessary();
-                return ((int)(this.results[0]));
-            }
+                base(results, exception, cancelled, userState) {
         }
     }
 }
@@ -3811,22 +2421,10 @@ namespace com.renrofen.winclient.common.Services {
 
 
     [System.CodeDom.Compiler.GeneratedCodeAttribute("wsdl", "4.0.30319.1")]
-    [System.Diagnostics.DebuggerStepThroughAttribute()]
-    [System.ComponentModel.DesignerCategoryAttribute("code")]
-    public partial class getTrackerItemMessagesCompletedEventArgs : System.ComponentModel.AsyncCompletedEventArgs {
-        
-        private object[] results;
+    public partial class getTrackerItemMessagesCompletedEventArgs : RenroFenCompletedEventArgs<TrackerItemMessage[]> {
         
         internal getTrackerItemMessagesCompletedEventArgs(object[] results, System.Exception exception, bool cancelled, object userState) : 
-                base(exception, cancelled, userState) {
-            this.results = results;
-        }
-        
-        public TrackerItemMessage[] Result {
-            get {
-                this.RaiseExceptionIfNecessary();
-                return ((TrackerItemMessage[])(this.results[0]));
-            }
+                base(results, exception, cancelled, userState) {
         }
     }
 }
@@ -3842,22 +2440,10 @@ namespace com.renrofen.winclient.common.Services {
 
 
     [System.CodeDom.Compiler.GeneratedCodeAttribute("wsdl", "4.0.30319.1")]
-    [System.Diagnostics.DebuggerStepThroughAttribute()]
-    [System.ComponentModel.DesignerCategoryAttribute("code")]
-    public partial class getTrackerItemMessageArrayCompletedEventArgs : System.ComponentModel.AsyncCompletedEventArgs {
-        
-        private object[] results;
+    public partial class getTrackerItemMessageArrayCompletedEventArgs : RenroFenCompletedEventArgs<TrackerItemMessage[]> {
         
         internal getTrackerItemMessageArrayCompletedEventArgs(object[] results, System.Exception exception, bool cancelled, object userState) : 
-                base(exception, cancelled, userState) {
-            this.results = results;
-        }
-        
-        public TrackerItemMessage[] Result {
-            get {
-                this.RaiseExceptionIfNecessary();
-                return ((TrackerItemMessage[])(this.results[0]));
-            }
+                base(results, exception, cancelled, userState) {
         }
     }
 }
@@ -3873,22 +2459,10 @@ namespace com.renrofen.winclient.common.Services {
 
 
     [System.CodeDom.Compiler.GeneratedCodeAttribute("wsdl", "4.0.30319.1")]
-    [System.Diagnostics.DebuggerStepThroughAttribute()]
-    [System.ComponentModel.DesignerCategoryAttribute("code")]
-    public partial class getTrackerItemMessageCompletedEventArgs : System.ComponentModel.AsyncCompletedEventArgs {
-        
-        private object[] results;
+    public partial class getTrackerItemMessageCompletedEventArgs : RenroFenCompletedEventArgs<TrackerItemMessage> {
         
         internal getTrackerItemMessageCompletedEventArgs(object[] results, System.Exception exception, bool cancelled, object userState) : 
-                base(exception, cancelled, userState) {
-            this.results = results;
-        }
-        
-        public TrackerItemMessage Result {
-            get {
-                this.RaiseExceptionIfNecessary();
-                return ((TrackerItemMessage)(this.results[0]));
-            }
+                base(results, exception, cancelled, userState) {
         }
     }
 }
@@ -3904,22 +2478,10 @@ namespace com.renrofen.winclient.common.Services {
 
 
     [System.CodeDom.Compiler.GeneratedCodeAttribute("wsdl", "4.0.30319.1")]
-    [System.Diagnostics.DebuggerStepThroughAttribute()]
-    [System.ComponentModel.DesignerCategoryAttribute("code")]
-    public partial class deleteTrackerItemMessageCompletedEventArgs : System.ComponentModel.AsyncCompletedEventArgs {
-        
-        private object[] results;
+    public partial class deleteTrackerItemMessageCompletedEventArgs : RenroFenCompletedEventArgs<int> {
         
         internal deleteTrackerItemMessageCompletedEventArgs(object[] results, System.Exception exception, bool cancelled, object userState) : 
-                base(exception, cancelled, userState) {
-            this.results = results;
-        }
-        
-        public int Result {
-            get {
-                this.RaiseExceptionIfNecessary();
-                return ((int)(this.results[0]));
-            }
+                base(results, exception, cancelled, userState) {
         }
     }
 }
@@ -3935,22 +2497,10 @@ namespace com.renrofen.winclient.common.Services {
 
 
     [System.CodeDom.Compiler.GeneratedCodeAttribute("wsdl", "4.0.30319.1")]
-    [System.Diagnostics.DebuggerStepThroughAttribute()]
-    [System.ComponentModel.DesignerCategoryAttribute("code")]
-    public partial class addTrackerItemMessageCompletedEventArgs : System.ComponentModel.AsyncCompletedEventArgs {
-        
-        private object[] results;
+    public partial class addTrackerItemMessageCompletedEventArgs : RenroFenCompletedEventArgs<int> {
         
         internal addTrackerItemMessageCompletedEventArgs(object[] results, System.Exception exception, bool cancelled, object userState) : 
-                base(exception, cancelled, userState) {
-            this.results = results;
-        }
-        
-        public int Result {
-            get {
-                this.RaiseExceptionIfNecessary();
-                return ((int)(this.results[0]));
-            }
+                base(results, exception, cancelled, userState) {
         }
     }
 }
@@ -3966,22 +2516,10 @@ namespace com.renrofen.winclient.common.Services {
 
 
     [System.CodeDom.Compiler.GeneratedCodeAttribute("wsdl", "4.0.30319.1")]
-    [System.Diagnostics.DebuggerStepThroughAttribute()]
-    [System.ComponentModel.DesignerCategoryAttribute("code")]
-    public partial class getTrackerItemScmCommitsCompletedEventArgs : System.ComponentModel.AsyncCompletedEventArgs {
-        
-        private object[] results;
+    public partial class getTrackerItemScmCommitsCompletedEventArgs : RenroFenCompletedEventArgs<TrackerItemScmCommit[]> {
         
         internal getTrackerItemScmCommitsCompletedEventArgs(object[] results, System.Exception exception, bool cancelled, object userState) : 
-                base(exception, cancelled, userState) {
-            this.results = results;
-        }
-        
-        public TrackerItemScmCommit[] Result {
-            get {
-                this.RaiseExceptionIfNecessary();
-                return ((TrackerItemScmCommit[])(this.results[0]));
-            }
+                base(results, exception, cancelled, userState) {
         }
     }
 }
@@ -3997,22 +2535,10 @@ namespace com.renrofen.winclient.common.Services {
 
 
     [System.CodeDom.Compiler.GeneratedCodeAttribute("wsdl", "4.0.30319.1")]
-    [System.Diagnostics.DebuggerStepThroughAttribute()]
-    [System.ComponentModel.DesignerCategoryAttribute("code")]
-    public partial class getTrackerItemTimesCompletedEventArgs : System.ComponentModel.AsyncCompletedEventArgs {
-        
-        private object[] results;
+    public partial class getTrackerItemTimesCompletedEventArgs : RenroFenCompletedEventArgs<TrackerItemTime[]> {
         
         internal getTrackerItemTimesCompletedEventArgs(object[] results, System.Exception exception, bool cancelled, object userState) : 
-                base(exception, cancelled, userState) {
-            this.results = results;
-        }
-        
-        public TrackerItemTime[] Result {
-            get {
-                this.RaiseExceptionIfNecessary();
-                return ((TrackerItemTime[])(this.results[0]));
-            }
+                base(results, exception, cancelled, userState) {
         }
     }
 }
@@ -4028,22 +2554,10 @@ namespace com.renrofen.winclient.common.Services {
 
 
     [System.CodeDom.Compiler.GeneratedCodeAttribute("wsdl", "4.0.30319.1")]
-    [System.Diagnostics.DebuggerStepThroughAttribute()]
-    [System.ComponentModel.DesignerCategoryAttribute("code")]
-    public partial class getTrackerItemTimeArrayCompletedEventArgs : System.ComponentModel.AsyncCompletedEventArgs {
-        
-        private object[] results;
+    public partial class getTrackerItemTimeArrayCompletedEventArgs : RenroFenCompletedEventArgs<TrackerItemTime[]> {
         
         internal getTrackerItemTimeArrayCompletedEventArgs(object[] results, System.Exception exception, bool cancelled, object userState) : 
-                base(exception, cancelled, userState) {
-            this.results = results;
-        }
-        
-        public TrackerItemTime[] Result {
-            get {
-                this.RaiseExceptionIfNecessary();
-                return ((TrackerItemTime[])(this.results[0]));
-            }
+                base(results, exception, cancelled, userState) {
         }
     }
 }
@@ -4059,22 +2573,10 @@ namespace com.renrofen.winclient.common.Services {
 
 
     [System.CodeDom.Compiler.GeneratedCodeAttribute("wsdl", "4.0.30319.1")]
-    [System.Diagnostics.DebuggerStepThroughAttribute()]
-    [System.ComponentModel.DesignerCategoryAttribute("code")]
-    public partial class getTrackerItemTimeCompletedEventArgs : System.ComponentModel.AsyncCompletedEventArgs {
-        
-        private object[] results;
+    public partial class getTrackerItemTimeCompletedEventArgs : RenroFenCompletedEventArgs<TrackerItemTime> {
         
         internal getTrackerItemTimeCompletedEventArgs(object[] results, System.Exception exception, bool cancelled, object userState) : 
-                base(exception, cancelled, userState) {
-            this.results = results;
-        }
-        
-        public TrackerItemTime Result {
-            get {
-                this.RaiseExceptionIfNecessary();
-                return ((TrackerItemTime)(this.results[0]));
-            }
+                base(results, exception, cancelled, userState) {
         }
     }
 }
@@ -4090,22 +2592,10 @@ namespace com.renrofen.winclient.common.Services {
 
 
     [System.CodeDom.Compiler.GeneratedCodeAttribute("wsdl", "4.0.30319.1")]
-    [System.Diagnostics.DebuggerStepThroughAttribute()]
-    [System.ComponentModel.DesignerCategoryAttribute("code")]
-    public partial class deleteTrackerItemTimeCompletedEventArgs : System.ComponentModel.AsyncCompletedEventArgs {
-        
-        private object[] results;
+    public partial class deleteTrackerItemTimeCompletedEventArgs : RenroFenCompletedEventArgs<int> {
         
         internal deleteTrackerItemTimeCompletedEventArgs(object[] results, System.Exception exception, bool cancelled, object userState) : 
-                base(exception, cancelled, userState) {
-            this.results = results;
-        }
-        
-        public int Result {
-            get {
-                this.RaiseExceptionIfNecessary();
-                return ((int)(this.results[0]));
-            }
+                base(results, exception, cancelled, userState) {
         }
     }
 }
@@ -4117,22 +2607,10 @@ namespace com.renrofen.winclient.common.Services {
 
 
     [System.CodeDom.Compiler.GeneratedCodeAttribute("wsdl", "4.0.30319.1")]
-    [System.Diagnostics.DebuggerStepThroughAttribute()]
-    [System.ComponentModel.DesignerCategoryAttribute("code")]
-    public partial class updateTrackerItemTimeCompletedEventArgs : System.ComponentModel.AsyncCompletedEventArgs {
-        
-        private object[] results;
+    public partial class updateTrackerItemTimeCompletedEventArgs : RenroFenCompletedEventArgs<int> {
         
         internal updateTrackerItemTimeCompletedEventArgs(object[] results, System.Exception exception, bool cancelled, object userState) : 
-                base(exception, cancelled, userState) {
-            this.results = results;
-        }
-        
-        public int Result {
-            get {
-                this.RaiseExceptionIfNecessary();
-                return ((int)(this.results[0]));
-            }
+                base(results, exception, cancelled, userState) {
         }
     }
 }
@@ -4148,22 +2626,10 @@ namespace com.renrofen.winclient.common.Services {
 
 
     [System.CodeDom.Compiler.GeneratedCodeAttribute("wsdl", "4.0.30319.1")]
-    [System.Diagnostics.DebuggerStepThroughAttribute()]
-    [System.ComponentModel.DesignerCategoryAttribute("code")]
-    public partial class addTrackerItemTimeCompletedEventArgs : System.ComponentModel.AsyncCompletedEventArgs {
-        
-        private object[] results;
+    public partial class addTrackerItemTimeCompletedEventArgs : RenroFenCompletedEventArgs<int> {
         
         internal addTrackerItemTimeCompletedEventArgs(object[] results, System.Exception exception, bool cancelled, object userState) : 
-                base(exception, cancelled, userState) {
-            this.results = results;
-        }
-        
-        public int Result {
-            get {
-                this.RaiseExceptionIfNecessary();
-                return ((int)(this.results[0]));
-            }
+                base(results, exception, cancelled, userState) {
         }
     }
 }
@@ -4179,22 +2645,10 @@ namespace com.renrofen.winclient.common.Services {
 
 
     [System.CodeDom.Compiler.GeneratedCodeAttribute("wsdl", "4.0.30319.1")]
-    [System.Diagnostics.DebuggerStepThroughAttribute()]
-    [System.ComponentModel.DesignerCategoryAttribute("code")]
-    public partial class getTrackerMyQueuesCompletedEventArgs : System.ComponentModel.AsyncCompletedEventArgs {
-        
-        private object[] results;
+    public partial class getTrackerMyQueuesCompletedEventArgs : RenroFenCompletedEventArgs<TrackerMyQueue[]> {
         
         internal getTrackerMyQueuesCompletedEventArgs(object[] results, System.Exception exception, bool cancelled, object userState) : 
-                base(exception, cancelled, userState) {
-            this.results = results;
-        }
-        
-        public TrackerMyQueue[] Result {
-            get {
-                this.RaiseExceptionIfNecessary();
-                return ((TrackerMyQueue[])(this.results[0]));
-            }
+                base(results, exception, cancelled, userState) {
         }
     }
 }
@@ -4210,22 +2664,10 @@ namespace com.renrofen.winclient.common.Services {
 
 
     [System.CodeDom.Compiler.GeneratedCodeAttribute("wsdl", "4.0.30319.1")]
-    [System.Diagnostics.DebuggerStepThroughAttribute()]
-    [System.ComponentModel.DesignerCategoryAttribute("code")]
-    public partial class addTrackerMyQueueCompletedEventArgs : System.ComponentModel.AsyncCompletedEventArgs {
-        
-        private object[] results;
+    public partial class addTrackerMyQueueCompletedEventArgs : RenroFenCompletedEventArgs<int> {
         
         internal addTrackerMyQueueCompletedEventArgs(object[] results, System.Exception exception, bool cancelled, object userState) : 
-                base(exception, cancelled, userState) {
-            this.results = results;
-        }
-        
-        public int Result {
-            get {
-                this.RaiseExceptionIfNecessary();
-                return ((int)(this.results[0]));
-            }
+                base(results, exception, cancelled, userState) {
         }
     }
 }
@@ -4241,22 +2683,10 @@ namespace com.renrofen.winclient.common.Services {
 
 
     [System.CodeDom.Compiler.GeneratedCodeAttribute("wsdl", "4.0.30319.1")]
-    [System.Diagnostics.DebuggerStepThroughAttribute()]
-    [System.ComponentModel.DesignerCategoryAttribute("code")]
-    public partial class getTrackerItemDuplicatesCompletedEventArgs : System.ComponentModel.AsyncCompletedEventArgs {
-        
-        private object[] results;
+    public partial class getTrackerItemDuplicatesCompletedEventArgs : RenroFenCompletedEventArgs<TrackerItemDuplicate[]> {
         
         internal getTrackerItemDuplicatesCompletedEventArgs(object[] results, System.Exception exception, bool cancelled, object userState) : 
-                base(exception, cancelled, userState) {
-            this.results = results;
-        }
-        
-        public TrackerItemDuplicate[] Result {
-            get {
-                this.RaiseExceptionIfNecessary();
-                return ((TrackerItemDuplicate[])(this.results[0]));
-            }
+                base(results, exception, cancelled, userState) {
         }
     }
 }
@@ -4272,22 +2702,10 @@ namespace com.renrofen.winclient.common.Services {
 
 
     [System.CodeDom.Compiler.GeneratedCodeAttribute("wsdl", "4.0.30319.1")]
-    [System.Diagnostics.DebuggerStepThroughAttribute()]
-    [System.ComponentModel.DesignerCategoryAttribute("code")]
-    public partial class addTrackerItemDuplicateCompletedEventArgs : System.ComponentModel.AsyncCompletedEventArgs {
-        
-        private object[] results;
+    public partial class addTrackerItemDuplicateCompletedEventArgs : RenroFenCompletedEventArgs<int> {
         
         internal addTrackerItemDuplicateCompletedEventArgs(object[] results, System.Exception exception, bool cancelled, object userState) : 
-                base(exception, cancelled, userState) {
-            this.results = results;
-        }
-        
-        public int Result {
-            get {
-                this.RaiseExceptionIfNecessary();
-                return ((int)(this.results[0]));
-            }
+                base(results, exception, cancelled, userState) {
         }
     }
 }
@@ -4303,22 +2721,10 @@ namespace com.renrofen.winclient.common.Services {
 
 
     [System.CodeDom.Compiler.GeneratedCodeAttribute("wsdl", "4.0.30319.1")]
-    [System.Diagnostics.DebuggerStepThroughAttribute()]
-    [System.ComponentModel.DesignerCategoryAttribute("code")]
-    public partial class deleteTrackerItemDuplicateCompletedEventArgs : System.ComponentModel.AsyncCompletedEventArgs {
-        
-        private object[] results;
+    public partial class deleteTrackerItemDuplicateCompletedEventArgs : RenroFenCompletedEventArgs<int> {
         
         internal deleteTrackerItemDuplicateCompletedEventArgs(object[] results, System.Exception exception, bool cancelled, object userState) : 
-                base(exception, cancelled, userState) {
-            this.results = results;
-        }
-        
-        public int Result {
-            get {
-                this.RaiseExceptionIfNecessary();
-                return ((int)(this.results[0]));
-            }
+                base(results, exception, cancelled, userState) {
         }
     }
 }
@@ -4334,22 +2740,10 @@ namespace com.renrofen.winclient.common.Services {
 
 
     [System.CodeDom.Compiler.GeneratedCodeAttribute("wsdl", "4.0.30319.1")]
-    [System.Diagnostics.DebuggerStepThroughAttribute()]
-    [System.ComponentModel.DesignerCategoryAttribute("code")]
-    public partial class getTrackerItemRelationsCompletedEventArgs : System.ComponentModel.AsyncCompletedEventArgs {
-        
-        private object[] results;
+    public partial class getTrackerItemRelationsCompletedEventArgs : RenroFenCompletedEventArgs<TrackerItemRelation[]> {
         
         internal getTrackerItemRelationsCompletedEventArgs(object[] results, System.Exception exception, bool cancelled, object userState) : 
-                base(exception, cancelled, userState) {
-            this.results = results;
-        }
-        
-        public TrackerItemRelation[] Result {
-            get {
-                this.RaiseExceptionIfNecessary();
-                return ((TrackerItemRelation[])(this.results[0]));
-            }
+                base(results, exception, cancelled, userState) {
         }
     }
 }
@@ -4365,22 +2759,10 @@ namespace com.renrofen.winclient.common.Services {
 
 
     [System.CodeDom.Compiler.GeneratedCodeAttribute("wsdl", "4.0.30319.1")]
-    [System.Diagnostics.DebuggerStepThroughAttribute()]
-    [System.ComponentModel.DesignerCategoryAttribute("code")]
-    public partial class deleteTrackerItemRelationCompletedEventArgs : System.ComponentModel.AsyncCompletedEventArgs {
-        
-        private object[] results;
+    public partial class deleteTrackerItemRelationCompletedEventArgs : RenroFenCompletedEventArgs<int> {
         
         internal deleteTrackerItemRelationCompletedEventArgs(object[] results, System.Exception exception, bool cancelled, object userState) : 
-                base(exception, cancelled, userState) {
-            this.results = results;
-        }
-        
-        public int Result {
-            get {
-                this.RaiseExceptionIfNecessary();
-                return ((int)(this.results[0]));
-            }
+                base(results, exception, cancelled, userState) {
         }
     }
 }
@@ -4396,22 +2778,10 @@ namespace com.renrofen.winclient.common.Services {
 
 
     [System.CodeDom.Compiler.GeneratedCodeAttribute("wsdl", "4.0.30319.1")]
-    [System.Diagnostics.DebuggerStepThroughAttribute()]
-    [System.ComponentModel.DesignerCategoryAttribute("code")]
-    public partial class addTrackerItemRelationCompletedEventArgs : System.ComponentModel.AsyncCompletedEventArgs {
-        
-        private object[] results;
+    public partial class addTrackerItemRelationCompletedEventArgs : RenroFenCompletedEventArgs<int> {
         
         internal addTrackerItemRelationCompletedEventArgs(object[] results, System.Exception exception, bool cancelled, object userState) : 
-                base(exception, cancelled, userState) {
-            this.results = results;
-        }
-        
-        public int Result {
-            get {
-                this.RaiseExceptionIfNecessary();
-                return ((int)(this.results[0]));
-            }
+                base(results, exception, cancelled, userState) {
         }
     }
 }
@@ -4427,22 +2797,10 @@ namespace com.renrofen.winclient.common.Services {
 
 
     [System.CodeDom.Compiler.GeneratedCodeAttribute("wsdl", "4.0.30319.1")]
-    [System.Diagnostics.DebuggerStepThroughAttribute()]
-    [System.ComponentModel.DesignerCategoryAttribute("code")]
-    public partial class getTrackerItemsCompletedEventArgs : System.ComponentModel.AsyncCompletedEventArgs {
-        
-        private object[] results;
+    public partial class getTrackerItemsCompletedEventArgs : RenroFenCompletedEventArgs<TrackerItem[]> {
         
         internal getTrackerItemsCompletedEventArgs(object[] results, System.Exception exception, bool cancelled, object userState) : 
-                base(exception, cancelled, userState) {
-            this.results = results;
-        }
-        
-        public TrackerItem[] Result {
-            get {
-                this.RaiseExceptionIfNecessary();
-                return ((TrackerItem[])(this.results[0]));
-            }
+                base(results, exception, cancelled, userState) {
         }
     }
 }
@@ -4458,22 +2816,10 @@ namespace com.renrofen.winclient.common.Services {
 
 
     [System.CodeDom.Compiler.GeneratedCodeAttribute("wsdl", "4.0.30319.1")]
-    [System.Diagnostics.DebuggerStepThroughAttribute()]
-    [System.ComponentModel.DesignerCategoryAttribute("code")]
-    public partial class getTrackerItemsFullCompletedEventArgs : System.ComponentModel.AsyncCompletedEventArgs {
-        
-        private object[] results;
+    public partial class getTrackerItemsFullCompletedEventArgs : RenroFenCompletedEventArgs<TrackerItemFull[]> {
         
         internal getTrackerItemsFullCompletedEventArgs(object[] results, System.Exception exception, bool cancelled, object userState) : 
-                base(exception, cancelled, userState) {
-            this.results = results;
-        }
-        
-        public TrackerItemFull[] Result {
-            get {
-                this.RaiseExceptionIfNecessary();
-                return ((TrackerItemFull[])(this.results[0]));
-            }
+                base(results, exception, cancelled, userState) {
         }
     }
 }
@@ -4489,22 +2835,10 @@ namespace com.renrofen.winclient.common.Services {
 
 
     [System.CodeDom.Compiler.GeneratedCodeAttribute("wsdl", "4.0.30319.1")]
-    [System.Diagnostics.DebuggerStepThroughAttribute()]
-    [System.ComponentModel.DesignerCategoryAttribute("code")]
-    public partial class getTrackerItemArrayCompletedEventArgs : System.ComponentModel.AsyncCompletedEventArgs {
-        
-        private object[] results;
+    public partial class getTrackerItemArrayCompletedEventArgs : RenroFenCompletedEventArgs<TrackerItem[]> {
         
         internal getTrackerItemArrayCompletedEventArgs(object[] results, System.Exception exception, bool cancelled, object userState) : 
-                base(exception, cancelled, userState) {
-            this.results = results;
-        }
-        
-        public TrackerItem[] Result {
-            get {
-                this.RaiseExceptionIfNecessary();
-                return ((TrackerItem[])(this.results[0]));
-            }
+                base(results, exception, cancelled, userState) {
         }
     }
 }
@@ -4520,22 +2854,10 @@ namespace com.renrofen.winclient.common.Services {
 
 
     [System.CodeDom.Compiler.GeneratedCodeAttribute("wsdl", "4.0.30319.1")]
-    [System.Diagnostics.DebuggerStepThroughAttribute()]
-    [System.ComponentModel.DesignerCategoryAttribute("code")]
-    public partial class getTrackerItemCompletedEventArgs : System.ComponentModel.AsyncCompletedEventArgs {
-        
-        private object[] results;
+    public partial class getTrackerItemCompletedEventArgs : RenroFenCompletedEventArgs<TrackerItem> {
         
         internal getTrackerItemCompletedEventArgs(object[] results, System.Exception exception, bool cancelled, object userState) : 
-                base(exception, cancelled, userState) {
-            this.results = results;
-        }
-        
-        public TrackerItem Result {
-            get {
-                this.RaiseExceptionIfNecessary();
-                return ((TrackerItem)(this.results[0]));
-            }
+                base(results, exception, cancelled, userState) {
         }
     }
 }
@@ -4551,22 +2873,10 @@ namespace com.renrofen.winclient.common.Services {
 
 
     [System.CodeDom.Compiler.GeneratedCodeAttribute("wsdl", "4.0.30319.1")]
-    [System.Diagnostics.DebuggerStepThroughAttribute()]
-    [System.ComponentModel.DesignerCategoryAttribute("code")]
-    public partial class getTrackerItemFullCompletedEventArgs : System.ComponentModel.AsyncCompletedEventArgs {
-        
-        private object[] results;
+    public partial class getTrackerItemFullCompletedEventArgs : RenroFenCompletedEventArgs<TrackerItemFull> {
         
         internal getTrackerItemFullCompletedEventArgs(object[] results, System.Exception exception, bool cancelled, object userState) : 
-                base(exception, cancelled, userState) {
-            this.results = results;
-        }
-        
-        public TrackerItemFull Result {
-            get {
-                this.RaiseExceptionIfNecessary();
-                return ((TrackerItemFull)(this.results[0]));
-            }
+                base(results, exception, cancelled, userState) {
         }
     }
 }
@@ -4582,22 +2892,10 @@ namespace com.renrofen.winclient.common.Services {
 
 
     [System.CodeDom.Compiler.GeneratedCodeAttribute("wsdl", "4.0.30319.1")]
-    [System.Diagnostics.DebuggerStepThroughAttribute()]
-    [System.ComponentModel.DesignerCategoryAttribute("code")]
-    public partial class deleteTrackerItemCompletedEventArgs : System.ComponentModel.AsyncCompletedEventArgs {
-        
-        private object[] results;
+    public partial class deleteTrackerItemCompletedEventArgs : RenroFenCompletedEventArgs<int> {
         
         internal deleteTrackerItemCompletedEventArgs(object[] results, System.Exception exception, bool cancelled, object userState) : 
-                base(exception, cancelled, userState) {
-            this.results = results;
-        }
-        
-        public int Result {
-            get {
-                this.RaiseExceptionIfNecessary();
-                return ((int)(this.results[0]));
-            }
+                base(results, exception, cancelled, userState) {
         }
     }
 }
@@ -4609,22 +2907,10 @@ namespace com.renrofen.winclient.common.Services {
 
 
     [System.CodeDom.Compiler.GeneratedCodeAttribute("wsdl", "4.0.30319.1")]
-    [System.Diagnostics.DebuggerStepThroughAttribute()]
-    [System.ComponentModel.DesignerCategoryAttribute("code")]
-    public partial class updateTrackerItemFullCompletedEventArgs : System.ComponentModel.AsyncCompletedEventArgs {
-        
-        private object[] results;
+    public partial class updateTrackerItemFullCompletedEventArgs : RenroFenCompletedEventArgs<int> {
         
         internal updateTrackerItemFullCompletedEventArgs(object[] results, System.Exception exception, bool cancelled, object userState) : 
-                base(exception, cancelled, userState) {
-            this.results = results;
-        }
-        
-        public int Result {
-            get {
-                this.RaiseExceptionIfNecessary();
-                return ((int)(this.results[0]));
-            }
+                base(results, exception, cancelled, userState) {
         }
     }
 }
@@ -4640,22 +2926,10 @@ namespace com.renrofen.winclient.common.Services {
 
 
     [System.CodeDom.Compiler.GeneratedCodeAttribute("wsdl", "4.0.30319.1")]
-    [System.Diagnostics.DebuggerStepThroughAttribute()]
-    [System.ComponentModel.DesignerCategoryAttribute("code")]
-    public partial class addTrackerItemCompletedEventArgs : System.ComponentModel.AsyncCompletedEventArgs {
-        
-        private object[] results;
+    public partial class addTrackerItemCompletedEventArgs : RenroFenCompletedEventArgs<int> {
         
         internal addTrackerItemCompletedEventArgs(object[] results, System.Exception exception, bool cancelled, object userState) : 
-                base(exception, cancelled, userState) {
-            this.results = results;
-        }
-        
-        public int Result {
-            get {
-                this.RaiseExceptionIfNecessary();
-                return ((int)(this.results[0]));
-            }
+                base(results, exception, cancelled, userState) {
         }
     }
 }
@@ -4671,22 +2945,10 @@ namespace com.renrofen.winclient.common.Services {
 
 
     [System.CodeDom.Compiler.GeneratedCodeAttribute("wsdl", "4.0.30319.1")]
-    [System.Diagnostics.DebuggerStepThroughAttribute()]
-    [System.ComponentModel.DesignerCategoryAttribute("code")]
-    public partial class addTrackerItemFullCompletedEventArgs : System.ComponentModel.AsyncCompletedEventArgs {
-        
-        private object[] results;
+    public partial class addTrackerItemFullCompletedEventArgs : RenroFenCompletedEventArgs<int> {
         
         internal addTrackerItemFullCompletedEventArgs(object[] results, System.Exception exception, bool cancelled, object userState) : 
-                base(exception, cancelled, userState) {
-            this.results = results;
-        }
-        
-        public int Result {
-            get {
-                this.RaiseExceptionIfNecessary();
-                return ((int)(this.results[0]));
-            }
+                base(results, exception, cancelled, userState) {
         }
     }
 }
@@ -4702,22 +2964,10 @@ namespace com.renrofen.winclient.common.Services {
 
 
     [System.CodeDom.Compiler.GeneratedCodeAttribute("wsdl", "4.0.30319.1")]
-    [System.Diagnostics.DebuggerStepThroughAttribute()]
-    [System.ComponentModel.DesignerCategoryAttribute("code")]
-    public partial class getTrackerItemsShortCompletedEventArgs : System.ComponentModel.AsyncCompletedEventArgs {
-        
-        private object[] results;
+    public partial class getTrackerItemsShortCompletedEventArgs : RenroFenCompletedEventArgs<TrackerItemShort[]> {
         
         internal getTrackerItemsShortCompletedEventArgs(object[] results, System.Exception exception, bool cancelled, object userState) : 
-                base(exception, cancelled, userState) {
-            this.results = results;
-        }
-        
-        public TrackerItemShort[] Result {
-            get {
-                this.RaiseExceptionIfNecessary();
-                return ((TrackerItemShort[])(this.results[0]));
-            }
+                base(results, exception, cancelled, userState) {
         }
     }
 }
@@ -4733,22 +2983,10 @@ namespace com.renrofen.winclient.common.Services {
 
 
     [System.CodeDom.Compiler.GeneratedCodeAttribute("wsdl", "4.0.30319.1")]
-    [System.Diagnostics.DebuggerStepThroughAttribute()]
-    [System.ComponentModel.DesignerCategoryAttribute("code")]
-    public partial class getTrackerQuerysCompletedEventArgs : System.ComponentModel.AsyncCompletedEventArgs {
-        
-        private object[] results;
+    public partial class getTrackerQuerysCompletedEventArgs : RenroFenCompletedEventArgs<TrackerQuery[]> {
         
         internal getTrackerQuerysCompletedEventArgs(object[] results, System.Exception exception, bool cancelled, object userState) : 
-                base(exception, cancelled, userState) {
-            this.results = results;
-        }
-        
-        public TrackerQuery[] Result {
-            get {
-                this.RaiseExceptionIfNecessary();
-                return ((TrackerQuery[])(this.results[0]));
-            }
+                base(results, exception, cancelled, userState) {
         }
     }
 }
@@ -4764,22 +3002,10 @@ namespace com.renrofen.winclient.common.Services {
 
 
     [System.CodeDom.Compiler.GeneratedCodeAttribute("wsdl", "4.0.30319.1")]
-    [System.Diagnostics.DebuggerStepThroughAttribute()]
-    [System.ComponentModel.DesignerCategoryAttribute("code")]
-    public partial class getTrackerQueryArrayCompletedEventArgs : System.ComponentModel.AsyncCompletedEventArgs {
-        
-        private object[] results;
+    public partial class getTrackerQueryArrayCompletedEventArgs : RenroFenCompletedEventArgs<TrackerQuery[]> {
         
         internal getTrackerQueryArrayCompletedEventArgs(object[] results, System.Exception exception, bool cancelled, object userState) : 
-                base(exception, cancelled, userState) {
-            this.results = results;
-        }
-        
-        public TrackerQuery[] Result {
-            get {
-                this.RaiseExceptionIfNecessary();
-                return ((TrackerQuery[])(this.results[0]));
-            }
+                base(results, exception, cancelled, userState) {
         }
     }
 }
@@ -4795,22 +3021,10 @@ namespace com.renrofen.winclient.common.Services {
 
 
     [System.CodeDom.Compiler.GeneratedCodeAttribute("wsdl", "4.0.30319.1")]
-    [System.Diagnostics.DebuggerStepThroughAttribute()]
-    [System.ComponentModel.DesignerCategoryAttribute("code")]
-    public partial class getTrackerQueryCompletedEventArgs : System.ComponentModel.AsyncCompletedEventArgs {
-        
-        private object[] results;
+    public partial class getTrackerQueryCompletedEventArgs : RenroFenCompletedEventArgs<TrackerQuery> {
         
         internal getTrackerQueryCompletedEventArgs(object[] results, System.Exception exception, bool cancelled, object userState) : 
-                base(exception, cancelled, userState) {
-            this.results = results;
-        }
-        
-        public TrackerQuery Result {
-            get {
-                this.RaiseExceptionIfNecessary();
-                return ((TrackerQuery)(this.results[0]));
-            }
+                base(results, exception, cancelled, userState) {
         }
     }
 }
@@ -4826,22 +3040,10 @@ namespace com.renrofen.winclient.common.Services {
 
 
     [System.CodeDom.Compiler.GeneratedCodeAttribute("wsdl", "4.0.30319.1")]
-    [System.Diagnostics.DebuggerStepThroughAttribute()]
-    [System.ComponentModel.DesignerCategoryAttribute("code")]
-    public partial class getTrackerItemsByQueryIdCompletedEventArgs : System.ComponentModel.AsyncCompletedEventArgs {
-        
-        private object[] results;
+    public partial class getTrackerItemsByQueryIdCompletedEventArgs : RenroFenCompletedEventArgs<TrackerItem[]> {
         
         internal getTrackerItemsByQueryIdCompletedEventArgs(object[] results, System.Exception exception, bool cancelled, object userState) : 
-                base(exception, cancelled, userState) {
-            this.results = results;
-        }
-        
-        public TrackerItem[] Result {
-            get {
-                this.RaiseExceptionIfNecessary();
-                return ((TrackerItem[])(this.results[0]));
-            }
+                base(results, exception, cancelled, userState) {
         }
     }
 }
@@ -4857,22 +3059,10 @@ namespace com.renrofen.winclient.common.Services {
 
 
     [System.CodeDom.Compiler.GeneratedCodeAttribute("wsdl", "4.0.30319.1")]
-    [System.Diagnostics.DebuggerStepThroughAttribute()]
-    [System.ComponentModel.DesignerCategoryAttribute("code")]
-    public partial class getTrackerItemsFullByQueryIdCompletedEventArgs : System.ComponentModel.AsyncCompletedEventArgs {
-        
-        private object[] results;
+    public partial class getTrackerItemsFullByQueryIdCompletedEventArgs : RenroFenCompletedEventArgs<TrackerItemFull[]> {
         
         internal getTrackerItemsFullByQueryIdCompletedEventArgs(object[] results, System.Exception exception, bool cancelled, object userState) : 
-                base(exception, cancelled, userState) {
-            this.results = results;
-        }
-        
-        public TrackerItemFull[] Result {
-            get {
-                this.RaiseExceptionIfNecessary();
-                return ((TrackerItemFull[])(this.results[0]));
-            }
+                base(results, exception, cancelled, userState) {
         }
     }
 }
@@ -4888,22 +3078,10 @@ namespace com.renrofen.winclient.common.Services {
 
 
     [System.CodeDom.Compiler.GeneratedCodeAttribute("wsdl", "4.0.30319.1")]
-    [System.Diagnostics.DebuggerStepThroughAttribute()]
-    [System.ComponentModel.DesignerCategoryAttribute("code")]
-    public partial class deleteTrackerQueryCompletedEventArgs : System.ComponentModel.AsyncCompletedEventArgs {
-        
-        private object[] results;
+    public partial class deleteTrackerQueryCompletedEventArgs : RenroFenCompletedEventArgs<int> {
         
         internal deleteTrackerQueryCompletedEventArgs(object[] results, System.Exception exception, bool cancelled, object userState) : 
-                base(exception, cancelled, userState) {
-            this.results = results;
-        }
-        
-        public int Result {
-            get {
-                this.RaiseExceptionIfNecessary();
-                return ((int)(this.results[0]));
-            }
+                base(results, exception, cancelled, userState) {
         }
     }
 }
@@ -4915,22 +3093,10 @@ namespace com.renrofen.winclient.common.Services {
 
 
     [System.CodeDom.Compiler.GeneratedCodeAttribute("wsdl", "4.0.30319.1")]
-    [System.Diagnostics.DebuggerStepThroughAttribute()]
-    [System.ComponentModel.DesignerCategoryAttribute("code")]
-    public partial class updateTrackerQueryCompletedEventArgs : System.ComponentModel.AsyncCompletedEventArgs {
-        
-        private object[] results;
+    public partial class updateTrackerQueryCompletedEventArgs : RenroFenCompletedEventArgs<int> {
         
         internal updateTrackerQueryCompletedEventArgs(object[] results, System.Exception exception, bool cancelled, object userState) : 
-                base(exception, cancelled, userState) {
-            this.results = results;
-        }
-        
-        public int Result {
-            get {
-                this.RaiseExceptionIfNecessary();
-                return ((int)(this.results[0]));
-            }
+                base(results, exception, cancelled, userState) {
         }
     }
 }
@@ -4946,22 +3112,10 @@ namespace com.renrofen.winclient.common.Services {
 
 
     [System.CodeDom.Compiler.GeneratedCodeAttribute("wsdl", "4.0.30319.1")]
-    [System.Diagnostics.DebuggerStepThroughAttribute()]
-    [System.ComponentModel.DesignerCategoryAttribute("code")]
-    public partial class addTrackerQueryCompletedEventArgs : System.ComponentModel.AsyncCompletedEventArgs {
-        
-        private object[] results;
+    public partial class addTrackerQueryCompletedEventArgs : RenroFenCompletedEventArgs<int> {
         
         internal addTrackerQueryCompletedEventArgs(object[] results, System.Exception exception, bool cancelled, object userState) : 
-                base(exception, cancelled, userState) {
-            this.results = results;
-        }
-        
-        public int Result {
-            get {
-                this.RaiseExceptionIfNecessary();
-                return ((int)(this.results[0]));
-            }
+                base(results, exception, cancelled, userState) {
         }
     }
 }
@@ -4977,22 +3131,10 @@ namespace com.renrofen.winclient.common.Services {
 
 
     [System.CodeDom.Compiler.GeneratedCodeAttribute("wsdl", "4.0.30319.1")]
-    [System.Diagnostics.DebuggerStepThroughAttribute()]
-    [System.ComponentModel.DesignerCategoryAttribute("code")]
-    public partial class getTrackerQueryFieldsCompletedEventArgs : System.ComponentModel.AsyncCompletedEventArgs {
-        
-        private object[] results;
+    public partial class getTrackerQueryFieldsCompletedEventArgs : RenroFenCompletedEventArgs<TrackerQueryField[]> {
         
         internal getTrackerQueryFieldsCompletedEventArgs(object[] results, System.Exception exception, bool cancelled, object userState) : 
-                base(exception, cancelled, userState) {
-            this.results = results;
-        }
-        
-        public TrackerQueryField[] Result {
-            get {
-                this.RaiseExceptionIfNecessary();
-                return ((TrackerQueryField[])(this.results[0]));
-            }
+                base(results, exception, cancelled, userState) {
         }
     }
 }
@@ -5008,22 +3150,10 @@ namespace com.renrofen.winclient.common.Services {
 
 
     [System.CodeDom.Compiler.GeneratedCodeAttribute("wsdl", "4.0.30319.1")]
-    [System.Diagnostics.DebuggerStepThroughAttribute()]
-    [System.ComponentModel.DesignerCategoryAttribute("code")]
-    public partial class deleteTrackerQueryFieldCompletedEventArgs : System.ComponentModel.AsyncCompletedEventArgs {
-        
-        private object[] results;
+    public partial class deleteTrackerQueryFieldCompletedEventArgs : RenroFenCompletedEventArgs<int> {
         
         internal deleteTrackerQueryFieldCompletedEventArgs(object[] results, System.Exception exception, bool cancelled, object userState) : 
-                base(exception, cancelled, userState) {
-            this.results = results;
-        }
-        
-        public int Result {
-            get {
-                this.RaiseExceptionIfNecessary();
-                return ((int)(this.results[0]));
-            }
+                base(results, exception, cancelled, userState) {
         }
     }
 }
@@ -5039,22 +3169,10 @@ namespace com.renrofen.winclient.common.Services {
 
 
     [System.CodeDom.Compiler.GeneratedCodeAttribute("wsdl", "4.0.30319.1")]
-    [System.Diagnostics.DebuggerStepThroughAttribute()]
-    [System.ComponentModel.DesignerCategoryAttribute("code")]
-    public partial class addTrackerQueryFieldCompletedEventArgs : System.ComponentModel.AsyncCompletedEventArgs {
-        
-        private object[] results;
+    public partial class addTrackerQueryFieldCompletedEventArgs : RenroFenCompletedEventArgs<int> {
         
         internal addTrackerQueryFieldCompletedEventArgs(object[] results, System.Exception exception, bool cancelled, object userState) : 
-                base(exception, cancelled, userState) {
-            this.results = results;
-        }
-        
-        public int Result {
-            get {
-                this.RaiseExceptionIfNecessary();
-                return ((int)(this.results[0]));
-            }
+                base(results, exception, cancelled, userState) {
         }
     }
 }
@@ -5070,22 +3188,10 @@ namespace com.renrofen.winclient.common.Services {
 
 
     [System.CodeDom.Compiler.GeneratedCodeAttribute("wsdl", "4.0.30319.1")]
-    [System.Diagnostics.DebuggerStepThroughAttribute()]
-    [System.ComponentModel.DesignerCategoryAttribute("code")]
-    public partial class getTrackersCompletedEventArgs : System.ComponentModel.AsyncCompletedEventArgs {
-        
-        private object[] results;
+    public partial class getTrackersCompletedEventArgs : RenroFenCompletedEventArgs<Tracker[]> {
         
         internal getTrackersCompletedEventArgs(object[] results, System.Exception exception, bool cancelled, object userState) : 
-                base(exception, cancelled, userState) {
-            this.results = results;
-        }
-        
-        public Tracker[] Result {
-            get {
-                this.RaiseExceptionIfNecessary();
-                return ((Tracker[])(this.results[0]));
-            }
+                base(results, exception, cancelled, userState) {
         }
     }
 }
@@ -5101,22 +3207,10 @@ namespace com.renrofen.winclient.common.Services {
 
 
     [System.CodeDom.Compiler.GeneratedCodeAttribute("wsdl", "4.0.30319.1")]
-    [System.Diagnostics.DebuggerStepThroughAttribute()]
-    [System.ComponentModel.DesignerCategoryAttribute("code")]
-    public partial class getTrackerArrayCompletedEventArgs : System.ComponentModel.AsyncCompletedEventArgs {
-        
-        private object[] results;
+    public partial class getTrackerArrayCompletedEventArgs : RenroFenCompletedEventArgs<Tracker[]> {
         
         internal getTrackerArrayCompletedEventArgs(object[] results, System.Exception exception, bool cancelled, object userState) : 
-                base(exception, cancelled, userState) {
-            this.results = results;
-        }
-        
-        public Tracker[] Result {
-            get {
-                this.RaiseExceptionIfNecessary();
-                return ((Tracker[])(this.results[0]));
-            }
+                base(results, exception, cancelled, userState) {
         }
     }
 }
@@ -5132,22 +3226,10 @@ namespace com.renrofen.winclient.common.Services {
 
 
     [System.CodeDom.Compiler.GeneratedCodeAttribute("wsdl", "4.0.30319.1")]
-    [System.Diagnostics.DebuggerStepThroughAttribute()]
-    [System.ComponentModel.DesignerCategoryAttribute("code")]
-    public partial class getTrackerCompletedEventArgs : System.ComponentModel.AsyncCompletedEventArgs {
-        
-        private object[] results;
+    public partial class getTrackerCompletedEventArgs : RenroFenCompletedEventArgs<Tracker> {
         
         internal getTrackerCompletedEventArgs(object[] results, System.Exception exception, bool cancelled, object userState) : 
-                base(exception, cancelled, userState) {
-            this.results = results;
-        }
-        
-        public Tracker Result {
-            get {
-                this.RaiseExceptionIfNecessary();
-                return ((Tracker)(this.results[0]));
-            }
+                base(results, exception, cancelled, userState) {
         }
     }
 }
@@ -5163,22 +3245,10 @@ namespace com.renrofen.winclient.common.Services {
 
 
     [System.CodeDom.Compiler.GeneratedCodeAttribute("wsdl", "4.0.30319.1")]
-    [System.Diagnostics.DebuggerStepThroughAttribute()]
-    [System.ComponentModel.DesignerCategoryAttribute("code")]
-    public partial class getTrackerFullCompletedEventArgs : System.ComponentModel.AsyncCompletedEventArgs {
-        
-        private object[] results;
+    public partial class getTrackerFullCompletedEventArgs : RenroFenCompletedEventArgs<TrackerFull> {
         
         internal getTrackerFullCompletedEventArgs(object[] results, System.Exception exception, bool cancelled, object userState) : 
-                base(exception, cancelled, userState) {
-            this.results = results;
-        }
-        
-        public TrackerFull Result {
-            get {
-                this.RaiseExceptionIfNecessary();
-                return ((TrackerFull)(this.results[0]));
-            }
+                base(results, exception, cancelled, userState) {
         }
     }
 }
@@ -5194,22 +3264,10 @@ namespace com.renrofen.winclient.common.Services {
 
 
     [System.CodeDom.Compiler.GeneratedCodeAttribute("wsdl", "4.0.30319.1")]
-    [System.Diagnostics.DebuggerStepThroughAttribute()]
-    [System.ComponentModel.DesignerCategoryAttribute("code")]
-    public partial class deleteTrackerCompletedEventArgs : System.ComponentModel.AsyncCompletedEventArgs {
-        
-        private object[] results;
+    public partial class deleteTrackerCompletedEventArgs : RenroFenCompletedEventArgs<int> {
         
         internal deleteTrackerCompletedEventArgs(object[] results, System.Exception exception, bool cancelled, object userState) : 
-                base(exception, cancelled, userState) {
-            this.results = results;
-        }
-        
-        public int Result {
-            get {
-                this.RaiseExceptionIfNecessary();
-                return ((int)(this.results[0]));
-            }
+                base(results, exception, cancelled, userState) {
         }
     }
 }
@@ -5221,22 +3279,10 @@ namespace com.renrofen.winclient.common.Services {
 
 
     [System.CodeDom.Compiler.GeneratedCodeAttribute("wsdl", "4.0.30319.1")]
-    [System.Diagnostics.DebuggerStepThroughAttribute()]
-    [System.ComponentModel.DesignerCategoryAttribute("code")]
-    public partial class updateTrackerCompletedEventArgs : System.ComponentModel.AsyncCompletedEventArgs {
-        
-        private object[] results;
+    public partial class updateTrackerCompletedEventArgs : RenroFenCompletedEventArgs<int> {
         
         internal updateTrackerCompletedEventArgs(object[] results, System.Exception exception, bool cancelled, object userState) : 
-                base(exception, cancelled, userState) {
-            this.results = results;
-        }
-        
-        public int Result {
-            get {
-                this.RaiseExceptionIfNecessary();
-                return ((int)(this.results[0]));
-            }
+                base(results, exception, cancelled, userState) {
         }
     }
 }
@@ -5252,22 +3298,10 @@ namespace com.renrofen.winclient.common.Services {
 
 
     [System.CodeDom.Compiler.GeneratedCodeAttribute("wsdl", "4.0.30319.1")]
-    [System.Diagnostics.DebuggerStepThroughAttribute()]
-    [System.ComponentModel.DesignerCategoryAttribute("code")]
-    public partial class addTrackerCompletedEventArgs : System.ComponentModel.AsyncCompletedEventArgs {
-        
-        private object[] results;
+    public partial class addTrackerCompletedEventArgs : RenroFenCompletedEventArgs<int> {
         
         internal addTrackerCompletedEventArgs(object[] results, System.Exception exception, bool cancelled, object userState) : 
-                base(exception, cancelled, userState) {
-            this.results = results;
-        }
-        
-        public int Result {
-            get {
-                this.RaiseExceptionIfNecessary();
-                return ((int)(this.results[0]));
-            }
+                base(results, exception, cancelled, userState) {
         }
     }
 }
@@ -5283,22 +3317,10 @@ namespace com.renrofen.winclient.common.Services {
 
 
     [System.CodeDom.Compiler.GeneratedCodeAttribute("wsdl", "4.0.30319.1")]
-    [System.Diagnostics.DebuggerStepThroughAttribute()]
-    [System.ComponentModel.DesignerCategoryAttribute("code")]
-    public partial class getTrackerTechniciansCompletedEventArgs : System.ComponentModel.AsyncCompletedEventArgs {
-        
-        private object[] results;
+    public partial class getTrackerTechniciansCompletedEventArgs : RenroFenCompletedEventArgs<User[]> {
         
         internal getTrackerTechniciansCompletedEventArgs(object[] results, System.Exception exception, bool cancelled, object userState) : 
-                base(exception, cancelled, userState) {
-            this.results = results;
-        }
-        
-        public User[] Result {
-            get {
-                this.RaiseExceptionIfNecessary();
-                return ((User[])(this.results[0]));
-            }
+                base(results, exception, cancelled, userState) {
         }
     }
 }
@@ -5314,22 +3336,10 @@ namespace com.renrofen.winclient.common.Services {
 
 
     [System.CodeDom.Compiler.GeneratedCodeAttribute("wsdl", "4.0.30319.1")]
-    [System.Diagnostics.DebuggerStepThroughAttribute()]
-    [System.ComponentModel.DesignerCategoryAttribute("code")]
-    public partial class getTrackerTimeCodesCompletedEventArgs : System.ComponentModel.AsyncCompletedEventArgs {
-        
-        private object[] results;
+    public partial class getTrackerTimeCodesCompletedEventArgs : RenroFenCompletedEventArgs<TrackerTimeCode[]> {
         
         internal getTrackerTimeCodesCompletedEventArgs(object[] results, System.Exception exception, bool cancelled, object userState) : 
-                base(exception, cancelled, userState) {
-            this.results = results;
-        }
-        
-        public TrackerTimeCode[] Result {
-            get {
-                this.RaiseExceptionIfNecessary();
-                return ((TrackerTimeCode[])(this.results[0]));
-            }
+                base(results, exception, cancelled, userState) {
         }
     }
 }
@@ -5345,22 +3355,10 @@ namespace com.renrofen.winclient.common.Services {
 
 
     [System.CodeDom.Compiler.GeneratedCodeAttribute("wsdl", "4.0.30319.1")]
-    [System.Diagnostics.DebuggerStepThroughAttribute()]
-    [System.ComponentModel.DesignerCategoryAttribute("code")]
-    public partial class getTrackerTimeCodeArrayCompletedEventArgs : System.ComponentModel.AsyncCompletedEventArgs {
-        
-        private object[] results;
+    public partial class getTrackerTimeCodeArrayCompletedEventArgs : RenroFenCompletedEventArgs<TrackerTimeCode[]> {
         
         internal getTrackerTimeCodeArrayCompletedEventArgs(object[] results, System.Exception exception, bool cancelled, object userState) : 
-                base(exception, cancelled, userState) {
-            this.results = results;
-        }
-        
-        public TrackerTimeCode[] Result {
-            get {
-                this.RaiseExceptionIfNecessary();
-                return ((TrackerTimeCode[])(this.results[0]));
-            }
+                base(results, exception, cancelled, userState) {
         }
     }
 }
@@ -5376,22 +3374,10 @@ namespace com.renrofen.winclient.common.Services {
 
 
     [System.CodeDom.Compiler.GeneratedCodeAttribute("wsdl", "4.0.30319.1")]
-    [System.Diagnostics.DebuggerStepThroughAttribute()]
-    [System.ComponentModel.DesignerCategoryAttribute("code")]
-    public partial class getTrackerTimeCodeCompletedEventArgs : System.ComponentModel.AsyncCompletedEventArgs {
-        
-        private object[] results;
+    public partial class getTrackerTimeCodeCompletedEventArgs : RenroFenCompletedEventArgs<TrackerTimeCode> {
         
         internal getTrackerTimeCodeCompletedEventArgs(object[] results, System.Exception exception, bool cancelled, object userState) : 
-                base(exception, cancelled, userState) {
-            this.results = results;
-        }
-        
-        public TrackerTimeCode Result {
-            get {
-                this.RaiseExceptionIfNecessary();
-                return ((TrackerTimeCode)(this.results[0]));
-            }
+                base(results, exception, cancelled, userState) {
         }
     }
 }
@@ -5407,22 +3393,10 @@ namespace com.renrofen.winclient.common.Services {
 
 
     [System.CodeDom.Compiler.GeneratedCodeAttribute("wsdl", "4.0.30319.1")]
-    [System.Diagnostics.DebuggerStepThroughAttribute()]
-    [System.ComponentModel.DesignerCategoryAttribute("code")]
-    public partial class deleteTrackerTimeCodeCompletedEventArgs : System.ComponentModel.AsyncCompletedEventArgs {
-        
-        private object[] results;
+    public partial class deleteTrackerTimeCodeCompletedEventArgs : RenroFenCompletedEventArgs<int> {
         
         internal deleteTrackerTimeCodeCompletedEventArgs(object[] results, System.Exception exception, bool cancelled, object userState) : 
-                base(exception, cancelled, userState) {
-            this.results = results;
-        }
-        
-        public int Result {
-            get {
-                this.RaiseExceptionIfNecessary();
-                return ((int)(this.results[0]));
-            }
+                base(results, exception, cancelled, userState) {
         }
     }
 }
@@ -5434,22 +3408,10 @@ namespace com.renrofen.winclient.common.Services {
 
 
     [System.CodeDom.Compiler.GeneratedCodeAttribute("wsdl", "4.0.30319.1")]
-    [System.Diagnostics.DebuggerStepThroughAttribute()]
-    [System.ComponentModel.DesignerCategoryAttribute("code")]
-    public partial class updateTrackerTimeCodeCompletedEventArgs : System.ComponentModel.AsyncCompletedEventArgs {
-        
-        private object[] results;
+    public partial class updateTrackerTimeCodeCompletedEventArgs : RenroFenCompletedEventArgs<int> {
         
         internal updateTrackerTimeCodeCompletedEventArgs(object[] results, System.Exception exception, bool cancelled, object userState) : 
-                base(exception, cancelled, userState) {
-            this.results = results;
-        }
-        
-        public int Result {
-            get {
-                this.RaiseExceptionIfNecessary();
-                return ((int)(this.results[0]));
-            }
+                base(results, exception, cancelled, userState) {
         }
     }
 }
@@ -5465,22 +3427,10 @@ namespace com.renrofen.winclient.common.Services {
 
 
     [System.CodeDom.Compiler.GeneratedCodeAttribute("wsdl", "4.0.30319.1")]
-    [System.Diagnostics.DebuggerStepThroughAttribute()]
-    [System.ComponentModel.DesignerCategoryAttribute("code")]
-    public partial class addTrackerTimeCodeCompletedEventArgs : System.ComponentModel.AsyncCompletedEventArgs {
-        
-        private object[] results;
+    public partial class addTrackerTimeCodeCompletedEventArgs : RenroFenCompletedEventArgs<int> {
         
         internal addTrackerTimeCodeCompletedEventArgs(object[] results, System.Exception exception, bool cancelled, object userState) : 
-                base(exception, cancelled, userState) {
-            this.results = results;
-        }
-        
-        public int Result {
-            get {
-                this.RaiseExceptionIfNecessary();
-                return ((int)(this.results[0]));
-            }
+                base(results, exception, cancelled, userState) {
         }
     }
 }
@@ -5496,22 +3446,10 @@ namespace com.renrofen.winclient.common.Services {
 
 
     [System.CodeDom.Compiler.GeneratedCodeAttribute("wsdl", "4.0.30319.1")]
-    [System.Diagnostics.DebuggerStepThroughAttribute()]
-    [System.ComponentModel.DesignerCategoryAttribute("code")]
-    public partial class getCruisecontrolAssigneesCompletedEventArgs : System.ComponentModel.AsyncCompletedEventArgs {
-        
-        private object[] results;
+    public partial class getCruisecontrolAssigneesCompletedEventArgs : RenroFenCompletedEventArgs<CruisecontrolAssignee[]> {
         
         internal getCruisecontrolAssigneesCompletedEventArgs(object[] results, System.Exception exception, bool cancelled, object userState) : 
-                base(exception, cancelled, userState) {
-            this.results = results;
-        }
-        
-        public CruisecontrolAssignee[] Result {
-            get {
-                this.RaiseExceptionIfNecessary();
-                return ((CruisecontrolAssignee[])(this.results[0]));
-            }
+                base(results, exception, cancelled, userState) {
         }
     }
 }
@@ -5527,22 +3465,10 @@ namespace com.renrofen.winclient.common.Services {
 
 
     [System.CodeDom.Compiler.GeneratedCodeAttribute("wsdl", "4.0.30319.1")]
-    [System.Diagnostics.DebuggerStepThroughAttribute()]
-    [System.ComponentModel.DesignerCategoryAttribute("code")]
-    public partial class addCruisecontrolAssigneeCompletedEventArgs : System.ComponentModel.AsyncCompletedEventArgs {
-        
-        private object[] results;
+    public partial class addCruisecontrolAssigneeCompletedEventArgs : RenroFenCompletedEventArgs<int> {
         
         internal addCruisecontrolAssigneeCompletedEventArgs(object[] results, System.Exception exception, bool cancelled, object userState) : 
-                base(exception, cancelled, userState) {
-            this.results = results;
-        }
-        
-        public int Result {
-            get {
-                this.RaiseExceptionIfNecessary();
-                return ((int)(this.results[0]));
-            }
+                base(results, exception, cancelled, userState) {
         }
     }
 }
@@ -5558,22 +3484,10 @@ namespace com.renrofen.winclient.common.Services {
 
 
     [System.CodeDom.Compiler.GeneratedCodeAttribute("wsdl", "4.0.30319.1")]
-    [System.Diagnostics.DebuggerStepThroughAttribute()]
-    [System.ComponentModel.DesignerCategoryAttribute("code")]
-    public partial class deleteCruisecontrolAssigneeCompletedEventArgs : System.ComponentModel.AsyncCompletedEventArgs {
-        
-        private object[] results;
+    public partial class deleteCruisecontrolAssigneeCompletedEventArgs : RenroFenCompletedEventArgs<int> {
         
         internal deleteCruisecontrolAssigneeCompletedEventArgs(object[] results, System.Exception exception, bool cancelled, object userState) : 
-                base(exception, cancelled, userState) {
-            this.results = results;
-        }
-        
-        public int Result {
-            get {
-                this.RaiseExceptionIfNecessary();
-                return ((int)(this.results[0]));
-            }
+                base(results, exception, cancelled, userState) {
         }
     }
 }
@@ -5589,22 +3503,10 @@ namespace com.renrofen.winclient.common.Services {
 
 
     [System.CodeDom.Compiler.GeneratedCodeAttribute("wsdl", "4.0.30319.1")]
-    [System.Diagnostics.DebuggerStepThroughAttribute()]
-    [System.ComponentModel.DesignerCategoryAttribute("code")]
-    public partial class getCruisecontrolBuildChangeUsersCompletedEventArgs : System.ComponentModel.AsyncCompletedEventArgs {
-        
-        private object[] results;
+    public partial class getCruisecontrolBuildChangeUsersCompletedEventArgs : RenroFenCompletedEventArgs<CruisecontrolBuildChangeUser[]> {
         
         internal getCruisecontrolBuildChangeUsersCompletedEventArgs(object[] results, System.Exception exception, bool cancelled, object userState) : 
-                base(exception, cancelled, userState) {
-            this.results = results;
-        }
-        
-        public CruisecontrolBuildChangeUser[] Result {
-            get {
-                this.RaiseExceptionIfNecessary();
-                return ((CruisecontrolBuildChangeUser[])(this.results[0]));
-            }
+                base(results, exception, cancelled, userState) {
         }
     }
 }
@@ -5620,22 +3522,10 @@ namespace com.renrofen.winclient.common.Services {
 
 
     [System.CodeDom.Compiler.GeneratedCodeAttribute("wsdl", "4.0.30319.1")]
-    [System.Diagnostics.DebuggerStepThroughAttribute()]
-    [System.ComponentModel.DesignerCategoryAttribute("code")]
-    public partial class addCruisecontrolBuildChangeUserCompletedEventArgs : System.ComponentModel.AsyncCompletedEventArgs {
-        
-        private object[] results;
+    public partial class addCruisecontrolBuildChangeUserCompletedEventArgs : RenroFenCompletedEventArgs<int> {
         
         internal addCruisecontrolBuildChangeUserCompletedEventArgs(object[] results, System.Exception exception, bool cancelled, object userState) : 
-                base(exception, cancelled, userState) {
-            this.results = results;
-        }
-        
-        public int Result {
-            get {
-                this.RaiseExceptionIfNecessary();
-                return ((int)(this.results[0]));
-            }
+                base(results, exception, cancelled, userState) {
         }
     }
 }
@@ -5651,22 +3541,10 @@ namespace com.renrofen.winclient.common.Services {
 
 
     [System.CodeDom.Compiler.GeneratedCodeAttribute("wsdl", "4.0.30319.1")]
-    [System.Diagnostics.DebuggerStepThroughAttribute()]
-    [System.ComponentModel.DesignerCategoryAttribute("code")]
-    public partial class deleteCruisecontrolBuildChangeUserCompletedEventArgs : System.ComponentModel.AsyncCompletedEventArgs {
-        
-        private object[] results;
+    public partial class deleteCruisecontrolBuildChangeUserCompletedEventArgs : RenroFenCompletedEventArgs<int> {
         
         internal deleteCruisecontrolBuildChangeUserCompletedEventArgs(object[] results, System.Exception exception, bool cancelled, object userState) : 
-                base(exception, cancelled, userState) {
-            this.results = results;
-        }
-        
-        public int Result {
-            get {
-                this.RaiseExceptionIfNecessary();
-                return ((int)(this.results[0]));
-            }
+                base(results, exception, cancelled, userState) {
         }
     }
 }
@@ -5682,22 +3560,10 @@ namespace com.renrofen.winclient.common.Services {
 
 
     [System.CodeDom.Compiler.GeneratedCodeAttribute("wsdl", "4.0.30319.1")]
-    [System.Diagnostics.DebuggerStepThroughAttribute()]
-    [System.ComponentModel.DesignerCategoryAttribute("code")]
-    public partial class getCruisecontrolBuildsCompletedEventArgs : System.ComponentModel.AsyncCompletedEventArgs {
-        
-        private object[] results;
+    public partial class getCruisecontrolBuildsCompletedEventArgs : RenroFenCompletedEventArgs<CruisecontrolBuild[]> {
         
         internal getCruisecontrolBuildsCompletedEventArgs(object[] results, System.Exception exception, bool cancelled, object userState) : 
-                base(exception, cancelled, userState) {
-            this.results = results;
-        }
-        
-        public CruisecontrolBuild[] Result {
-            get {
-                this.RaiseExceptionIfNecessary();
-                return ((CruisecontrolBuild[])(this.results[0]));
-            }
+                base(results, exception, cancelled, userState) {
         }
     }
 }
@@ -5713,22 +3579,10 @@ namespace com.renrofen.winclient.common.Services {
 
 
     [System.CodeDom.Compiler.GeneratedCodeAttribute("wsdl", "4.0.30319.1")]
-    [System.Diagnostics.DebuggerStepThroughAttribute()]
-    [System.ComponentModel.DesignerCategoryAttribute("code")]
-    public partial class getCruisecontrolBuildArrayCompletedEventArgs : System.ComponentModel.AsyncCompletedEventArgs {
-        
-        private object[] results;
+    public partial class getCruisecontrolBuildArrayCompletedEventArgs : RenroFenCompletedEventArgs<CruisecontrolBuild[]> {
         
         internal getCruisecontrolBuildArrayCompletedEventArgs(object[] results, System.Exception exception, bool cancelled, object userState) : 
-                base(exception, cancelled, userState) {
-            this.results = results;
-        }
-        
-        public CruisecontrolBuild[] Result {
-            get {
-                this.RaiseExceptionIfNecessary();
-                return ((CruisecontrolBuild[])(this.results[0]));
-            }
+                base(results, exception, cancelled, userState) {
         }
     }
 }
@@ -5744,22 +3598,10 @@ namespace com.renrofen.winclient.common.Services {
 
 
     [System.CodeDom.Compiler.GeneratedCodeAttribute("wsdl", "4.0.30319.1")]
-    [System.Diagnostics.DebuggerStepThroughAttribute()]
-    [System.ComponentModel.DesignerCategoryAttribute("code")]
-    public partial class getCruisecontrolBuildCompletedEventArgs : System.ComponentModel.AsyncCompletedEventArgs {
-        
-        private object[] results;
+    public partial class getCruisecontrolBuildCompletedEventArgs : RenroFenCompletedEventArgs<CruisecontrolBuild> {
         
         internal getCruisecontrolBuildCompletedEventArgs(object[] results, System.Exception exception, bool cancelled, object userState) : 
-                base(exception, cancelled, userState) {
-            this.results = results;
-        }
-        
-        public CruisecontrolBuild Result {
-            get {
-                this.RaiseExceptionIfNecessary();
-                return ((CruisecontrolBuild)(this.results[0]));
-            }
+                base(results, exception, cancelled, userState) {
         }
     }
 }
@@ -5775,22 +3617,10 @@ namespace com.renrofen.winclient.common.Services {
 
 
     [System.CodeDom.Compiler.GeneratedCodeAttribute("wsdl", "4.0.30319.1")]
-    [System.Diagnostics.DebuggerStepThroughAttribute()]
-    [System.ComponentModel.DesignerCategoryAttribute("code")]
-    public partial class deleteCruisecontrolBuildCompletedEventArgs : System.ComponentModel.AsyncCompletedEventArgs {
-        
-        private object[] results;
+    public partial class deleteCruisecontrolBuildCompletedEventArgs : RenroFenCompletedEventArgs<int> {
         
         internal deleteCruisecontrolBuildCompletedEventArgs(object[] results, System.Exception exception, bool cancelled, object userState) : 
-                base(exception, cancelled, userState) {
-            this.results = results;
-        }
-        
-        public int Result {
-            get {
-                this.RaiseExceptionIfNecessary();
-                return ((int)(this.results[0]));
-            }
+                base(results, exception, cancelled, userState) {
         }
     }
 }
@@ -5806,22 +3636,10 @@ namespace com.renrofen.winclient.common.Services {
 
 
     [System.CodeDom.Compiler.GeneratedCodeAttribute("wsdl", "4.0.30319.1")]
-    [System.Diagnostics.DebuggerStepThroughAttribute()]
-    [System.ComponentModel.DesignerCategoryAttribute("code")]
-    public partial class updateCruisecontrolBuildCompletedEventArgs : System.ComponentModel.AsyncCompletedEventArgs {
-        
-        private object[] results;
+    public partial class updateCruisecontrolBuildCompletedEventArgs : RenroFenCompletedEventArgs<int> {
         
         internal updateCruisecontrolBuildCompletedEventArgs(object[] results, System.Exception exception, bool cancelled, object userState) : 
-                base(exception, cancelled, userState) {
-            this.results = results;
-        }
-        
-        public int Result {
-            get {
-                this.RaiseExceptionIfNecessary();
-                return ((int)(this.results[0]));
-            }
+                base(results, exception, cancelled, userState) {
         }
     }
 }
@@ -5837,22 +3655,10 @@ namespace com.renrofen.winclient.common.Services {
 
 
     [System.CodeDom.Compiler.GeneratedCodeAttribute("wsdl", "4.0.30319.1")]
-    [System.Diagnostics.DebuggerStepThroughAttribute()]
-    [System.ComponentModel.DesignerCategoryAttribute("code")]
-    public partial class addCruisecontrolBuildCompletedEventArgs : System.ComponentModel.AsyncCompletedEventArgs {
-        
-        private object[] results;
+    public partial class addCruisecontrolBuildCompletedEventArgs : RenroFenCompletedEventArgs<int> {
         
         internal addCruisecontrolBuildCompletedEventArgs(object[] results, System.Exception exception, bool cancelled, object userState) : 
-                base(exception, cancelled, userState) {
-            this.results = results;
-        }
-        
-        public int Result {
-            get {
-                this.RaiseExceptionIfNecessary();
-                return ((int)(this.results[0]));
-            }
+                base(results, exception, cancelled, userState) {
         }
     }
 }
@@ -5868,22 +3674,10 @@ namespace com.renrofen.winclient.common.Services {
 
 
     [System.CodeDom.Compiler.GeneratedCodeAttribute("wsdl", "4.0.30319.1")]
-    [System.Diagnostics.DebuggerStepThroughAttribute()]
-    [System.ComponentModel.DesignerCategoryAttribute("code")]
-    public partial class getCruisecontrolDefectsCompletedEventArgs : System.ComponentModel.AsyncCompletedEventArgs {
-        
-        private object[] results;
+    public partial class getCruisecontrolDefectsCompletedEventArgs : RenroFenCompletedEventArgs<CruisecontrolDefect[]> {
         
         internal getCruisecontrolDefectsCompletedEventArgs(object[] results, System.Exception exception, bool cancelled, object userState) : 
-                base(exception, cancelled, userState) {
-            this.results = results;
-        }
-        
-        public CruisecontrolDefect[] Result {
-            get {
-                this.RaiseExceptionIfNecessary();
-                return ((CruisecontrolDefect[])(this.results[0]));
-            }
+                base(results, exception, cancelled, userState) {
         }
     }
 }
@@ -5899,22 +3693,10 @@ namespace com.renrofen.winclient.common.Services {
 
 
     [System.CodeDom.Compiler.GeneratedCodeAttribute("wsdl", "4.0.30319.1")]
-    [System.Diagnostics.DebuggerStepThroughAttribute()]
-    [System.ComponentModel.DesignerCategoryAttribute("code")]
-    public partial class getCruisecontrolDefectArrayCompletedEventArgs : System.ComponentModel.AsyncCompletedEventArgs {
-        
-        private object[] results;
+    public partial class getCruisecontrolDefectArrayCompletedEventArgs : RenroFenCompletedEventArgs<CruisecontrolDefect[]> {
         
         internal getCruisecontrolDefectArrayCompletedEventArgs(object[] results, System.Exception exception, bool cancelled, object userState) : 
-                base(exception, cancelled, userState) {
-            this.results = results;
-        }
-        
-        public CruisecontrolDefect[] Result {
-            get {
-                this.RaiseExceptionIfNecessary();
-                return ((CruisecontrolDefect[])(this.results[0]));
-            }
+                base(results, exception, cancelled, userState) {
         }
     }
 }
@@ -5930,22 +3712,10 @@ namespace com.renrofen.winclient.common.Services {
 
 
     [System.CodeDom.Compiler.GeneratedCodeAttribute("wsdl", "4.0.30319.1")]
-    [System.Diagnostics.DebuggerStepThroughAttribute()]
-    [System.ComponentModel.DesignerCategoryAttribute("code")]
-    public partial class getCruisecontrolDefectCompletedEventArgs : System.ComponentModel.AsyncCompletedEventArgs {
-        
-        private object[] results;
+    public partial class getCruisecontrolDefectCompletedEventArgs : RenroFenCompletedEventArgs<CruisecontrolDefect> {
         
         internal getCruisecontrolDefectCompletedEventArgs(object[] results, System.Exception exception, bool cancelled, object userState) : 
-                base(exception, cancelled, userState) {
-            this.results = results;
-        }
-        
-        public CruisecontrolDefect Result {
-            get {
-                this.RaiseExceptionIfNecessary();
-                return ((CruisecontrolDefect)(this.results[0]));
-            }
+                base(results, exception, cancelled, userState) {
         }
     }
 }
@@ -5961,22 +3731,10 @@ namespace com.renrofen.winclient.common.Services {
 
 
     [System.CodeDom.Compiler.GeneratedCodeAttribute("wsdl", "4.0.30319.1")]
-    [System.Diagnostics.DebuggerStepThroughAttribute()]
-    [System.ComponentModel.DesignerCategoryAttribute("code")]
-    public partial class deleteCruisecontrolDefectCompletedEventArgs : System.ComponentModel.AsyncCompletedEventArgs {
-        
-        private object[] results;
+    public partial class deleteCruisecontrolDefectCompletedEventArgs : RenroFenCompletedEventArgs<int> {
         
         internal deleteCruisecontrolDefectCompletedEventArgs(object[] results, System.Exception exception, bool cancelled, object userState) : 
-                base(exception, cancelled, userState) {
-            this.results = results;
-        }
-        
-        public int Result {
-            get {
-                this.RaiseExceptionIfNecessary();
-                return ((int)(this.results[0]));
-            }
+                base(results, exception, cancelled, userState) {
         }
     }
 }
@@ -5992,22 +3750,10 @@ namespace com.renrofen.winclient.common.Services {
 
 
     [System.CodeDom.Compiler.GeneratedCodeAttribute("wsdl", "4.0.30319.1")]
-    [System.Diagnostics.DebuggerStepThroughAttribute()]
-    [System.ComponentModel.DesignerCategoryAttribute("code")]
-    public partial class updateCruisecontrolDefectCompletedEventArgs : System.ComponentModel.AsyncCompletedEventArgs {
-        
-        private object[] results;
+    public partial class updateCruisecontrolDefectCompletedEventArgs : RenroFenCompletedEventArgs<int> {
         
         internal updateCruisecontrolDefectCompletedEventArgs(object[] results, System.Exception exception, bool cancelled, object userState) : 
-                base(exception, cancelled, userState) {
-            this.results = results;
-        }
-        
-        public int Result {
-            get {
-                this.RaiseExceptionIfNecessary();
-                return ((int)(this.results[0]));
-            }
+                base(results, exception, cancelled, userState) {
         }
     }
 }
@@ -6023,22 +3769,10 @@ namespace com.renrofen.winclient.common.Services {
 
 
     [System.CodeDom.Compiler.GeneratedCodeAttribute("wsdl", "4.0.30319.1")]
-    [System.Diagnostics.DebuggerStepThroughAttribute()]
-    [System.ComponentModel.DesignerCategoryAttribute("code")]
-    public partial class addCruisecontrolDefectCompletedEventArgs : System.ComponentModel.AsyncCompletedEventArgs {
-        
-        private object[] results;
+    public partial class addCruisecontrolDefectCompletedEventArgs : RenroFenCompletedEventArgs<int> {
         
         internal addCruisecontrolDefectCompletedEventArgs(object[] results, System.Exception exception, bool cancelled, object userState) : 
-                base(exception, cancelled, userState) {
-            this.results = results;
-        }
-        
-        public int Result {
-            get {
-                this.RaiseExceptionIfNecessary();
-                return ((int)(this.results[0]));
-            }
+                base(results, exception, cancelled, userState) {
         }
     }
 }
@@ -6054,22 +3788,10 @@ namespace com.renrofen.winclient.common.Services {
 
 
     [System.CodeDom.Compiler.GeneratedCodeAttribute("wsdl", "4.0.30319.1")]
-    [System.Diagnostics.DebuggerStepThroughAttribute()]
-    [System.ComponentModel.DesignerCategoryAttribute("code")]
-    public partial class getCruisecontrolPublishersCompletedEventArgs : System.ComponentModel.AsyncCompletedEventArgs {
-        
-        private object[] results;
+    public partial class getCruisecontrolPublishersCompletedEventArgs : RenroFenCompletedEventArgs<CruisecontrolPublisher[]> {
         
         internal getCruisecontrolPublishersCompletedEventArgs(object[] results, System.Exception exception, bool cancelled, object userState) : 
-                base(exception, cancelled, userState) {
-            this.results = results;
-        }
-        
-        public CruisecontrolPublisher[] Result {
-            get {
-                this.RaiseExceptionIfNecessary();
-                return ((CruisecontrolPublisher[])(this.results[0]));
-            }
+                base(results, exception, cancelled, userState) {
         }
     }
 }
@@ -6085,22 +3807,10 @@ namespace com.renrofen.winclient.common.Services {
 
 
     [System.CodeDom.Compiler.GeneratedCodeAttribute("wsdl", "4.0.30319.1")]
-    [System.Diagnostics.DebuggerStepThroughAttribute()]
-    [System.ComponentModel.DesignerCategoryAttribute("code")]
-    public partial class addCruisecontrolPublisherCompletedEventArgs : System.ComponentModel.AsyncCompletedEventArgs {
-        
-        private object[] results;
+    public partial class addCruisecontrolPublisherCompletedEventArgs : RenroFenCompletedEventArgs<int> {
         
         internal addCruisecontrolPublisherCompletedEventArgs(object[] results, System.Exception exception, bool cancelled, object userState) : 
-                base(exception, cancelled, userState) {
-            this.results = results;
-        }
-        
-        public int Result {
-            get {
-                this.RaiseExceptionIfNecessary();
-                return ((int)(this.results[0]));
-            }
+                base(results, exception, cancelled, userState) {
         }
     }
 }
@@ -6116,22 +3826,10 @@ namespace com.renrofen.winclient.common.Services {
 
 
     [System.CodeDom.Compiler.GeneratedCodeAttribute("wsdl", "4.0.30319.1")]
-    [System.Diagnostics.DebuggerStepThroughAttribute()]
-    [System.ComponentModel.DesignerCategoryAttribute("code")]
-    public partial class deleteCruisecontrolPublisherCompletedEventArgs : System.ComponentModel.AsyncCompletedEventArgs {
-        
-        private object[] results;
+    public partial class deleteCruisecontrolPublisherCompletedEventArgs : RenroFenCompletedEventArgs<int> {
         
         internal deleteCruisecontrolPublisherCompletedEventArgs(object[] results, System.Exception exception, bool cancelled, object userState) : 
-                base(exception, cancelled, userState) {
-            this.results = results;
-        }
-        
-        public int Result {
-            get {
-                this.RaiseExceptionIfNecessary();
-                return ((int)(this.results[0]));
-            }
+                base(results, exception, cancelled, userState) {
         }
     }
 }
@@ -6147,22 +3845,10 @@ namespace com.renrofen.winclient.common.Services {
 
 
     [System.CodeDom.Compiler.GeneratedCodeAttribute("wsdl", "4.0.30319.1")]
-    [System.Diagnostics.DebuggerStepThroughAttribute()]
-    [System.ComponentModel.DesignerCategoryAttribute("code")]
-    public partial class getCruisecontrolsCompletedEventArgs : System.ComponentModel.AsyncCompletedEventArgs {
-        
-        private object[] results;
+    public partial class getCruisecontrolsCompletedEventArgs : RenroFenCompletedEventArgs<Cruisecontrol[]> {
         
         internal getCruisecontrolsCompletedEventArgs(object[] results, System.Exception exception, bool cancelled, object userState) : 
-                base(exception, cancelled, userState) {
-            this.results = results;
-        }
-        
-        public Cruisecontrol[] Result {
-            get {
-                this.RaiseExceptionIfNecessary();
-                return ((Cruisecontrol[])(this.results[0]));
-            }
+                base(results, exception, cancelled, userState) {
         }
     }
 }
@@ -6178,22 +3864,10 @@ namespace com.renrofen.winclient.common.Services {
 
 
     [System.CodeDom.Compiler.GeneratedCodeAttribute("wsdl", "4.0.30319.1")]
-    [System.Diagnostics.DebuggerStepThroughAttribute()]
-    [System.ComponentModel.DesignerCategoryAttribute("code")]
-    public partial class getCruisecontrolArrayCompletedEventArgs : System.ComponentModel.AsyncCompletedEventArgs {
-        
-        private object[] results;
+    public partial class getCruisecontrolArrayCompletedEventArgs : RenroFenCompletedEventArgs<Cruisecontrol[]> {
         
         internal getCruisecontrolArrayCompletedEventArgs(object[] results, System.Exception exception, bool cancelled, object userState) : 
-                base(exception, cancelled, userState) {
-            this.results = results;
-        }
-        
-        public Cruisecontrol[] Result {
-            get {
-                this.RaiseExceptionIfNecessary();
-                return ((Cruisecontrol[])(this.results[0]));
-            }
+                base(results, exception, cancelled, userState) {
         }
     }
 }
@@ -6209,22 +3883,10 @@ namespace com.renrofen.winclient.common.Services {
 
 
     [System.CodeDom.Compiler.GeneratedCodeAttribute("wsdl", "4.0.30319.1")]
-    [System.Diagnostics.DebuggerStepThroughAttribute()]
-    [System.ComponentModel.DesignerCategoryAttribute("code")]
-    public partial class getCruisecontrolCompletedEventArgs : System.ComponentModel.AsyncCompletedEventArgs {
-        
-        private object[] results;
+    public partial class getCruisecontrolCompletedEventArgs : RenroFenCompletedEventArgs<Cruisecontrol> {
         
         internal getCruisecontrolCompletedEventArgs(object[] results, System.Exception exception, bool cancelled, object userState) : 
-                base(exception, cancelled, userState) {
-            this.results = results;
-        }
-        
-        public Cruisecontrol Result {
-            get {
-                this.RaiseExceptionIfNecessary();
-                return ((Cruisecontrol)(this.results[0]));
-            }
+                base(results, exception, cancelled, userState) {
         }
     }
 }
@@ -6240,22 +3902,10 @@ namespace com.renrofen.winclient.common.Services {
 
 
     [System.CodeDom.Compiler.GeneratedCodeAttribute("wsdl", "4.0.30319.1")]
-    [System.Diagnostics.DebuggerStepThroughAttribute()]
-    [System.ComponentModel.DesignerCategoryAttribute("code")]
-    public partial class deleteCruisecontrolCompletedEventArgs : System.ComponentModel.AsyncCompletedEventArgs {
-        
-        private object[] results;
+    public partial class deleteCruisecontrolCompletedEventArgs : RenroFenCompletedEventArgs<int> {
         
         internal deleteCruisecontrolCompletedEventArgs(object[] results, System.Exception exception, bool cancelled, object userState) : 
-                base(exception, cancelled, userState) {
-            this.results = results;
-        }
-        
-        public int Result {
-            get {
-                this.RaiseExceptionIfNecessary();
-                return ((int)(this.results[0]));
-            }
+                base(results, exception, cancelled, userState) {
         }
     }
 }
@@ -6271,22 +3921,10 @@ namespace com.renrofen.winclient.common.Services {
 
 
     [System.CodeDom.Compiler.GeneratedCodeAttribute("wsdl", "4.0.30319.1")]
-    [System.Diagnostics.DebuggerStepThroughAttribute()]
-    [System.ComponentModel.DesignerCategoryAttribute("code")]
-    public partial class updateCruisecontrolCompletedEventArgs : System.ComponentModel.AsyncCompletedEventArgs {
-        
-        private object[] results;
+    public partial class updateCruisecontrolCompletedEventArgs : RenroFenCompletedEventArgs<int> {
         
         internal updateCruisecontrolCompletedEventArgs(object[] results, System.Exception exception, bool cancelled, object userState) : 
-                base(exception, cancelled, userState) {
-            this.results = results;
-        }
-        
-        public int Result {
-            get {
-                this.RaiseExceptionIfNecessary();
-                return ((int)(this.results[0]));
-            }
+                base(results, exception, cancelled, userState) {
         }
     }
 }
@@ -6302,22 +3940,10 @@ namespace com.renrofen.winclient.common.Services {
 
 
     [System.CodeDom.Compiler.GeneratedCodeAttribute("wsdl", "4.0.30319.1")]
-    [System.Diagnostics.DebuggerStepThroughAttribute()]
-    [System.ComponentModel.DesignerCategoryAttribute("code")]
-    public partial class addCruisecontrolCompletedEventArgs : System.ComponentModel.AsyncCompletedEventArgs {
-        
-        private object[] results;
+    public partial class addCruisecontrolCompletedEventArgs : RenroFenCompletedEventArgs<int> {
         
         internal addCruisecontrolCompletedEventArgs(object[] results, System.Exception exception, bool cancelled, object userState) : 
-                base(exception, cancelled, userState) {
-            this.results = results;
-        }
-        
-        public int Result {
-            get {
-                this.RaiseExceptionIfNecessary();
-                return ((int)(this.results[0]));
-            }
+                base(results, exception, cancelled, userState) {
         }
     }
 }
@@ -6333,22 +3959,10 @@ namespace com.renrofen.winclient.common.Services {
 
 
     [System.CodeDom.Compiler.GeneratedCodeAttribute("wsdl", "4.0.30319.1")]
-    [System.Diagnostics.DebuggerStepThroughAttribute()]
-    [System.ComponentModel.DesignerCategoryAttribute("code")]
-    public partial class getProjectScmArrayCompletedEventArgs : System.ComponentModel.AsyncCompletedEventArgs {
-        
-        private object[] results;
+    public partial class getProjectScmArrayCompletedEventArgs : RenroFenCompletedEventArgs<ProjectScm[]> {
         
         internal getProjectScmArrayCompletedEventArgs(object[] results, System.Exception exception, bool cancelled, object userState) : 
-                base(exception, cancelled, userState) {
-            this.results = results;
-        }
-        
-        public ProjectScm[] Result {
-            get {
-                this.RaiseExceptionIfNecessary();
-                return ((ProjectScm[])(this.results[0]));
-            }
+                base(results, exception, cancelled, userState) {
         }
     }
 }
@@ -6364,22 +3978,10 @@ namespace com.renrofen.winclient.common.Services {
 
 
     [System.CodeDom.Compiler.GeneratedCodeAttribute("wsdl", "4.0.30319.1")]
-    [System.Diagnostics.DebuggerStepThroughAttribute()]
-    [System.ComponentModel.DesignerCategoryAttribute("code")]
-    public partial class getProjectScmCompletedEventArgs : System.ComponentModel.AsyncCompletedEventArgs {
-        
-        private object[] results;
+    public partial class getProjectScmCompletedEventArgs : RenroFenCompletedEventArgs<ProjectScm> {
         
         internal getProjectScmCompletedEventArgs(object[] results, System.Exception exception, bool cancelled, object userState) : 
-                base(exception, cancelled, userState) {
-            this.results = results;
-        }
-        
-        public ProjectScm Result {
-            get {
-                this.RaiseExceptionIfNecessary();
-                return ((ProjectScm)(this.results[0]));
-            }
+                base(results, exception, cancelled, userState) {
         }
     }
 }
@@ -6391,22 +3993,10 @@ namespace com.renrofen.winclient.common.Services {
 
 
     [System.CodeDom.Compiler.GeneratedCodeAttribute("wsdl", "4.0.30319.1")]
-    [System.Diagnostics.DebuggerStepThroughAttribute()]
-    [System.ComponentModel.DesignerCategoryAttribute("code")]
-    public partial class updateProjectScmCompletedEventArgs : System.ComponentModel.AsyncCompletedEventArgs {
-        
-        private object[] results;
+    public partial class updateProjectScmCompletedEventArgs : RenroFenCompletedEventArgs<int> {
         
         internal updateProjectScmCompletedEventArgs(object[] results, System.Exception exception, bool cancelled, object userState) : 
-                base(exception, cancelled, userState) {
-            this.results = results;
-        }
-        
-        public int Result {
-            get {
-                this.RaiseExceptionIfNecessary();
-                return ((int)(this.results[0]));
-            }
+                base(results, exception, cancelled, userState) {
         }
     }
 }
@@ -6422,22 +4012,10 @@ namespace com.renrofen.winclient.common.Services {
 
 
     [System.CodeDom.Compiler.GeneratedCodeAttribute("wsdl", "4.0.30319.1")]
-    [System.Diagnostics.DebuggerStepThroughAttribute()]
-    [System.ComponentModel.DesignerCategoryAttribute("code")]
-    public partial class addProjectScmCompletedEventArgs : System.ComponentModel.AsyncCompletedEventArgs {
-        
-        private object[] results;
+    public partial class addProjectScmCompletedEventArgs : RenroFenCompletedEventArgs<int> {
         
         internal addProjectScmCompletedEventArgs(object[] results, System.Exception exception, bool cancelled, object userState) : 
-                base(exception, cancelled, userState) {
-            this.results = results;
-        }
-        
-        public int Result {
-            get {
-                this.RaiseExceptionIfNecessary();
-                return ((int)(this.results[0]));
-            }
+                base(results, exception, cancelled, userState) {
         }
     }
 }
@@ -6453,22 +4031,10 @@ namespace com.renrofen.winclient.common.Services {
 
 
     [System.CodeDom.Compiler.GeneratedCodeAttribute("wsdl", "4.0.30319.1")]
-    [System.Diagnostics.DebuggerStepThroughAttribute()]
-    [System.ComponentModel.DesignerCategoryAttribute("code")]
-    public partial class getForumsCompletedEventArgs : System.ComponentModel.AsyncCompletedEventArgs {
-        
-        private object[] results;
+    public partial class getForumsCompletedEventArgs : RenroFenCompletedEventArgs<Forum[]> {
         
         internal getForumsCompletedEventArgs(object[] results, System.Exception exception, bool cancelled, object userState) : 
-                base(exception, cancelled, userState) {
-            this.results = results;
-        }
-        
-        public Forum[] Result {
-            get {
-                this.RaiseExceptionIfNecessary();
-                return ((Forum[])(this.results[0]));
-            }
+                base(results, exception, cancelled, userState) {
         }
     }
 }
@@ -6484,22 +4050,10 @@ namespace com.renrofen.winclient.common.Services {
 
 
     [System.CodeDom.Compiler.GeneratedCodeAttribute("wsdl", "4.0.30319.1")]
-    [System.Diagnostics.DebuggerStepThroughAttribute()]
-    [System.ComponentModel.DesignerCategoryAttribute("code")]
-    public partial class getForumArrayCompletedEventArgs : System.ComponentModel.AsyncCompletedEventArgs {
-        
-        private object[] results;
+    public partial class getForumArrayCompletedEventArgs : RenroFenCompletedEventArgs<Forum[]> {
         
         internal getForumArrayCompletedEventArgs(object[] results, System.Exception exception, bool cancelled, object userState) : 
-                base(exception, cancelled, userState) {
-            this.results = results;
-        }
-        
-        public Forum[] Result {
-            get {
-                this.RaiseExceptionIfNecessary();
-                return ((Forum[])(this.results[0]));
-            }
+                base(results, exception, cancelled, userState) {
         }
     }
 }
@@ -6515,22 +4069,10 @@ namespace com.renrofen.winclient.common.Services {
 
 
     [System.CodeDom.Compiler.GeneratedCodeAttribute("wsdl", "4.0.30319.1")]
-    [System.Diagnostics.DebuggerStepThroughAttribute()]
-    [System.ComponentModel.DesignerCategoryAttribute("code")]
-    public partial class getForumCompletedEventArgs : System.ComponentModel.AsyncCompletedEventArgs {
-        
-        private object[] results;
+    public partial class getForumCompletedEventArgs : RenroFenCompletedEventArgs<Forum> {
         
         internal getForumCompletedEventArgs(object[] results, System.Exception exception, bool cancelled, object userState) : 
-                base(exception, cancelled, userState) {
-            this.results = results;
-        }
-        
-        public Forum Result {
-            get {
-                this.RaiseExceptionIfNecessary();
-                return ((Forum)(this.results[0]));
-            }
+                base(results, exception, cancelled, userState) {
         }
     }
 }
@@ -6546,22 +4088,10 @@ namespace com.renrofen.winclient.common.Services {
 
 
     [System.CodeDom.Compiler.GeneratedCodeAttribute("wsdl", "4.0.30319.1")]
-    [System.Diagnostics.DebuggerStepThroughAttribute()]
-    [System.ComponentModel.DesignerCategoryAttribute("code")]
-    public partial class updateForumCompletedEventArgs : System.ComponentModel.AsyncCompletedEventArgs {
-        
-        private object[] results;
+    public partial class updateForumCompletedEventArgs : RenroFenCompletedEventArgs<int> {
         
         internal updateForumCompletedEventArgs(object[] results, System.Exception exception, bool cancelled, object userState) : 
-                base(exception, cancelled, userState) {
-            this.results = results;
-        }
-        
-        public int Result {
-            get {
-                this.RaiseExceptionIfNecessary();
-                return ((int)(this.results[0]));
-            }
+                base(results, exception, cancelled, userState) {
         }
     }
 }
@@ -6577,22 +4107,10 @@ namespace com.renrofen.winclient.common.Services {
 
 
     [System.CodeDom.Compiler.GeneratedCodeAttribute("wsdl", "4.0.30319.1")]
-    [System.Diagnostics.DebuggerStepThroughAttribute()]
-    [System.ComponentModel.DesignerCategoryAttribute("code")]
-    public partial class addForumCompletedEventArgs : System.ComponentModel.AsyncCompletedEventArgs {
-        
-        private object[] results;
+    public partial class addForumCompletedEventArgs : RenroFenCompletedEventArgs<int> {
         
         internal addForumCompletedEventArgs(object[] results, System.Exception exception, bool cancelled, object userState) : 
-                base(exception, cancelled, userState) {
-            this.results = results;
-        }
-        
-        public int Result {
-            get {
-                this.RaiseExceptionIfNecessary();
-                return ((int)(this.results[0]));
-            }
+                base(results, exception, cancelled, userState) {
         }
     }
 }
@@ -6608,22 +4126,10 @@ namespace com.renrofen.winclient.common.Services {
 
 
     [System.CodeDom.Compiler.GeneratedCodeAttribute("wsdl", "4.0.30319.1")]
-    [System.Diagnostics.DebuggerStepThroughAttribute()]
-    [System.ComponentModel.DesignerCategoryAttribute("code")]
-    public partial class deleteForumCompletedEventArgs : System.ComponentModel.AsyncCompletedEventArgs {
-        
-        private object[] results;
+    public partial class deleteForumCompletedEventArgs : RenroFenCompletedEventArgs<int> {
         
         internal deleteForumCompletedEventArgs(object[] results, System.Exception exception, bool cancelled, object userState) : 
-                base(exception, cancelled, userState) {
-            this.results = results;
-        }
-        
-        public int Result {
-            get {
-                this.RaiseExceptionIfNecessary();
-                return ((int)(this.results[0]));
-            }
+                base(results, exception, cancelled, userState) {
         }
     }
 }
@@ -6639,22 +4145,10 @@ namespace com.renrofen.winclient.common.Services {
 
 
     [System.CodeDom.Compiler.GeneratedCodeAttribute("wsdl", "4.0.30319.1")]
-    [System.Diagnostics.DebuggerStepThroughAttribute()]
-    [System.ComponentModel.DesignerCategoryAttribute("code")]
-    public partial class getForumThreadsCompletedEventArgs : System.ComponentModel.AsyncCompletedEventArgs {
-        
-        private object[] results;
+    public partial class getForumThreadsCompletedEventArgs : RenroFenCompletedEventArgs<ForumThread[]> {
         
         internal getForumThreadsCompletedEventArgs(object[] results, System.Exception exception, bool cancelled, object userState) : 
-                base(exception, cancelled, userState) {
-            this.results = results;
-        }
-        
-        public ForumThread[] Result {
-            get {
-                this.RaiseExceptionIfNecessary();
-                return ((ForumThread[])(this.results[0]));
-            }
+                base(results, exception, cancelled, userState) {
         }
     }
 }
@@ -6670,22 +4164,10 @@ namespace com.renrofen.winclient.common.Services {
 
 
     [System.CodeDom.Compiler.GeneratedCodeAttribute("wsdl", "4.0.30319.1")]
-    [System.Diagnostics.DebuggerStepThroughAttribute()]
-    [System.ComponentModel.DesignerCategoryAttribute("code")]
-    public partial class getForumThreadArrayCompletedEventArgs : System.ComponentModel.AsyncCompletedEventArgs {
-        
-        private object[] results;
+    public partial class getForumThreadArrayCompletedEventArgs : RenroFenCompletedEventArgs<ForumThread[]> {
         
         internal getForumThreadArrayCompletedEventArgs(object[] results, System.Exception exception, bool cancelled, object userState) : 
-                base(exception, cancelled, userState) {
-            this.results = results;
-        }
-        
-        public ForumThread[] Result {
-            get {
-                this.RaiseExceptionIfNecessary();
-                return ((ForumThread[])(this.results[0]));
-            }
+                base(results, exception, cancelled, userState) {
         }
     }
 }
@@ -6701,22 +4183,10 @@ namespace com.renrofen.winclient.common.Services {
 
 
     [System.CodeDom.Compiler.GeneratedCodeAttribute("wsdl", "4.0.30319.1")]
-    [System.Diagnostics.DebuggerStepThroughAttribute()]
-    [System.ComponentModel.DesignerCategoryAttribute("code")]
-    public partial class getForumThreadCompletedEventArgs : System.ComponentModel.AsyncCompletedEventArgs {
-        
-        private object[] results;
+    public partial class getForumThreadCompletedEventArgs : RenroFenCompletedEventArgs<ForumThread> {
         
         internal getForumThreadCompletedEventArgs(object[] results, System.Exception exception, bool cancelled, object userState) : 
-                base(exception, cancelled, userState) {
-            this.results = results;
-        }
-        
-        public ForumThread Result {
-            get {
-                this.RaiseExceptionIfNecessary();
-                return ((ForumThread)(this.results[0]));
-            }
+                base(results, exception, cancelled, userState) {
         }
     }
 }
@@ -6728,22 +4198,10 @@ namespace com.renrofen.winclient.common.Services {
 
 
     [System.CodeDom.Compiler.GeneratedCodeAttribute("wsdl", "4.0.30319.1")]
-    [System.Diagnostics.DebuggerStepThroughAttribute()]
-    [System.ComponentModel.DesignerCategoryAttribute("code")]
-    public partial class updateForumThreadCompletedEventArgs : System.ComponentModel.AsyncCompletedEventArgs {
-        
-        private object[] results;
+    public partial class updateForumThreadCompletedEventArgs : RenroFenCompletedEventArgs<int> {
         
         internal updateForumThreadCompletedEventArgs(object[] results, System.Exception exception, bool cancelled, object userState) : 
-                base(exception, cancelled, userState) {
-            this.results = results;
-        }
-        
-        public int Result {
-            get {
-                this.RaiseExceptionIfNecessary();
-                return ((int)(this.results[0]));
-            }
+                base(results, exception, cancelled, userState) {
         }
     }
 }
@@ -6759,22 +4217,10 @@ namespace com.renrofen.winclient.common.Services {
 
 
     [System.CodeDom.Compiler.GeneratedCodeAttribute("wsdl", "4.0.30319.1")]
-    [System.Diagnostics.DebuggerStepThroughAttribute()]
-    [System.ComponentModel.DesignerCategoryAttribute("code")]
-    public partial class addForumThreadCompletedEventArgs : System.ComponentModel.AsyncCompletedEventArgs {
-        
-        private object[] results;
+    public partial class addForumThreadCompletedEventArgs : RenroFenCompletedEventArgs<int> {
         
         internal addForumThreadCompletedEventArgs(object[] results, System.Exception exception, bool cancelled, object userState) : 
-                base(exception, cancelled, userState) {
-            this.results = results;
-        }
-        
-        public int Result {
-            get {
-                this.RaiseExceptionIfNecessary();
-                return ((int)(this.results[0]));
-            }
+                base(results, exception, cancelled, userState) {
         }
     }
 }
@@ -6790,22 +4236,10 @@ namespace com.renrofen.winclient.common.Services {
 
 
     [System.CodeDom.Compiler.GeneratedCodeAttribute("wsdl", "4.0.30319.1")]
-    [System.Diagnostics.DebuggerStepThroughAttribute()]
-    [System.ComponentModel.DesignerCategoryAttribute("code")]
-    public partial class deleteForumThreadCompletedEventArgs : System.ComponentModel.AsyncCompletedEventArgs {
-        
-        private object[] results;
+    public partial class deleteForumThreadCompletedEventArgs : RenroFenCompletedEventArgs<int> {
         
         internal deleteForumThreadCompletedEventArgs(object[] results, System.Exception exception, bool cancelled, object userState) : 
-                base(exception, cancelled, userState) {
-            this.results = results;
-        }
-        
-        public int Result {
-            get {
-                this.RaiseExceptionIfNecessary();
-                return ((int)(this.results[0]));
-            }
+                base(results, exception, cancelled, userState) {
         }
     }
 }
@@ -6821,22 +4255,10 @@ namespace com.renrofen.winclient.common.Services {
 
 
     [System.CodeDom.Compiler.GeneratedCodeAttribute("wsdl", "4.0.30319.1")]
-    [System.Diagnostics.DebuggerStepThroughAttribute()]
-    [System.ComponentModel.DesignerCategoryAttribute("code")]
-    public partial class getForumMessagesCompletedEventArgs : System.ComponentModel.AsyncCompletedEventArgs {
-        
-        private object[] results;
+    public partial class getForumMessagesCompletedEventArgs : RenroFenCompletedEventArgs<ForumMessage[]> {
         
         internal getForumMessagesCompletedEventArgs(object[] results, System.Exception exception, bool cancelled, object userState) : 
-                base(exception, cancelled, userState) {
-            this.results = results;
-        }
-        
-        public ForumMessage[] Result {
-            get {
-                this.RaiseExceptionIfNecessary();
-                return ((ForumMessage[])(this.results[0]));
-            }
+                base(results, exception, cancelled, userState) {
         }
     }
 }
@@ -6852,22 +4274,10 @@ namespace com.renrofen.winclient.common.Services {
 
 
     [System.CodeDom.Compiler.GeneratedCodeAttribute("wsdl", "4.0.30319.1")]
-    [System.Diagnostics.DebuggerStepThroughAttribute()]
-    [System.ComponentModel.DesignerCategoryAttribute("code")]
-    public partial class getForumMessageArrayCompletedEventArgs : System.ComponentModel.AsyncCompletedEventArgs {
-        
-        private object[] results;
+    public partial class getForumMessageArrayCompletedEventArgs : RenroFenCompletedEventArgs<ForumMessage[]> {
         
         internal getForumMessageArrayCompletedEventArgs(object[] results, System.Exception exception, bool cancelled, object userState) : 
-                base(exception, cancelled, userState) {
-            this.results = results;
-        }
-        
-        public ForumMessage[] Result {
-            get {
-                this.RaiseExceptionIfNecessary();
-                return ((ForumMessage[])(this.results[0]));
-            }
+                base(results, exception, cancelled, userState) {
         }
     }
 }
@@ -6883,22 +4293,10 @@ namespace com.renrofen.winclient.common.Services {
 
 
     [System.CodeDom.Compiler.GeneratedCodeAttribute("wsdl", "4.0.30319.1")]
-    [System.Diagnostics.DebuggerStepThroughAttribute()]
-    [System.ComponentModel.DesignerCategoryAttribute("code")]
-    public partial class getForumMessageCompletedEventArgs : System.ComponentModel.AsyncCompletedEventArgs {
-        
-        private object[] results;
+    public partial class getForumMessageCompletedEventArgs : RenroFenCompletedEventArgs<ForumMessage> {
         
         internal getForumMessageCompletedEventArgs(object[] results, System.Exception exception, bool cancelled, object userState) : 
-                base(exception, cancelled, userState) {
-            this.results = results;
-        }
-        
-        public ForumMessage Result {
-            get {
-                this.RaiseExceptionIfNecessary();
-                return ((ForumMessage)(this.results[0]));
-            }
+                base(results, exception, cancelled, userState) {
         }
     }
 }
@@ -6910,22 +4308,10 @@ namespace com.renrofen.winclient.common.Services {
 
 
     [System.CodeDom.Compiler.GeneratedCodeAttribute("wsdl", "4.0.30319.1")]
-    [System.Diagnostics.DebuggerStepThroughAttribute()]
-    [System.ComponentModel.DesignerCategoryAttribute("code")]
-    public partial class updateForumMessageCompletedEventArgs : System.ComponentModel.AsyncCompletedEventArgs {
-        
-        private object[] results;
+    public partial class updateForumMessageCompletedEventArgs : RenroFenCompletedEventArgs<int> {
         
         internal updateForumMessageCompletedEventArgs(object[] results, System.Exception exception, bool cancelled, object userState) : 
-                base(exception, cancelled, userState) {
-            this.results = results;
-        }
-        
-        public int Result {
-            get {
-                this.RaiseExceptionIfNecessary();
-                return ((int)(this.results[0]));
-            }
+                base(results, exception, cancelled, userState) {
         }
     }
 }
@@ -6941,22 +4327,10 @@ namespace com.renrofen.winclient.common.Services {
 
 
     [System.CodeDom.Compiler.GeneratedCodeAttribute("wsdl", "4.0.30319.1")]
-    [System.Diagnostics.DebuggerStepThroughAttribute()]
-    [System.ComponentModel.DesignerCategoryAttribute("code")]
-    public partial class addForumMessageCompletedEventArgs : System.ComponentModel.AsyncCompletedEventArgs {
-        
-        private object[] results;
+    public partial class addForumMessageCompletedEventArgs : RenroFenCompletedEventArgs<int> {
         
         internal addForumMessageCompletedEventArgs(object[] results, System.Exception exception, bool cancelled, object userState) : 
-                base(exception, cancelled, userState) {
-            this.results = results;
-        }
-        
-        public int Result {
-            get {
-                this.RaiseExceptionIfNecessary();
-                return ((int)(this.results[0]));
-            }
+                base(results, exception, cancelled, userState) {
         }
     }
 }
@@ -6972,22 +4346,10 @@ namespace com.renrofen.winclient.common.Services {
 
 
     [System.CodeDom.Compiler.GeneratedCodeAttribute("wsdl", "4.0.30319.1")]
-    [System.Diagnostics.DebuggerStepThroughAttribute()]
-    [System.ComponentModel.DesignerCategoryAttribute("code")]
-    public partial class deleteForumMessageCompletedEventArgs : System.ComponentModel.AsyncCompletedEventArgs {
-        
-        private object[] results;
+    public partial class deleteForumMessageCompletedEventArgs : RenroFenCompletedEventArgs<int> {
         
         internal deleteForumMessageCompletedEventArgs(object[] results, System.Exception exception, bool cancelled, object userState) : 
-                base(exception, cancelled, userState) {
-            this.results = results;
-        }
-        
-        public int Result {
-            get {
-                this.RaiseExceptionIfNecessary();
-                return ((int)(this.results[0]));
-            }
+                base(results, exception, cancelled, userState) {
         }
     }
 }
