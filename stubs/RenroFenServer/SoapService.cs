@@ -127,7 +127,7 @@ namespace RenroFenServer
             CheckSession(args);
             ProjectInfo project = FindProject(args);
             string name = Text(args, "tracker_name");
-            if (String.IsNullOrEmpty(name) || name.Trim().Length == 0)
+            if (String.IsNullOrWhiteSpace(name))
                 throw new SoapFault("The tracker name is empty");
 
             TrackerInfo tracker = new TrackerInfo();

@@ -136,23 +136,17 @@ namespace RenroFenServer
 
         public UserInfo FindUser(string name)
         {
-            foreach (UserInfo u in Users)
-                if (u.Name == name) return u;
-            return null;
+            return Users.Find(u => u.Name == name);
         }
 
         public ProjectInfo FindProject(int id)
         {
-            foreach (ProjectInfo p in Projects)
-                if (p.Id == id) return p;
-            return null;
+            return Projects.Find(p => p.Id == id);
         }
 
         public TrackerInfo FindTracker(int id)
         {
-            foreach (TrackerInfo t in Trackers)
-                if (t.Id == id) return t;
-            return null;
+            return Trackers.Find(t => t.Id == id);
         }
 
         // The user name of a session, or null when the hash is unknown.
