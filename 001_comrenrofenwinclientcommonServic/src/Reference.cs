@@ -175,32 +175,6 @@ namespace com.renrofen.winclient.common.Services {
 
 
 namespace com.renrofen.winclient.common.Services {
-    
-    /// <summary>
-    /// The completion of an asynchronous call of RenroFenAPI: Result is the call's return value.
-    /// </summary>
-    [System.Diagnostics.DebuggerStepThroughAttribute()]
-    [System.ComponentModel.DesignerCategoryAttribute("code")]
-    public class RenroFenCompletedEventArgs<T> : System.ComponentModel.AsyncCompletedEventArgs {
-        
-        private object[] results;
-        
-        internal RenroFenCompletedEventArgs(object[] results, System.Exception exception, bool cancelled, object userState) : 
-                base(exception, cancelled, userState) {
-            this.results = results;
-        }
-        
-        public T Result {
-            get {
-                this.RaiseExceptionIfNecessary();
-                return ((T)(this.results[0]));
-            }
-        }
-    }
-}
-
-
-namespace com.renrofen.winclient.common.Services {
     using System.Web.Services;
     using System.Web.Services.Protocols;
     using System.Xml.Serialization;
@@ -211,10 +185,22 @@ namespace com.renrofen.winclient.common.Services {
 
 
     [System.CodeDom.Compiler.GeneratedCodeAttribute("wsdl", "4.0.30319.1")]
-    public partial class getAssociationsCompletedEventArgs : RenroFenCompletedEventArgs<Association[]> {
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ComponentModel.DesignerCategoryAttribute("code")]
+    public partial class getAssociationsCompletedEventArgs : System.ComponentModel.AsyncCompletedEventArgs {
+        
+        private object[] results;
         
         internal getAssociationsCompletedEventArgs(object[] results, System.Exception exception, bool cancelled, object userState) : 
-                base(results, exception, cancelled, userState) {
+                base(exception, cancelled, userState) {
+            this.results = results;
+        }
+        
+        public Association[] Result {
+            get {
+                this.RaiseExceptionIfNecessary();
+                return ((Association[])(this.results[0]));
+            }
         }
     }
 }
@@ -230,10 +216,22 @@ namespace com.renrofen.winclient.common.Services {
 
 
     [System.CodeDom.Compiler.GeneratedCodeAttribute("wsdl", "4.0.30319.1")]
-    public partial class addAssociationCompletedEventArgs : RenroFenCompletedEventArgs<int> {
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ComponentModel.DesignerCategoryAttribute("code")]
+    public partial class addAssociationCompletedEventArgs : System.ComponentModel.AsyncCompletedEventArgs {
+        
+        private object[] results;
         
         internal addAssociationCompletedEventArgs(object[] results, System.Exception exception, bool cancelled, object userState) : 
-                base(results, exception, cancelled, userState) {
+                base(exception, cancelled, userState) {
+            this.results = results;
+        }
+        
+        public int Result {
+            get {
+                this.RaiseExceptionIfNecessary();
+                return ((int)(this.results[0]));
+            }
         }
     }
 }
@@ -249,10 +247,22 @@ namespace com.renrofen.winclient.common.Services {
 
 
     [System.CodeDom.Compiler.GeneratedCodeAttribute("wsdl", "4.0.30319.1")]
-    public partial class deleteAssociationCompletedEventArgs : RenroFenCompletedEventArgs<int> {
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ComponentModel.DesignerCategoryAttribute("code")]
+    public partial class deleteAssociationCompletedEventArgs : System.ComponentModel.AsyncCompletedEventArgs {
+        
+        private object[] results;
         
         internal deleteAssociationCompletedEventArgs(object[] results, System.Exception exception, bool cancelled, object userState) : 
-                base(results, exception, cancelled, userState) {
+                base(exception, cancelled, userState) {
+            this.results = results;
+        }
+        
+        public int Result {
+            get {
+                this.RaiseExceptionIfNecessary();
+                return ((int)(this.results[0]));
+            }
         }
     }
 }
@@ -268,10 +278,22 @@ namespace com.renrofen.winclient.common.Services {
 
 
     [System.CodeDom.Compiler.GeneratedCodeAttribute("wsdl", "4.0.30319.1")]
-    public partial class getTimezonesCompletedEventArgs : RenroFenCompletedEventArgs<string[]> {
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ComponentModel.DesignerCategoryAttribute("code")]
+    public partial class getTimezonesCompletedEventArgs : System.ComponentModel.AsyncCompletedEventArgs {
+        
+        private object[] results;
         
         internal getTimezonesCompletedEventArgs(object[] results, System.Exception exception, bool cancelled, object userState) : 
-                base(results, exception, cancelled, userState) {
+                base(exception, cancelled, userState) {
+            this.results = results;
+        }
+        
+        public string[] Result {
+            get {
+                this.RaiseExceptionIfNecessary();
+                return ((string[])(this.results[0]));
+            }
         }
     }
 }
@@ -287,10 +309,22 @@ namespace com.renrofen.winclient.common.Services {
 
 
     [System.CodeDom.Compiler.GeneratedCodeAttribute("wsdl", "4.0.30319.1")]
-    public partial class getSOAPVersionCompletedEventArgs : RenroFenCompletedEventArgs<int> {
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ComponentModel.DesignerCategoryAttribute("code")]
+    public partial class getSOAPVersionCompletedEventArgs : System.ComponentModel.AsyncCompletedEventArgs {
+        
+        private object[] results;
         
         internal getSOAPVersionCompletedEventArgs(object[] results, System.Exception exception, bool cancelled, object userState) : 
-                base(results, exception, cancelled, userState) {
+                base(exception, cancelled, userState) {
+            this.results = results;
+        }
+        
+        public int Result {
+            get {
+                this.RaiseExceptionIfNecessary();
+                return ((int)(this.results[0]));
+            }
         }
     }
 }
@@ -306,10 +340,22 @@ namespace com.renrofen.winclient.common.Services {
 
 
     [System.CodeDom.Compiler.GeneratedCodeAttribute("wsdl", "4.0.30319.1")]
-    public partial class getServerTimeCompletedEventArgs : RenroFenCompletedEventArgs<string> {
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ComponentModel.DesignerCategoryAttribute("code")]
+    public partial class getServerTimeCompletedEventArgs : System.ComponentModel.AsyncCompletedEventArgs {
+        
+        private object[] results;
         
         internal getServerTimeCompletedEventArgs(object[] results, System.Exception exception, bool cancelled, object userState) : 
-                base(results, exception, cancelled, userState) {
+                base(exception, cancelled, userState) {
+            this.results = results;
+        }
+        
+        public string Result {
+            get {
+                this.RaiseExceptionIfNecessary();
+                return ((string)(this.results[0]));
+            }
         }
     }
 }
@@ -325,10 +371,22 @@ namespace com.renrofen.winclient.common.Services {
 
 
     [System.CodeDom.Compiler.GeneratedCodeAttribute("wsdl", "4.0.30319.1")]
-    public partial class loginCompletedEventArgs : RenroFenCompletedEventArgs<string> {
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ComponentModel.DesignerCategoryAttribute("code")]
+    public partial class loginCompletedEventArgs : System.ComponentModel.AsyncCompletedEventArgs {
+        
+        private object[] results;
         
         internal loginCompletedEventArgs(object[] results, System.Exception exception, bool cancelled, object userState) : 
-                base(results, exception, cancelled, userState) {
+                base(exception, cancelled, userState) {
+            this.results = results;
+        }
+        
+        public string Result {
+            get {
+                this.RaiseExceptionIfNecessary();
+                return ((string)(this.results[0]));
+            }
         }
     }
 }
@@ -344,10 +402,22 @@ namespace com.renrofen.winclient.common.Services {
 
 
     [System.CodeDom.Compiler.GeneratedCodeAttribute("wsdl", "4.0.30319.1")]
-    public partial class logoutCompletedEventArgs : RenroFenCompletedEventArgs<string> {
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ComponentModel.DesignerCategoryAttribute("code")]
+    public partial class logoutCompletedEventArgs : System.ComponentModel.AsyncCompletedEventArgs {
+        
+        private object[] results;
         
         internal logoutCompletedEventArgs(object[] results, System.Exception exception, bool cancelled, object userState) : 
-                base(results, exception, cancelled, userState) {
+                base(exception, cancelled, userState) {
+            this.results = results;
+        }
+        
+        public string Result {
+            get {
+                this.RaiseExceptionIfNecessary();
+                return ((string)(this.results[0]));
+            }
         }
     }
 }
@@ -363,10 +433,22 @@ namespace com.renrofen.winclient.common.Services {
 
 
     [System.CodeDom.Compiler.GeneratedCodeAttribute("wsdl", "4.0.30319.1")]
-    public partial class getThemesCompletedEventArgs : RenroFenCompletedEventArgs<Theme[]> {
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ComponentModel.DesignerCategoryAttribute("code")]
+    public partial class getThemesCompletedEventArgs : System.ComponentModel.AsyncCompletedEventArgs {
+        
+        private object[] results;
         
         internal getThemesCompletedEventArgs(object[] results, System.Exception exception, bool cancelled, object userState) : 
-                base(results, exception, cancelled, userState) {
+                base(exception, cancelled, userState) {
+            this.results = results;
+        }
+        
+        public Theme[] Result {
+            get {
+                this.RaiseExceptionIfNecessary();
+                return ((Theme[])(this.results[0]));
+            }
         }
     }
 }
@@ -382,10 +464,22 @@ namespace com.renrofen.winclient.common.Services {
 
 
     [System.CodeDom.Compiler.GeneratedCodeAttribute("wsdl", "4.0.30319.1")]
-    public partial class getThemeArrayCompletedEventArgs : RenroFenCompletedEventArgs<Theme[]> {
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ComponentModel.DesignerCategoryAttribute("code")]
+    public partial class getThemeArrayCompletedEventArgs : System.ComponentModel.AsyncCompletedEventArgs {
+        
+        private object[] results;
         
         internal getThemeArrayCompletedEventArgs(object[] results, System.Exception exception, bool cancelled, object userState) : 
-                base(results, exception, cancelled, userState) {
+                base(exception, cancelled, userState) {
+            this.results = results;
+        }
+        
+        public Theme[] Result {
+            get {
+                this.RaiseExceptionIfNecessary();
+                return ((Theme[])(this.results[0]));
+            }
         }
     }
 }
@@ -401,10 +495,22 @@ namespace com.renrofen.winclient.common.Services {
 
 
     [System.CodeDom.Compiler.GeneratedCodeAttribute("wsdl", "4.0.30319.1")]
-    public partial class getThemeCompletedEventArgs : RenroFenCompletedEventArgs<Theme> {
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ComponentModel.DesignerCategoryAttribute("code")]
+    public partial class getThemeCompletedEventArgs : System.ComponentModel.AsyncCompletedEventArgs {
+        
+        private object[] results;
         
         internal getThemeCompletedEventArgs(object[] results, System.Exception exception, bool cancelled, object userState) : 
-                base(results, exception, cancelled, userState) {
+                base(exception, cancelled, userState) {
+            this.results = results;
+        }
+        
+        public Theme Result {
+            get {
+                this.RaiseExceptionIfNecessary();
+                return ((Theme)(this.results[0]));
+            }
         }
     }
 }
@@ -420,10 +526,22 @@ namespace com.renrofen.winclient.common.Services {
 
 
     [System.CodeDom.Compiler.GeneratedCodeAttribute("wsdl", "4.0.30319.1")]
-    public partial class getLanguagesCompletedEventArgs : RenroFenCompletedEventArgs<Language[]> {
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ComponentModel.DesignerCategoryAttribute("code")]
+    public partial class getLanguagesCompletedEventArgs : System.ComponentModel.AsyncCompletedEventArgs {
+        
+        private object[] results;
         
         internal getLanguagesCompletedEventArgs(object[] results, System.Exception exception, bool cancelled, object userState) : 
-                base(results, exception, cancelled, userState) {
+                base(exception, cancelled, userState) {
+            this.results = results;
+        }
+        
+        public Language[] Result {
+            get {
+                this.RaiseExceptionIfNecessary();
+                return ((Language[])(this.results[0]));
+            }
         }
     }
 }
@@ -439,10 +557,22 @@ namespace com.renrofen.winclient.common.Services {
 
 
     [System.CodeDom.Compiler.GeneratedCodeAttribute("wsdl", "4.0.30319.1")]
-    public partial class getLanguageArrayCompletedEventArgs : RenroFenCompletedEventArgs<Language[]> {
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ComponentModel.DesignerCategoryAttribute("code")]
+    public partial class getLanguageArrayCompletedEventArgs : System.ComponentModel.AsyncCompletedEventArgs {
+        
+        private object[] results;
         
         internal getLanguageArrayCompletedEventArgs(object[] results, System.Exception exception, bool cancelled, object userState) : 
-                base(results, exception, cancelled, userState) {
+                base(exception, cancelled, userState) {
+            this.results = results;
+        }
+        
+        public Language[] Result {
+            get {
+                this.RaiseExceptionIfNecessary();
+                return ((Language[])(this.results[0]));
+            }
         }
     }
 }
@@ -458,10 +588,22 @@ namespace com.renrofen.winclient.common.Services {
 
 
     [System.CodeDom.Compiler.GeneratedCodeAttribute("wsdl", "4.0.30319.1")]
-    public partial class getLanguageCompletedEventArgs : RenroFenCompletedEventArgs<Language> {
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ComponentModel.DesignerCategoryAttribute("code")]
+    public partial class getLanguageCompletedEventArgs : System.ComponentModel.AsyncCompletedEventArgs {
+        
+        private object[] results;
         
         internal getLanguageCompletedEventArgs(object[] results, System.Exception exception, bool cancelled, object userState) : 
-                base(results, exception, cancelled, userState) {
+                base(exception, cancelled, userState) {
+            this.results = results;
+        }
+        
+        public Language Result {
+            get {
+                this.RaiseExceptionIfNecessary();
+                return ((Language)(this.results[0]));
+            }
         }
     }
 }
@@ -477,10 +619,22 @@ namespace com.renrofen.winclient.common.Services {
 
 
     [System.CodeDom.Compiler.GeneratedCodeAttribute("wsdl", "4.0.30319.1")]
-    public partial class getCountryCodesCompletedEventArgs : RenroFenCompletedEventArgs<CountryCode[]> {
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ComponentModel.DesignerCategoryAttribute("code")]
+    public partial class getCountryCodesCompletedEventArgs : System.ComponentModel.AsyncCompletedEventArgs {
+        
+        private object[] results;
         
         internal getCountryCodesCompletedEventArgs(object[] results, System.Exception exception, bool cancelled, object userState) : 
-                base(results, exception, cancelled, userState) {
+                base(exception, cancelled, userState) {
+            this.results = results;
+        }
+        
+        public CountryCode[] Result {
+            get {
+                this.RaiseExceptionIfNecessary();
+                return ((CountryCode[])(this.results[0]));
+            }
         }
     }
 }
@@ -496,10 +650,22 @@ namespace com.renrofen.winclient.common.Services {
 
 
     [System.CodeDom.Compiler.GeneratedCodeAttribute("wsdl", "4.0.30319.1")]
-    public partial class getCountryCodeArrayCompletedEventArgs : RenroFenCompletedEventArgs<CountryCode[]> {
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ComponentModel.DesignerCategoryAttribute("code")]
+    public partial class getCountryCodeArrayCompletedEventArgs : System.ComponentModel.AsyncCompletedEventArgs {
+        
+        private object[] results;
         
         internal getCountryCodeArrayCompletedEventArgs(object[] results, System.Exception exception, bool cancelled, object userState) : 
-                base(results, exception, cancelled, userState) {
+                base(exception, cancelled, userState) {
+            this.results = results;
+        }
+        
+        public CountryCode[] Result {
+            get {
+                this.RaiseExceptionIfNecessary();
+                return ((CountryCode[])(this.results[0]));
+            }
         }
     }
 }
@@ -515,10 +681,22 @@ namespace com.renrofen.winclient.common.Services {
 
 
     [System.CodeDom.Compiler.GeneratedCodeAttribute("wsdl", "4.0.30319.1")]
-    public partial class getCountryCodeCompletedEventArgs : RenroFenCompletedEventArgs<CountryCode> {
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ComponentModel.DesignerCategoryAttribute("code")]
+    public partial class getCountryCodeCompletedEventArgs : System.ComponentModel.AsyncCompletedEventArgs {
+        
+        private object[] results;
         
         internal getCountryCodeCompletedEventArgs(object[] results, System.Exception exception, bool cancelled, object userState) : 
-                base(results, exception, cancelled, userState) {
+                base(exception, cancelled, userState) {
+            this.results = results;
+        }
+        
+        public CountryCode Result {
+            get {
+                this.RaiseExceptionIfNecessary();
+                return ((CountryCode)(this.results[0]));
+            }
         }
     }
 }
@@ -534,10 +712,22 @@ namespace com.renrofen.winclient.common.Services {
 
 
     [System.CodeDom.Compiler.GeneratedCodeAttribute("wsdl", "4.0.30319.1")]
-    public partial class getDiskUsagesCompletedEventArgs : RenroFenCompletedEventArgs<DiskUsage[]> {
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ComponentModel.DesignerCategoryAttribute("code")]
+    public partial class getDiskUsagesCompletedEventArgs : System.ComponentModel.AsyncCompletedEventArgs {
+        
+        private object[] results;
         
         internal getDiskUsagesCompletedEventArgs(object[] results, System.Exception exception, bool cancelled, object userState) : 
-                base(results, exception, cancelled, userState) {
+                base(exception, cancelled, userState) {
+            this.results = results;
+        }
+        
+        public DiskUsage[] Result {
+            get {
+                this.RaiseExceptionIfNecessary();
+                return ((DiskUsage[])(this.results[0]));
+            }
         }
     }
 }
@@ -553,10 +743,22 @@ namespace com.renrofen.winclient.common.Services {
 
 
     [System.CodeDom.Compiler.GeneratedCodeAttribute("wsdl", "4.0.30319.1")]
-    public partial class getUserArrayCompletedEventArgs : RenroFenCompletedEventArgs<User[]> {
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ComponentModel.DesignerCategoryAttribute("code")]
+    public partial class getUserArrayCompletedEventArgs : System.ComponentModel.AsyncCompletedEventArgs {
+        
+        private object[] results;
         
         internal getUserArrayCompletedEventArgs(object[] results, System.Exception exception, bool cancelled, object userState) : 
-                base(results, exception, cancelled, userState) {
+                base(exception, cancelled, userState) {
+            this.results = results;
+        }
+        
+        public User[] Result {
+            get {
+                this.RaiseExceptionIfNecessary();
+                return ((User[])(this.results[0]));
+            }
         }
     }
 }
@@ -572,10 +774,22 @@ namespace com.renrofen.winclient.common.Services {
 
 
     [System.CodeDom.Compiler.GeneratedCodeAttribute("wsdl", "4.0.30319.1")]
-    public partial class getUserCompletedEventArgs : RenroFenCompletedEventArgs<User> {
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ComponentModel.DesignerCategoryAttribute("code")]
+    public partial class getUserCompletedEventArgs : System.ComponentModel.AsyncCompletedEventArgs {
+        
+        private object[] results;
         
         internal getUserCompletedEventArgs(object[] results, System.Exception exception, bool cancelled, object userState) : 
-                base(results, exception, cancelled, userState) {
+                base(exception, cancelled, userState) {
+            this.results = results;
+        }
+        
+        public User Result {
+            get {
+                this.RaiseExceptionIfNecessary();
+                return ((User)(this.results[0]));
+            }
         }
     }
 }
@@ -591,10 +805,22 @@ namespace com.renrofen.winclient.common.Services {
 
 
     [System.CodeDom.Compiler.GeneratedCodeAttribute("wsdl", "4.0.30319.1")]
-    public partial class getUserArrayByUnixNameCompletedEventArgs : RenroFenCompletedEventArgs<User[]> {
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ComponentModel.DesignerCategoryAttribute("code")]
+    public partial class getUserArrayByUnixNameCompletedEventArgs : System.ComponentModel.AsyncCompletedEventArgs {
+        
+        private object[] results;
         
         internal getUserArrayByUnixNameCompletedEventArgs(object[] results, System.Exception exception, bool cancelled, object userState) : 
-                base(results, exception, cancelled, userState) {
+                base(exception, cancelled, userState) {
+            this.results = results;
+        }
+        
+        public User[] Result {
+            get {
+                this.RaiseExceptionIfNecessary();
+                return ((User[])(this.results[0]));
+            }
         }
     }
 }
@@ -610,10 +836,22 @@ namespace com.renrofen.winclient.common.Services {
 
 
     [System.CodeDom.Compiler.GeneratedCodeAttribute("wsdl", "4.0.30319.1")]
-    public partial class getUserByUnixNameCompletedEventArgs : RenroFenCompletedEventArgs<User> {
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ComponentModel.DesignerCategoryAttribute("code")]
+    public partial class getUserByUnixNameCompletedEventArgs : System.ComponentModel.AsyncCompletedEventArgs {
+        
+        private object[] results;
         
         internal getUserByUnixNameCompletedEventArgs(object[] results, System.Exception exception, bool cancelled, object userState) : 
-                base(results, exception, cancelled, userState) {
+                base(exception, cancelled, userState) {
+            this.results = results;
+        }
+        
+        public User Result {
+            get {
+                this.RaiseExceptionIfNecessary();
+                return ((User)(this.results[0]));
+            }
         }
     }
 }
@@ -629,10 +867,22 @@ namespace com.renrofen.winclient.common.Services {
 
 
     [System.CodeDom.Compiler.GeneratedCodeAttribute("wsdl", "4.0.30319.1")]
-    public partial class deleteUserCompletedEventArgs : RenroFenCompletedEventArgs<int> {
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ComponentModel.DesignerCategoryAttribute("code")]
+    public partial class deleteUserCompletedEventArgs : System.ComponentModel.AsyncCompletedEventArgs {
+        
+        private object[] results;
         
         internal deleteUserCompletedEventArgs(object[] results, System.Exception exception, bool cancelled, object userState) : 
-                base(results, exception, cancelled, userState) {
+                base(exception, cancelled, userState) {
+            this.results = results;
+        }
+        
+        public int Result {
+            get {
+                this.RaiseExceptionIfNecessary();
+                return ((int)(this.results[0]));
+            }
         }
     }
 }
@@ -648,10 +898,22 @@ namespace com.renrofen.winclient.common.Services {
 
 
     [System.CodeDom.Compiler.GeneratedCodeAttribute("wsdl", "4.0.30319.1")]
-    public partial class addUserCompletedEventArgs : RenroFenCompletedEventArgs<int> {
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ComponentModel.DesignerCategoryAttribute("code")]
+    public partial class addUserCompletedEventArgs : System.ComponentModel.AsyncCompletedEventArgs {
+        
+        private object[] results;
         
         internal addUserCompletedEventArgs(object[] results, System.Exception exception, bool cancelled, object userState) : 
-                base(results, exception, cancelled, userState) {
+                base(exception, cancelled, userState) {
+            this.results = results;
+        }
+        
+        public int Result {
+            get {
+                this.RaiseExceptionIfNecessary();
+                return ((int)(this.results[0]));
+            }
         }
     }
 }
@@ -667,10 +929,22 @@ namespace com.renrofen.winclient.common.Services {
 
 
     [System.CodeDom.Compiler.GeneratedCodeAttribute("wsdl", "4.0.30319.1")]
-    public partial class getUserProjectsCompletedEventArgs : RenroFenCompletedEventArgs<Project[]> {
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ComponentModel.DesignerCategoryAttribute("code")]
+    public partial class getUserProjectsCompletedEventArgs : System.ComponentModel.AsyncCompletedEventArgs {
+        
+        private object[] results;
         
         internal getUserProjectsCompletedEventArgs(object[] results, System.Exception exception, bool cancelled, object userState) : 
-                base(results, exception, cancelled, userState) {
+                base(exception, cancelled, userState) {
+            this.results = results;
+        }
+        
+        public Project[] Result {
+            get {
+                this.RaiseExceptionIfNecessary();
+                return ((Project[])(this.results[0]));
+            }
         }
     }
 }
@@ -686,10 +960,22 @@ namespace com.renrofen.winclient.common.Services {
 
 
     [System.CodeDom.Compiler.GeneratedCodeAttribute("wsdl", "4.0.30319.1")]
-    public partial class addUserGroupCompletedEventArgs : RenroFenCompletedEventArgs<int> {
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ComponentModel.DesignerCategoryAttribute("code")]
+    public partial class addUserGroupCompletedEventArgs : System.ComponentModel.AsyncCompletedEventArgs {
+        
+        private object[] results;
         
         internal addUserGroupCompletedEventArgs(object[] results, System.Exception exception, bool cancelled, object userState) : 
-                base(results, exception, cancelled, userState) {
+                base(exception, cancelled, userState) {
+            this.results = results;
+        }
+        
+        public int Result {
+            get {
+                this.RaiseExceptionIfNecessary();
+                return ((int)(this.results[0]));
+            }
         }
     }
 }
@@ -705,10 +991,22 @@ namespace com.renrofen.winclient.common.Services {
 
 
     [System.CodeDom.Compiler.GeneratedCodeAttribute("wsdl", "4.0.30319.1")]
-    public partial class getGroupUsersCompletedEventArgs : RenroFenCompletedEventArgs<int[]> {
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ComponentModel.DesignerCategoryAttribute("code")]
+    public partial class getGroupUsersCompletedEventArgs : System.ComponentModel.AsyncCompletedEventArgs {
+        
+        private object[] results;
         
         internal getGroupUsersCompletedEventArgs(object[] results, System.Exception exception, bool cancelled, object userState) : 
-                base(results, exception, cancelled, userState) {
+                base(exception, cancelled, userState) {
+            this.results = results;
+        }
+        
+        public int[] Result {
+            get {
+                this.RaiseExceptionIfNecessary();
+                return ((int[])(this.results[0]));
+            }
         }
     }
 }
@@ -724,10 +1022,22 @@ namespace com.renrofen.winclient.common.Services {
 
 
     [System.CodeDom.Compiler.GeneratedCodeAttribute("wsdl", "4.0.30319.1")]
-    public partial class addGroupUserCompletedEventArgs : RenroFenCompletedEventArgs<int[]> {
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ComponentModel.DesignerCategoryAttribute("code")]
+    public partial class addGroupUserCompletedEventArgs : System.ComponentModel.AsyncCompletedEventArgs {
+        
+        private object[] results;
         
         internal addGroupUserCompletedEventArgs(object[] results, System.Exception exception, bool cancelled, object userState) : 
-                base(results, exception, cancelled, userState) {
+                base(exception, cancelled, userState) {
+            this.results = results;
+        }
+        
+        public int[] Result {
+            get {
+                this.RaiseExceptionIfNecessary();
+                return ((int[])(this.results[0]));
+            }
         }
     }
 }
@@ -743,10 +1053,22 @@ namespace com.renrofen.winclient.common.Services {
 
 
     [System.CodeDom.Compiler.GeneratedCodeAttribute("wsdl", "4.0.30319.1")]
-    public partial class deleteGroupUserCompletedEventArgs : RenroFenCompletedEventArgs<int> {
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ComponentModel.DesignerCategoryAttribute("code")]
+    public partial class deleteGroupUserCompletedEventArgs : System.ComponentModel.AsyncCompletedEventArgs {
+        
+        private object[] results;
         
         internal deleteGroupUserCompletedEventArgs(object[] results, System.Exception exception, bool cancelled, object userState) : 
-                base(results, exception, cancelled, userState) {
+                base(exception, cancelled, userState) {
+            this.results = results;
+        }
+        
+        public int Result {
+            get {
+                this.RaiseExceptionIfNecessary();
+                return ((int)(this.results[0]));
+            }
         }
     }
 }
@@ -762,10 +1084,22 @@ namespace com.renrofen.winclient.common.Services {
 
 
     [System.CodeDom.Compiler.GeneratedCodeAttribute("wsdl", "4.0.30319.1")]
-    public partial class activateUserCompletedEventArgs : RenroFenCompletedEventArgs<int> {
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ComponentModel.DesignerCategoryAttribute("code")]
+    public partial class activateUserCompletedEventArgs : System.ComponentModel.AsyncCompletedEventArgs {
+        
+        private object[] results;
         
         internal activateUserCompletedEventArgs(object[] results, System.Exception exception, bool cancelled, object userState) : 
-                base(results, exception, cancelled, userState) {
+                base(exception, cancelled, userState) {
+            this.results = results;
+        }
+        
+        public int Result {
+            get {
+                this.RaiseExceptionIfNecessary();
+                return ((int)(this.results[0]));
+            }
         }
     }
 }
@@ -781,10 +1115,22 @@ namespace com.renrofen.winclient.common.Services {
 
 
     [System.CodeDom.Compiler.GeneratedCodeAttribute("wsdl", "4.0.30319.1")]
-    public partial class getProjectTemplatesCompletedEventArgs : RenroFenCompletedEventArgs<ProjectTemplate[]> {
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ComponentModel.DesignerCategoryAttribute("code")]
+    public partial class getProjectTemplatesCompletedEventArgs : System.ComponentModel.AsyncCompletedEventArgs {
+        
+        private object[] results;
         
         internal getProjectTemplatesCompletedEventArgs(object[] results, System.Exception exception, bool cancelled, object userState) : 
-                base(results, exception, cancelled, userState) {
+                base(exception, cancelled, userState) {
+            this.results = results;
+        }
+        
+        public ProjectTemplate[] Result {
+            get {
+                this.RaiseExceptionIfNecessary();
+                return ((ProjectTemplate[])(this.results[0]));
+            }
         }
     }
 }
@@ -800,10 +1146,22 @@ namespace com.renrofen.winclient.common.Services {
 
 
     [System.CodeDom.Compiler.GeneratedCodeAttribute("wsdl", "4.0.30319.1")]
-    public partial class getProjectsCompletedEventArgs : RenroFenCompletedEventArgs<Project[]> {
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ComponentModel.DesignerCategoryAttribute("code")]
+    public partial class getProjectsCompletedEventArgs : System.ComponentModel.AsyncCompletedEventArgs {
+        
+        private object[] results;
         
         internal getProjectsCompletedEventArgs(object[] results, System.Exception exception, bool cancelled, object userState) : 
-                base(results, exception, cancelled, userState) {
+                base(exception, cancelled, userState) {
+            this.results = results;
+        }
+        
+        public Project[] Result {
+            get {
+                this.RaiseExceptionIfNecessary();
+                return ((Project[])(this.results[0]));
+            }
         }
     }
 }
@@ -819,10 +1177,22 @@ namespace com.renrofen.winclient.common.Services {
 
 
     [System.CodeDom.Compiler.GeneratedCodeAttribute("wsdl", "4.0.30319.1")]
-    public partial class getProjectArrayCompletedEventArgs : RenroFenCompletedEventArgs<Project[]> {
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ComponentModel.DesignerCategoryAttribute("code")]
+    public partial class getProjectArrayCompletedEventArgs : System.ComponentModel.AsyncCompletedEventArgs {
+        
+        private object[] results;
         
         internal getProjectArrayCompletedEventArgs(object[] results, System.Exception exception, bool cancelled, object userState) : 
-                base(results, exception, cancelled, userState) {
+                base(exception, cancelled, userState) {
+            this.results = results;
+        }
+        
+        public Project[] Result {
+            get {
+                this.RaiseExceptionIfNecessary();
+                return ((Project[])(this.results[0]));
+            }
         }
     }
 }
@@ -838,10 +1208,22 @@ namespace com.renrofen.winclient.common.Services {
 
 
     [System.CodeDom.Compiler.GeneratedCodeAttribute("wsdl", "4.0.30319.1")]
-    public partial class getProjectArrayByUnixNameCompletedEventArgs : RenroFenCompletedEventArgs<Project[]> {
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ComponentModel.DesignerCategoryAttribute("code")]
+    public partial class getProjectArrayByUnixNameCompletedEventArgs : System.ComponentModel.AsyncCompletedEventArgs {
+        
+        private object[] results;
         
         internal getProjectArrayByUnixNameCompletedEventArgs(object[] results, System.Exception exception, bool cancelled, object userState) : 
-                base(results, exception, cancelled, userState) {
+                base(exception, cancelled, userState) {
+            this.results = results;
+        }
+        
+        public Project[] Result {
+            get {
+                this.RaiseExceptionIfNecessary();
+                return ((Project[])(this.results[0]));
+            }
         }
     }
 }
@@ -857,10 +1239,22 @@ namespace com.renrofen.winclient.common.Services {
 
 
     [System.CodeDom.Compiler.GeneratedCodeAttribute("wsdl", "4.0.30319.1")]
-    public partial class getProjectCompletedEventArgs : RenroFenCompletedEventArgs<Project> {
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ComponentModel.DesignerCategoryAttribute("code")]
+    public partial class getProjectCompletedEventArgs : System.ComponentModel.AsyncCompletedEventArgs {
+        
+        private object[] results;
         
         internal getProjectCompletedEventArgs(object[] results, System.Exception exception, bool cancelled, object userState) : 
-                base(results, exception, cancelled, userState) {
+                base(exception, cancelled, userState) {
+            this.results = results;
+        }
+        
+        public Project Result {
+            get {
+                this.RaiseExceptionIfNecessary();
+                return ((Project)(this.results[0]));
+            }
         }
     }
 }
@@ -876,10 +1270,22 @@ namespace com.renrofen.winclient.common.Services {
 
 
     [System.CodeDom.Compiler.GeneratedCodeAttribute("wsdl", "4.0.30319.1")]
-    public partial class getProjectByUnixNameCompletedEventArgs : RenroFenCompletedEventArgs<Project> {
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ComponentModel.DesignerCategoryAttribute("code")]
+    public partial class getProjectByUnixNameCompletedEventArgs : System.ComponentModel.AsyncCompletedEventArgs {
+        
+        private object[] results;
         
         internal getProjectByUnixNameCompletedEventArgs(object[] results, System.Exception exception, bool cancelled, object userState) : 
-                base(results, exception, cancelled, userState) {
+                base(exception, cancelled, userState) {
+            this.results = results;
+        }
+        
+        public Project Result {
+            get {
+                this.RaiseExceptionIfNecessary();
+                return ((Project)(this.results[0]));
+            }
         }
     }
 }
@@ -895,10 +1301,22 @@ namespace com.renrofen.winclient.common.Services {
 
 
     [System.CodeDom.Compiler.GeneratedCodeAttribute("wsdl", "4.0.30319.1")]
-    public partial class deleteProjectCompletedEventArgs : RenroFenCompletedEventArgs<int> {
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ComponentModel.DesignerCategoryAttribute("code")]
+    public partial class deleteProjectCompletedEventArgs : System.ComponentModel.AsyncCompletedEventArgs {
+        
+        private object[] results;
         
         internal deleteProjectCompletedEventArgs(object[] results, System.Exception exception, bool cancelled, object userState) : 
-                base(results, exception, cancelled, userState) {
+                base(exception, cancelled, userState) {
+            this.results = results;
+        }
+        
+        public int Result {
+            get {
+                this.RaiseExceptionIfNecessary();
+                return ((int)(this.results[0]));
+            }
         }
     }
 }
@@ -914,10 +1332,22 @@ namespace com.renrofen.winclient.common.Services {
 
 
     [System.CodeDom.Compiler.GeneratedCodeAttribute("wsdl", "4.0.30319.1")]
-    public partial class deleteProjectByUnixNameCompletedEventArgs : RenroFenCompletedEventArgs<int> {
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ComponentModel.DesignerCategoryAttribute("code")]
+    public partial class deleteProjectByUnixNameCompletedEventArgs : System.ComponentModel.AsyncCompletedEventArgs {
+        
+        private object[] results;
         
         internal deleteProjectByUnixNameCompletedEventArgs(object[] results, System.Exception exception, bool cancelled, object userState) : 
-                base(results, exception, cancelled, userState) {
+                base(exception, cancelled, userState) {
+            this.results = results;
+        }
+        
+        public int Result {
+            get {
+                this.RaiseExceptionIfNecessary();
+                return ((int)(this.results[0]));
+            }
         }
     }
 }
@@ -929,10 +1359,22 @@ namespace com.renrofen.winclient.common.Services {
 
 
     [System.CodeDom.Compiler.GeneratedCodeAttribute("wsdl", "4.0.30319.1")]
-    public partial class updateProjectCompletedEventArgs : RenroFenCompletedEventArgs<int> {
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ComponentModel.DesignerCategoryAttribute("code")]
+    public partial class updateProjectCompletedEventArgs : System.ComponentModel.AsyncCompletedEventArgs {
+        
+        private object[] results;
         
         internal updateProjectCompletedEventArgs(object[] results, System.Exception exception, bool cancelled, object userState) : 
-                base(results, exception, cancelled, userState) {
+                base(exception, cancelled, userState) {
+            this.results = results;
+        }
+        
+        public int Result {
+            get {
+                this.RaiseExceptionIfNecessary();
+                return ((int)(this.results[0]));
+            }
         }
     }
 }
@@ -948,10 +1390,22 @@ namespace com.renrofen.winclient.common.Services {
 
 
     [System.CodeDom.Compiler.GeneratedCodeAttribute("wsdl", "4.0.30319.1")]
-    public partial class addProjectCompletedEventArgs : RenroFenCompletedEventArgs<int> {
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ComponentModel.DesignerCategoryAttribute("code")]
+    public partial class addProjectCompletedEventArgs : System.ComponentModel.AsyncCompletedEventArgs {
+        
+        private object[] results;
         
         internal addProjectCompletedEventArgs(object[] results, System.Exception exception, bool cancelled, object userState) : 
-                base(results, exception, cancelled, userState) {
+                base(exception, cancelled, userState) {
+            this.results = results;
+        }
+        
+        public int Result {
+            get {
+                this.RaiseExceptionIfNecessary();
+                return ((int)(this.results[0]));
+            }
         }
     }
 }
@@ -967,10 +1421,22 @@ namespace com.renrofen.winclient.common.Services {
 
 
     [System.CodeDom.Compiler.GeneratedCodeAttribute("wsdl", "4.0.30319.1")]
-    public partial class approveProjectCompletedEventArgs : RenroFenCompletedEventArgs<int> {
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ComponentModel.DesignerCategoryAttribute("code")]
+    public partial class approveProjectCompletedEventArgs : System.ComponentModel.AsyncCompletedEventArgs {
+        
+        private object[] results;
         
         internal approveProjectCompletedEventArgs(object[] results, System.Exception exception, bool cancelled, object userState) : 
-                base(results, exception, cancelled, userState) {
+                base(exception, cancelled, userState) {
+            this.results = results;
+        }
+        
+        public int Result {
+            get {
+                this.RaiseExceptionIfNecessary();
+                return ((int)(this.results[0]));
+            }
         }
     }
 }
@@ -986,10 +1452,22 @@ namespace com.renrofen.winclient.common.Services {
 
 
     [System.CodeDom.Compiler.GeneratedCodeAttribute("wsdl", "4.0.30319.1")]
-    public partial class getProjectMembersCompletedEventArgs : RenroFenCompletedEventArgs<User[]> {
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ComponentModel.DesignerCategoryAttribute("code")]
+    public partial class getProjectMembersCompletedEventArgs : System.ComponentModel.AsyncCompletedEventArgs {
+        
+        private object[] results;
         
         internal getProjectMembersCompletedEventArgs(object[] results, System.Exception exception, bool cancelled, object userState) : 
-                base(results, exception, cancelled, userState) {
+                base(exception, cancelled, userState) {
+            this.results = results;
+        }
+        
+        public User[] Result {
+            get {
+                this.RaiseExceptionIfNecessary();
+                return ((User[])(this.results[0]));
+            }
         }
     }
 }
@@ -1005,10 +1483,22 @@ namespace com.renrofen.winclient.common.Services {
 
 
     [System.CodeDom.Compiler.GeneratedCodeAttribute("wsdl", "4.0.30319.1")]
-    public partial class addUserProjectCompletedEventArgs : RenroFenCompletedEventArgs<int> {
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ComponentModel.DesignerCategoryAttribute("code")]
+    public partial class addUserProjectCompletedEventArgs : System.ComponentModel.AsyncCompletedEventArgs {
+        
+        private object[] results;
         
         internal addUserProjectCompletedEventArgs(object[] results, System.Exception exception, bool cancelled, object userState) : 
-                base(results, exception, cancelled, userState) {
+                base(exception, cancelled, userState) {
+            this.results = results;
+        }
+        
+        public int Result {
+            get {
+                this.RaiseExceptionIfNecessary();
+                return ((int)(this.results[0]));
+            }
         }
     }
 }
@@ -1024,10 +1514,22 @@ namespace com.renrofen.winclient.common.Services {
 
 
     [System.CodeDom.Compiler.GeneratedCodeAttribute("wsdl", "4.0.30319.1")]
-    public partial class deleteUserProjectCompletedEventArgs : RenroFenCompletedEventArgs<int> {
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ComponentModel.DesignerCategoryAttribute("code")]
+    public partial class deleteUserProjectCompletedEventArgs : System.ComponentModel.AsyncCompletedEventArgs {
+        
+        private object[] results;
         
         internal deleteUserProjectCompletedEventArgs(object[] results, System.Exception exception, bool cancelled, object userState) : 
-                base(results, exception, cancelled, userState) {
+                base(exception, cancelled, userState) {
+            this.results = results;
+        }
+        
+        public int Result {
+            get {
+                this.RaiseExceptionIfNecessary();
+                return ((int)(this.results[0]));
+            }
         }
     }
 }
@@ -1043,10 +1545,22 @@ namespace com.renrofen.winclient.common.Services {
 
 
     [System.CodeDom.Compiler.GeneratedCodeAttribute("wsdl", "4.0.30319.1")]
-    public partial class getUserProjectRolesCompletedEventArgs : RenroFenCompletedEventArgs<Role[]> {
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ComponentModel.DesignerCategoryAttribute("code")]
+    public partial class getUserProjectRolesCompletedEventArgs : System.ComponentModel.AsyncCompletedEventArgs {
+        
+        private object[] results;
         
         internal getUserProjectRolesCompletedEventArgs(object[] results, System.Exception exception, bool cancelled, object userState) : 
-                base(results, exception, cancelled, userState) {
+                base(exception, cancelled, userState) {
+            this.results = results;
+        }
+        
+        public Role[] Result {
+            get {
+                this.RaiseExceptionIfNecessary();
+                return ((Role[])(this.results[0]));
+            }
         }
     }
 }
@@ -1062,10 +1576,22 @@ namespace com.renrofen.winclient.common.Services {
 
 
     [System.CodeDom.Compiler.GeneratedCodeAttribute("wsdl", "4.0.30319.1")]
-    public partial class getUserProjectsWithRolesCompletedEventArgs : RenroFenCompletedEventArgs<ProjectWithRole[]> {
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ComponentModel.DesignerCategoryAttribute("code")]
+    public partial class getUserProjectsWithRolesCompletedEventArgs : System.ComponentModel.AsyncCompletedEventArgs {
+        
+        private object[] results;
         
         internal getUserProjectsWithRolesCompletedEventArgs(object[] results, System.Exception exception, bool cancelled, object userState) : 
-                base(results, exception, cancelled, userState) {
+                base(exception, cancelled, userState) {
+            this.results = results;
+        }
+        
+        public ProjectWithRole[] Result {
+            get {
+                this.RaiseExceptionIfNecessary();
+                return ((ProjectWithRole[])(this.results[0]));
+            }
         }
     }
 }
@@ -1081,10 +1607,22 @@ namespace com.renrofen.winclient.common.Services {
 
 
     [System.CodeDom.Compiler.GeneratedCodeAttribute("wsdl", "4.0.30319.1")]
-    public partial class getProjectRolesCompletedEventArgs : RenroFenCompletedEventArgs<Role[]> {
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ComponentModel.DesignerCategoryAttribute("code")]
+    public partial class getProjectRolesCompletedEventArgs : System.ComponentModel.AsyncCompletedEventArgs {
+        
+        private object[] results;
         
         internal getProjectRolesCompletedEventArgs(object[] results, System.Exception exception, bool cancelled, object userState) : 
-                base(results, exception, cancelled, userState) {
+                base(exception, cancelled, userState) {
+            this.results = results;
+        }
+        
+        public Role[] Result {
+            get {
+                this.RaiseExceptionIfNecessary();
+                return ((Role[])(this.results[0]));
+            }
         }
     }
 }
@@ -1096,10 +1634,22 @@ namespace com.renrofen.winclient.common.Services {
 
 
     [System.CodeDom.Compiler.GeneratedCodeAttribute("wsdl", "4.0.30319.1")]
-    public partial class updateProjectStatusCompletedEventArgs : RenroFenCompletedEventArgs<int> {
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ComponentModel.DesignerCategoryAttribute("code")]
+    public partial class updateProjectStatusCompletedEventArgs : System.ComponentModel.AsyncCompletedEventArgs {
+        
+        private object[] results;
         
         internal updateProjectStatusCompletedEventArgs(object[] results, System.Exception exception, bool cancelled, object userState) : 
-                base(results, exception, cancelled, userState) {
+                base(exception, cancelled, userState) {
+            this.results = results;
+        }
+        
+        public int Result {
+            get {
+                this.RaiseExceptionIfNecessary();
+                return ((int)(this.results[0]));
+            }
         }
     }
 }
@@ -1115,10 +1665,22 @@ namespace com.renrofen.winclient.common.Services {
 
 
     [System.CodeDom.Compiler.GeneratedCodeAttribute("wsdl", "4.0.30319.1")]
-    public partial class getProjectMembersWithRolesCompletedEventArgs : RenroFenCompletedEventArgs<MemberWithRole[]> {
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ComponentModel.DesignerCategoryAttribute("code")]
+    public partial class getProjectMembersWithRolesCompletedEventArgs : System.ComponentModel.AsyncCompletedEventArgs {
+        
+        private object[] results;
         
         internal getProjectMembersWithRolesCompletedEventArgs(object[] results, System.Exception exception, bool cancelled, object userState) : 
-                base(results, exception, cancelled, userState) {
+                base(exception, cancelled, userState) {
+            this.results = results;
+        }
+        
+        public MemberWithRole[] Result {
+            get {
+                this.RaiseExceptionIfNecessary();
+                return ((MemberWithRole[])(this.results[0]));
+            }
         }
     }
 }
@@ -1134,10 +1696,22 @@ namespace com.renrofen.winclient.common.Services {
 
 
     [System.CodeDom.Compiler.GeneratedCodeAttribute("wsdl", "4.0.30319.1")]
-    public partial class getAuditTrailsCompletedEventArgs : RenroFenCompletedEventArgs<AuditTrail[]> {
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ComponentModel.DesignerCategoryAttribute("code")]
+    public partial class getAuditTrailsCompletedEventArgs : System.ComponentModel.AsyncCompletedEventArgs {
+        
+        private object[] results;
         
         internal getAuditTrailsCompletedEventArgs(object[] results, System.Exception exception, bool cancelled, object userState) : 
-                base(results, exception, cancelled, userState) {
+                base(exception, cancelled, userState) {
+            this.results = results;
+        }
+        
+        public AuditTrail[] Result {
+            get {
+                this.RaiseExceptionIfNecessary();
+                return ((AuditTrail[])(this.results[0]));
+            }
         }
     }
 }
@@ -1153,10 +1727,22 @@ namespace com.renrofen.winclient.common.Services {
 
 
     [System.CodeDom.Compiler.GeneratedCodeAttribute("wsdl", "4.0.30319.1")]
-    public partial class getAuditTrailArrayCompletedEventArgs : RenroFenCompletedEventArgs<AuditTrail[]> {
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ComponentModel.DesignerCategoryAttribute("code")]
+    public partial class getAuditTrailArrayCompletedEventArgs : System.ComponentModel.AsyncCompletedEventArgs {
+        
+        private object[] results;
         
         internal getAuditTrailArrayCompletedEventArgs(object[] results, System.Exception exception, bool cancelled, object userState) : 
-                base(results, exception, cancelled, userState) {
+                base(exception, cancelled, userState) {
+            this.results = results;
+        }
+        
+        public AuditTrail[] Result {
+            get {
+                this.RaiseExceptionIfNecessary();
+                return ((AuditTrail[])(this.results[0]));
+            }
         }
     }
 }
@@ -1172,10 +1758,22 @@ namespace com.renrofen.winclient.common.Services {
 
 
     [System.CodeDom.Compiler.GeneratedCodeAttribute("wsdl", "4.0.30319.1")]
-    public partial class getAuditTrailCompletedEventArgs : RenroFenCompletedEventArgs<AuditTrail> {
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ComponentModel.DesignerCategoryAttribute("code")]
+    public partial class getAuditTrailCompletedEventArgs : System.ComponentModel.AsyncCompletedEventArgs {
+        
+        private object[] results;
         
         internal getAuditTrailCompletedEventArgs(object[] results, System.Exception exception, bool cancelled, object userState) : 
-                base(results, exception, cancelled, userState) {
+                base(exception, cancelled, userState) {
+            this.results = results;
+        }
+        
+        public AuditTrail Result {
+            get {
+                this.RaiseExceptionIfNecessary();
+                return ((AuditTrail)(this.results[0]));
+            }
         }
     }
 }
@@ -1191,10 +1789,22 @@ namespace com.renrofen.winclient.common.Services {
 
 
     [System.CodeDom.Compiler.GeneratedCodeAttribute("wsdl", "4.0.30319.1")]
-    public partial class getFilesystemsCompletedEventArgs : RenroFenCompletedEventArgs<Filesystem[]> {
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ComponentModel.DesignerCategoryAttribute("code")]
+    public partial class getFilesystemsCompletedEventArgs : System.ComponentModel.AsyncCompletedEventArgs {
+        
+        private object[] results;
         
         internal getFilesystemsCompletedEventArgs(object[] results, System.Exception exception, bool cancelled, object userState) : 
-                base(results, exception, cancelled, userState) {
+                base(exception, cancelled, userState) {
+            this.results = results;
+        }
+        
+        public Filesystem[] Result {
+            get {
+                this.RaiseExceptionIfNecessary();
+                return ((Filesystem[])(this.results[0]));
+            }
         }
     }
 }
@@ -1210,10 +1820,22 @@ namespace com.renrofen.winclient.common.Services {
 
 
     [System.CodeDom.Compiler.GeneratedCodeAttribute("wsdl", "4.0.30319.1")]
-    public partial class getFilesystemArrayCompletedEventArgs : RenroFenCompletedEventArgs<Filesystem[]> {
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ComponentModel.DesignerCategoryAttribute("code")]
+    public partial class getFilesystemArrayCompletedEventArgs : System.ComponentModel.AsyncCompletedEventArgs {
+        
+        private object[] results;
         
         internal getFilesystemArrayCompletedEventArgs(object[] results, System.Exception exception, bool cancelled, object userState) : 
-                base(results, exception, cancelled, userState) {
+                base(exception, cancelled, userState) {
+            this.results = results;
+        }
+        
+        public Filesystem[] Result {
+            get {
+                this.RaiseExceptionIfNecessary();
+                return ((Filesystem[])(this.results[0]));
+            }
         }
     }
 }
@@ -1229,10 +1851,22 @@ namespace com.renrofen.winclient.common.Services {
 
 
     [System.CodeDom.Compiler.GeneratedCodeAttribute("wsdl", "4.0.30319.1")]
-    public partial class getFilesystemDataArrayCompletedEventArgs : RenroFenCompletedEventArgs<FilesystemData[]> {
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ComponentModel.DesignerCategoryAttribute("code")]
+    public partial class getFilesystemDataArrayCompletedEventArgs : System.ComponentModel.AsyncCompletedEventArgs {
+        
+        private object[] results;
         
         internal getFilesystemDataArrayCompletedEventArgs(object[] results, System.Exception exception, bool cancelled, object userState) : 
-                base(results, exception, cancelled, userState) {
+                base(exception, cancelled, userState) {
+            this.results = results;
+        }
+        
+        public FilesystemData[] Result {
+            get {
+                this.RaiseExceptionIfNecessary();
+                return ((FilesystemData[])(this.results[0]));
+            }
         }
     }
 }
@@ -1248,10 +1882,22 @@ namespace com.renrofen.winclient.common.Services {
 
 
     [System.CodeDom.Compiler.GeneratedCodeAttribute("wsdl", "4.0.30319.1")]
-    public partial class getFilesystemCompletedEventArgs : RenroFenCompletedEventArgs<Filesystem> {
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ComponentModel.DesignerCategoryAttribute("code")]
+    public partial class getFilesystemCompletedEventArgs : System.ComponentModel.AsyncCompletedEventArgs {
+        
+        private object[] results;
         
         internal getFilesystemCompletedEventArgs(object[] results, System.Exception exception, bool cancelled, object userState) : 
-                base(results, exception, cancelled, userState) {
+                base(exception, cancelled, userState) {
+            this.results = results;
+        }
+        
+        public Filesystem Result {
+            get {
+                this.RaiseExceptionIfNecessary();
+                return ((Filesystem)(this.results[0]));
+            }
         }
     }
 }
@@ -1267,10 +1913,22 @@ namespace com.renrofen.winclient.common.Services {
 
 
     [System.CodeDom.Compiler.GeneratedCodeAttribute("wsdl", "4.0.30319.1")]
-    public partial class getFilesystemDataCompletedEventArgs : RenroFenCompletedEventArgs<FilesystemData> {
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ComponentModel.DesignerCategoryAttribute("code")]
+    public partial class getFilesystemDataCompletedEventArgs : System.ComponentModel.AsyncCompletedEventArgs {
+        
+        private object[] results;
         
         internal getFilesystemDataCompletedEventArgs(object[] results, System.Exception exception, bool cancelled, object userState) : 
-                base(results, exception, cancelled, userState) {
+                base(exception, cancelled, userState) {
+            this.results = results;
+        }
+        
+        public FilesystemData Result {
+            get {
+                this.RaiseExceptionIfNecessary();
+                return ((FilesystemData)(this.results[0]));
+            }
         }
     }
 }
@@ -1286,10 +1944,22 @@ namespace com.renrofen.winclient.common.Services {
 
 
     [System.CodeDom.Compiler.GeneratedCodeAttribute("wsdl", "4.0.30319.1")]
-    public partial class deleteFilesystemCompletedEventArgs : RenroFenCompletedEventArgs<int> {
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ComponentModel.DesignerCategoryAttribute("code")]
+    public partial class deleteFilesystemCompletedEventArgs : System.ComponentModel.AsyncCompletedEventArgs {
+        
+        private object[] results;
         
         internal deleteFilesystemCompletedEventArgs(object[] results, System.Exception exception, bool cancelled, object userState) : 
-                base(results, exception, cancelled, userState) {
+                base(exception, cancelled, userState) {
+            this.results = results;
+        }
+        
+        public int Result {
+            get {
+                this.RaiseExceptionIfNecessary();
+                return ((int)(this.results[0]));
+            }
         }
     }
 }
@@ -1305,10 +1975,22 @@ namespace com.renrofen.winclient.common.Services {
 
 
     [System.CodeDom.Compiler.GeneratedCodeAttribute("wsdl", "4.0.30319.1")]
-    public partial class addFilesystemCompletedEventArgs : RenroFenCompletedEventArgs<int> {
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ComponentModel.DesignerCategoryAttribute("code")]
+    public partial class addFilesystemCompletedEventArgs : System.ComponentModel.AsyncCompletedEventArgs {
+        
+        private object[] results;
         
         internal addFilesystemCompletedEventArgs(object[] results, System.Exception exception, bool cancelled, object userState) : 
-                base(results, exception, cancelled, userState) {
+                base(exception, cancelled, userState) {
+            this.results = results;
+        }
+        
+        public int Result {
+            get {
+                this.RaiseExceptionIfNecessary();
+                return ((int)(this.results[0]));
+            }
         }
     }
 }
@@ -1324,10 +2006,22 @@ namespace com.renrofen.winclient.common.Services {
 
 
     [System.CodeDom.Compiler.GeneratedCodeAttribute("wsdl", "4.0.30319.1")]
-    public partial class getTagEntriesCompletedEventArgs : RenroFenCompletedEventArgs<string[]> {
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ComponentModel.DesignerCategoryAttribute("code")]
+    public partial class getTagEntriesCompletedEventArgs : System.ComponentModel.AsyncCompletedEventArgs {
+        
+        private object[] results;
         
         internal getTagEntriesCompletedEventArgs(object[] results, System.Exception exception, bool cancelled, object userState) : 
-                base(results, exception, cancelled, userState) {
+                base(exception, cancelled, userState) {
+            this.results = results;
+        }
+        
+        public string[] Result {
+            get {
+                this.RaiseExceptionIfNecessary();
+                return ((string[])(this.results[0]));
+            }
         }
     }
 }
@@ -1343,10 +2037,22 @@ namespace com.renrofen.winclient.common.Services {
 
 
     [System.CodeDom.Compiler.GeneratedCodeAttribute("wsdl", "4.0.30319.1")]
-    public partial class deleteTagEntriesCompletedEventArgs : RenroFenCompletedEventArgs<int> {
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ComponentModel.DesignerCategoryAttribute("code")]
+    public partial class deleteTagEntriesCompletedEventArgs : System.ComponentModel.AsyncCompletedEventArgs {
+        
+        private object[] results;
         
         internal deleteTagEntriesCompletedEventArgs(object[] results, System.Exception exception, bool cancelled, object userState) : 
-                base(results, exception, cancelled, userState) {
+                base(exception, cancelled, userState) {
+            this.results = results;
+        }
+        
+        public int Result {
+            get {
+                this.RaiseExceptionIfNecessary();
+                return ((int)(this.results[0]));
+            }
         }
     }
 }
@@ -1362,10 +2068,22 @@ namespace com.renrofen.winclient.common.Services {
 
 
     [System.CodeDom.Compiler.GeneratedCodeAttribute("wsdl", "4.0.30319.1")]
-    public partial class addTagEntriesCompletedEventArgs : RenroFenCompletedEventArgs<int> {
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ComponentModel.DesignerCategoryAttribute("code")]
+    public partial class addTagEntriesCompletedEventArgs : System.ComponentModel.AsyncCompletedEventArgs {
+        
+        private object[] results;
         
         internal addTagEntriesCompletedEventArgs(object[] results, System.Exception exception, bool cancelled, object userState) : 
-                base(results, exception, cancelled, userState) {
+                base(exception, cancelled, userState) {
+            this.results = results;
+        }
+        
+        public int Result {
+            get {
+                this.RaiseExceptionIfNecessary();
+                return ((int)(this.results[0]));
+            }
         }
     }
 }
@@ -1381,10 +2099,22 @@ namespace com.renrofen.winclient.common.Services {
 
 
     [System.CodeDom.Compiler.GeneratedCodeAttribute("wsdl", "4.0.30319.1")]
-    public partial class getFrsPackagesCompletedEventArgs : RenroFenCompletedEventArgs<FrsPackage[]> {
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ComponentModel.DesignerCategoryAttribute("code")]
+    public partial class getFrsPackagesCompletedEventArgs : System.ComponentModel.AsyncCompletedEventArgs {
+        
+        private object[] results;
         
         internal getFrsPackagesCompletedEventArgs(object[] results, System.Exception exception, bool cancelled, object userState) : 
-                base(results, exception, cancelled, userState) {
+                base(exception, cancelled, userState) {
+            this.results = results;
+        }
+        
+        public FrsPackage[] Result {
+            get {
+                this.RaiseExceptionIfNecessary();
+                return ((FrsPackage[])(this.results[0]));
+            }
         }
     }
 }
@@ -1400,10 +2130,22 @@ namespace com.renrofen.winclient.common.Services {
 
 
     [System.CodeDom.Compiler.GeneratedCodeAttribute("wsdl", "4.0.30319.1")]
-    public partial class getFrsPackageArrayCompletedEventArgs : RenroFenCompletedEventArgs<FrsPackage[]> {
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ComponentModel.DesignerCategoryAttribute("code")]
+    public partial class getFrsPackageArrayCompletedEventArgs : System.ComponentModel.AsyncCompletedEventArgs {
+        
+        private object[] results;
         
         internal getFrsPackageArrayCompletedEventArgs(object[] results, System.Exception exception, bool cancelled, object userState) : 
-                base(results, exception, cancelled, userState) {
+                base(exception, cancelled, userState) {
+            this.results = results;
+        }
+        
+        public FrsPackage[] Result {
+            get {
+                this.RaiseExceptionIfNecessary();
+                return ((FrsPackage[])(this.results[0]));
+            }
         }
     }
 }
@@ -1419,10 +2161,22 @@ namespace com.renrofen.winclient.common.Services {
 
 
     [System.CodeDom.Compiler.GeneratedCodeAttribute("wsdl", "4.0.30319.1")]
-    public partial class getFrsPackageCompletedEventArgs : RenroFenCompletedEventArgs<FrsPackage> {
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ComponentModel.DesignerCategoryAttribute("code")]
+    public partial class getFrsPackageCompletedEventArgs : System.ComponentModel.AsyncCompletedEventArgs {
+        
+        private object[] results;
         
         internal getFrsPackageCompletedEventArgs(object[] results, System.Exception exception, bool cancelled, object userState) : 
-                base(results, exception, cancelled, userState) {
+                base(exception, cancelled, userState) {
+            this.results = results;
+        }
+        
+        public FrsPackage Result {
+            get {
+                this.RaiseExceptionIfNecessary();
+                return ((FrsPackage)(this.results[0]));
+            }
         }
     }
 }
@@ -1438,10 +2192,22 @@ namespace com.renrofen.winclient.common.Services {
 
 
     [System.CodeDom.Compiler.GeneratedCodeAttribute("wsdl", "4.0.30319.1")]
-    public partial class deleteFrsPackageCompletedEventArgs : RenroFenCompletedEventArgs<int> {
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ComponentModel.DesignerCategoryAttribute("code")]
+    public partial class deleteFrsPackageCompletedEventArgs : System.ComponentModel.AsyncCompletedEventArgs {
+        
+        private object[] results;
         
         internal deleteFrsPackageCompletedEventArgs(object[] results, System.Exception exception, bool cancelled, object userState) : 
-                base(results, exception, cancelled, userState) {
+                base(exception, cancelled, userState) {
+            this.results = results;
+        }
+        
+        public int Result {
+            get {
+                this.RaiseExceptionIfNecessary();
+                return ((int)(this.results[0]));
+            }
         }
     }
 }
@@ -1453,10 +2219,22 @@ namespace com.renrofen.winclient.common.Services {
 
 
     [System.CodeDom.Compiler.GeneratedCodeAttribute("wsdl", "4.0.30319.1")]
-    public partial class updateFrsPackageCompletedEventArgs : RenroFenCompletedEventArgs<int> {
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ComponentModel.DesignerCategoryAttribute("code")]
+    public partial class updateFrsPackageCompletedEventArgs : System.ComponentModel.AsyncCompletedEventArgs {
+        
+        private object[] results;
         
         internal updateFrsPackageCompletedEventArgs(object[] results, System.Exception exception, bool cancelled, object userState) : 
-                base(results, exception, cancelled, userState) {
+                base(exception, cancelled, userState) {
+            this.results = results;
+        }
+        
+        public int Result {
+            get {
+                this.RaiseExceptionIfNecessary();
+                return ((int)(this.results[0]));
+            }
         }
     }
 }
@@ -1472,10 +2250,22 @@ namespace com.renrofen.winclient.common.Services {
 
 
     [System.CodeDom.Compiler.GeneratedCodeAttribute("wsdl", "4.0.30319.1")]
-    public partial class addFrsPackageCompletedEventArgs : RenroFenCompletedEventArgs<int> {
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ComponentModel.DesignerCategoryAttribute("code")]
+    public partial class addFrsPackageCompletedEventArgs : System.ComponentModel.AsyncCompletedEventArgs {
+        
+        private object[] results;
         
         internal addFrsPackageCompletedEventArgs(object[] results, System.Exception exception, bool cancelled, object userState) : 
-                base(results, exception, cancelled, userState) {
+                base(exception, cancelled, userState) {
+            this.results = results;
+        }
+        
+        public int Result {
+            get {
+                this.RaiseExceptionIfNecessary();
+                return ((int)(this.results[0]));
+            }
         }
     }
 }
@@ -1491,10 +2281,22 @@ namespace com.renrofen.winclient.common.Services {
 
 
     [System.CodeDom.Compiler.GeneratedCodeAttribute("wsdl", "4.0.30319.1")]
-    public partial class getFrsReleasesCompletedEventArgs : RenroFenCompletedEventArgs<FrsRelease[]> {
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ComponentModel.DesignerCategoryAttribute("code")]
+    public partial class getFrsReleasesCompletedEventArgs : System.ComponentModel.AsyncCompletedEventArgs {
+        
+        private object[] results;
         
         internal getFrsReleasesCompletedEventArgs(object[] results, System.Exception exception, bool cancelled, object userState) : 
-                base(results, exception, cancelled, userState) {
+                base(exception, cancelled, userState) {
+            this.results = results;
+        }
+        
+        public FrsRelease[] Result {
+            get {
+                this.RaiseExceptionIfNecessary();
+                return ((FrsRelease[])(this.results[0]));
+            }
         }
     }
 }
@@ -1510,10 +2312,22 @@ namespace com.renrofen.winclient.common.Services {
 
 
     [System.CodeDom.Compiler.GeneratedCodeAttribute("wsdl", "4.0.30319.1")]
-    public partial class getFrsReleaseArrayCompletedEventArgs : RenroFenCompletedEventArgs<FrsRelease[]> {
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ComponentModel.DesignerCategoryAttribute("code")]
+    public partial class getFrsReleaseArrayCompletedEventArgs : System.ComponentModel.AsyncCompletedEventArgs {
+        
+        private object[] results;
         
         internal getFrsReleaseArrayCompletedEventArgs(object[] results, System.Exception exception, bool cancelled, object userState) : 
-                base(results, exception, cancelled, userState) {
+                base(exception, cancelled, userState) {
+            this.results = results;
+        }
+        
+        public FrsRelease[] Result {
+            get {
+                this.RaiseExceptionIfNecessary();
+                return ((FrsRelease[])(this.results[0]));
+            }
         }
     }
 }
@@ -1529,10 +2343,22 @@ namespace com.renrofen.winclient.common.Services {
 
 
     [System.CodeDom.Compiler.GeneratedCodeAttribute("wsdl", "4.0.30319.1")]
-    public partial class getFrsReleaseCompletedEventArgs : RenroFenCompletedEventArgs<FrsRelease> {
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ComponentModel.DesignerCategoryAttribute("code")]
+    public partial class getFrsReleaseCompletedEventArgs : System.ComponentModel.AsyncCompletedEventArgs {
+        
+        private object[] results;
         
         internal getFrsReleaseCompletedEventArgs(object[] results, System.Exception exception, bool cancelled, object userState) : 
-                base(results, exception, cancelled, userState) {
+                base(exception, cancelled, userState) {
+            this.results = results;
+        }
+        
+        public FrsRelease Result {
+            get {
+                this.RaiseExceptionIfNecessary();
+                return ((FrsRelease)(this.results[0]));
+            }
         }
     }
 }
@@ -1548,10 +2374,22 @@ namespace com.renrofen.winclient.common.Services {
 
 
     [System.CodeDom.Compiler.GeneratedCodeAttribute("wsdl", "4.0.30319.1")]
-    public partial class deleteFrsReleaseCompletedEventArgs : RenroFenCompletedEventArgs<int> {
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ComponentModel.DesignerCategoryAttribute("code")]
+    public partial class deleteFrsReleaseCompletedEventArgs : System.ComponentModel.AsyncCompletedEventArgs {
+        
+        private object[] results;
         
         internal deleteFrsReleaseCompletedEventArgs(object[] results, System.Exception exception, bool cancelled, object userState) : 
-                base(results, exception, cancelled, userState) {
+                base(exception, cancelled, userState) {
+            this.results = results;
+        }
+        
+        public int Result {
+            get {
+                this.RaiseExceptionIfNecessary();
+                return ((int)(this.results[0]));
+            }
         }
     }
 }
@@ -1563,10 +2401,22 @@ namespace com.renrofen.winclient.common.Services {
 
 
     [System.CodeDom.Compiler.GeneratedCodeAttribute("wsdl", "4.0.30319.1")]
-    public partial class updateFrsReleaseCompletedEventArgs : RenroFenCompletedEventArgs<int> {
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ComponentModel.DesignerCategoryAttribute("code")]
+    public partial class updateFrsReleaseCompletedEventArgs : System.ComponentModel.AsyncCompletedEventArgs {
+        
+        private object[] results;
         
         internal updateFrsReleaseCompletedEventArgs(object[] results, System.Exception exception, bool cancelled, object userState) : 
-                base(results, exception, cancelled, userState) {
+                base(exception, cancelled, userState) {
+            this.results = results;
+        }
+        
+        public int Result {
+            get {
+                this.RaiseExceptionIfNecessary();
+                return ((int)(this.results[0]));
+            }
         }
     }
 }
@@ -1582,10 +2432,22 @@ namespace com.renrofen.winclient.common.Services {
 
 
     [System.CodeDom.Compiler.GeneratedCodeAttribute("wsdl", "4.0.30319.1")]
-    public partial class addFrsReleaseCompletedEventArgs : RenroFenCompletedEventArgs<int> {
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ComponentModel.DesignerCategoryAttribute("code")]
+    public partial class addFrsReleaseCompletedEventArgs : System.ComponentModel.AsyncCompletedEventArgs {
+        
+        private object[] results;
         
         internal addFrsReleaseCompletedEventArgs(object[] results, System.Exception exception, bool cancelled, object userState) : 
-                base(results, exception, cancelled, userState) {
+                base(exception, cancelled, userState) {
+            this.results = results;
+        }
+        
+        public int Result {
+            get {
+                this.RaiseExceptionIfNecessary();
+                return ((int)(this.results[0]));
+            }
         }
     }
 }
@@ -1601,10 +2463,22 @@ namespace com.renrofen.winclient.common.Services {
 
 
     [System.CodeDom.Compiler.GeneratedCodeAttribute("wsdl", "4.0.30319.1")]
-    public partial class getFrsReleaseStatusesCompletedEventArgs : RenroFenCompletedEventArgs<FrsReleaseStatus[]> {
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ComponentModel.DesignerCategoryAttribute("code")]
+    public partial class getFrsReleaseStatusesCompletedEventArgs : System.ComponentModel.AsyncCompletedEventArgs {
+        
+        private object[] results;
         
         internal getFrsReleaseStatusesCompletedEventArgs(object[] results, System.Exception exception, bool cancelled, object userState) : 
-                base(results, exception, cancelled, userState) {
+                base(exception, cancelled, userState) {
+            this.results = results;
+        }
+        
+        public FrsReleaseStatus[] Result {
+            get {
+                this.RaiseExceptionIfNecessary();
+                return ((FrsReleaseStatus[])(this.results[0]));
+            }
         }
     }
 }
@@ -1620,10 +2494,22 @@ namespace com.renrofen.winclient.common.Services {
 
 
     [System.CodeDom.Compiler.GeneratedCodeAttribute("wsdl", "4.0.30319.1")]
-    public partial class setFrsProjectSettingsCompletedEventArgs : RenroFenCompletedEventArgs<int> {
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ComponentModel.DesignerCategoryAttribute("code")]
+    public partial class setFrsProjectSettingsCompletedEventArgs : System.ComponentModel.AsyncCompletedEventArgs {
+        
+        private object[] results;
         
         internal setFrsProjectSettingsCompletedEventArgs(object[] results, System.Exception exception, bool cancelled, object userState) : 
-                base(results, exception, cancelled, userState) {
+                base(exception, cancelled, userState) {
+            this.results = results;
+        }
+        
+        public int Result {
+            get {
+                this.RaiseExceptionIfNecessary();
+                return ((int)(this.results[0]));
+            }
         }
     }
 }
@@ -1639,10 +2525,22 @@ namespace com.renrofen.winclient.common.Services {
 
 
     [System.CodeDom.Compiler.GeneratedCodeAttribute("wsdl", "4.0.30319.1")]
-    public partial class getFrsProjectSettingsCompletedEventArgs : RenroFenCompletedEventArgs<FrsProjectSetting> {
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ComponentModel.DesignerCategoryAttribute("code")]
+    public partial class getFrsProjectSettingsCompletedEventArgs : System.ComponentModel.AsyncCompletedEventArgs {
+        
+        private object[] results;
         
         internal getFrsProjectSettingsCompletedEventArgs(object[] results, System.Exception exception, bool cancelled, object userState) : 
-                base(results, exception, cancelled, userState) {
+                base(exception, cancelled, userState) {
+            this.results = results;
+        }
+        
+        public FrsProjectSetting Result {
+            get {
+                this.RaiseExceptionIfNecessary();
+                return ((FrsProjectSetting)(this.results[0]));
+            }
         }
     }
 }
@@ -1658,10 +2556,22 @@ namespace com.renrofen.winclient.common.Services {
 
 
     [System.CodeDom.Compiler.GeneratedCodeAttribute("wsdl", "4.0.30319.1")]
-    public partial class getDocmanFilesCompletedEventArgs : RenroFenCompletedEventArgs<DocmanFile[]> {
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ComponentModel.DesignerCategoryAttribute("code")]
+    public partial class getDocmanFilesCompletedEventArgs : System.ComponentModel.AsyncCompletedEventArgs {
+        
+        private object[] results;
         
         internal getDocmanFilesCompletedEventArgs(object[] results, System.Exception exception, bool cancelled, object userState) : 
-                base(results, exception, cancelled, userState) {
+                base(exception, cancelled, userState) {
+            this.results = results;
+        }
+        
+        public DocmanFile[] Result {
+            get {
+                this.RaiseExceptionIfNecessary();
+                return ((DocmanFile[])(this.results[0]));
+            }
         }
     }
 }
@@ -1677,10 +2587,22 @@ namespace com.renrofen.winclient.common.Services {
 
 
     [System.CodeDom.Compiler.GeneratedCodeAttribute("wsdl", "4.0.30319.1")]
-    public partial class getDocmanFileArrayCompletedEventArgs : RenroFenCompletedEventArgs<DocmanFile[]> {
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ComponentModel.DesignerCategoryAttribute("code")]
+    public partial class getDocmanFileArrayCompletedEventArgs : System.ComponentModel.AsyncCompletedEventArgs {
+        
+        private object[] results;
         
         internal getDocmanFileArrayCompletedEventArgs(object[] results, System.Exception exception, bool cancelled, object userState) : 
-                base(results, exception, cancelled, userState) {
+                base(exception, cancelled, userState) {
+            this.results = results;
+        }
+        
+        public DocmanFile[] Result {
+            get {
+                this.RaiseExceptionIfNecessary();
+                return ((DocmanFile[])(this.results[0]));
+            }
         }
     }
 }
@@ -1696,10 +2618,22 @@ namespace com.renrofen.winclient.common.Services {
 
 
     [System.CodeDom.Compiler.GeneratedCodeAttribute("wsdl", "4.0.30319.1")]
-    public partial class getDocmanFileCompletedEventArgs : RenroFenCompletedEventArgs<DocmanFile> {
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ComponentModel.DesignerCategoryAttribute("code")]
+    public partial class getDocmanFileCompletedEventArgs : System.ComponentModel.AsyncCompletedEventArgs {
+        
+        private object[] results;
         
         internal getDocmanFileCompletedEventArgs(object[] results, System.Exception exception, bool cancelled, object userState) : 
-                base(results, exception, cancelled, userState) {
+                base(exception, cancelled, userState) {
+            this.results = results;
+        }
+        
+        public DocmanFile Result {
+            get {
+                this.RaiseExceptionIfNecessary();
+                return ((DocmanFile)(this.results[0]));
+            }
         }
     }
 }
@@ -1715,10 +2649,22 @@ namespace com.renrofen.winclient.common.Services {
 
 
     [System.CodeDom.Compiler.GeneratedCodeAttribute("wsdl", "4.0.30319.1")]
-    public partial class deleteDocmanFileCompletedEventArgs : RenroFenCompletedEventArgs<int> {
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ComponentModel.DesignerCategoryAttribute("code")]
+    public partial class deleteDocmanFileCompletedEventArgs : System.ComponentModel.AsyncCompletedEventArgs {
+        
+        private object[] results;
         
         internal deleteDocmanFileCompletedEventArgs(object[] results, System.Exception exception, bool cancelled, object userState) : 
-                base(results, exception, cancelled, userState) {
+                base(exception, cancelled, userState) {
+            this.results = results;
+        }
+        
+        public int Result {
+            get {
+                this.RaiseExceptionIfNecessary();
+                return ((int)(this.results[0]));
+            }
         }
     }
 }
@@ -1734,10 +2680,22 @@ namespace com.renrofen.winclient.common.Services {
 
 
     [System.CodeDom.Compiler.GeneratedCodeAttribute("wsdl", "4.0.30319.1")]
-    public partial class updateDocmanFileCompletedEventArgs : RenroFenCompletedEventArgs<int> {
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ComponentModel.DesignerCategoryAttribute("code")]
+    public partial class updateDocmanFileCompletedEventArgs : System.ComponentModel.AsyncCompletedEventArgs {
+        
+        private object[] results;
         
         internal updateDocmanFileCompletedEventArgs(object[] results, System.Exception exception, bool cancelled, object userState) : 
-                base(results, exception, cancelled, userState) {
+                base(exception, cancelled, userState) {
+            this.results = results;
+        }
+        
+        public int Result {
+            get {
+                this.RaiseExceptionIfNecessary();
+                return ((int)(this.results[0]));
+            }
         }
     }
 }
@@ -1753,10 +2711,22 @@ namespace com.renrofen.winclient.common.Services {
 
 
     [System.CodeDom.Compiler.GeneratedCodeAttribute("wsdl", "4.0.30319.1")]
-    public partial class addDocmanFileCompletedEventArgs : RenroFenCompletedEventArgs<int> {
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ComponentModel.DesignerCategoryAttribute("code")]
+    public partial class addDocmanFileCompletedEventArgs : System.ComponentModel.AsyncCompletedEventArgs {
+        
+        private object[] results;
         
         internal addDocmanFileCompletedEventArgs(object[] results, System.Exception exception, bool cancelled, object userState) : 
-                base(results, exception, cancelled, userState) {
+                base(exception, cancelled, userState) {
+            this.results = results;
+        }
+        
+        public int Result {
+            get {
+                this.RaiseExceptionIfNecessary();
+                return ((int)(this.results[0]));
+            }
         }
     }
 }
@@ -1772,10 +2742,22 @@ namespace com.renrofen.winclient.common.Services {
 
 
     [System.CodeDom.Compiler.GeneratedCodeAttribute("wsdl", "4.0.30319.1")]
-    public partial class getDocmanFileVersionsCompletedEventArgs : RenroFenCompletedEventArgs<DocmanFileVersion[]> {
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ComponentModel.DesignerCategoryAttribute("code")]
+    public partial class getDocmanFileVersionsCompletedEventArgs : System.ComponentModel.AsyncCompletedEventArgs {
+        
+        private object[] results;
         
         internal getDocmanFileVersionsCompletedEventArgs(object[] results, System.Exception exception, bool cancelled, object userState) : 
-                base(results, exception, cancelled, userState) {
+                base(exception, cancelled, userState) {
+            this.results = results;
+        }
+        
+        public DocmanFileVersion[] Result {
+            get {
+                this.RaiseExceptionIfNecessary();
+                return ((DocmanFileVersion[])(this.results[0]));
+            }
         }
     }
 }
@@ -1791,10 +2773,22 @@ namespace com.renrofen.winclient.common.Services {
 
 
     [System.CodeDom.Compiler.GeneratedCodeAttribute("wsdl", "4.0.30319.1")]
-    public partial class getDocmanFileVersionArrayCompletedEventArgs : RenroFenCompletedEventArgs<DocmanFileVersion[]> {
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ComponentModel.DesignerCategoryAttribute("code")]
+    public partial class getDocmanFileVersionArrayCompletedEventArgs : System.ComponentModel.AsyncCompletedEventArgs {
+        
+        private object[] results;
         
         internal getDocmanFileVersionArrayCompletedEventArgs(object[] results, System.Exception exception, bool cancelled, object userState) : 
-                base(results, exception, cancelled, userState) {
+                base(exception, cancelled, userState) {
+            this.results = results;
+        }
+        
+        public DocmanFileVersion[] Result {
+            get {
+                this.RaiseExceptionIfNecessary();
+                return ((DocmanFileVersion[])(this.results[0]));
+            }
         }
     }
 }
@@ -1810,10 +2804,22 @@ namespace com.renrofen.winclient.common.Services {
 
 
     [System.CodeDom.Compiler.GeneratedCodeAttribute("wsdl", "4.0.30319.1")]
-    public partial class getDocmanFileVersionCompletedEventArgs : RenroFenCompletedEventArgs<DocmanFileVersion> {
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ComponentModel.DesignerCategoryAttribute("code")]
+    public partial class getDocmanFileVersionCompletedEventArgs : System.ComponentModel.AsyncCompletedEventArgs {
+        
+        private object[] results;
         
         internal getDocmanFileVersionCompletedEventArgs(object[] results, System.Exception exception, bool cancelled, object userState) : 
-                base(results, exception, cancelled, userState) {
+                base(exception, cancelled, userState) {
+            this.results = results;
+        }
+        
+        public DocmanFileVersion Result {
+            get {
+                this.RaiseExceptionIfNecessary();
+                return ((DocmanFileVersion)(this.results[0]));
+            }
         }
     }
 }
@@ -1829,10 +2835,22 @@ namespace com.renrofen.winclient.common.Services {
 
 
     [System.CodeDom.Compiler.GeneratedCodeAttribute("wsdl", "4.0.30319.1")]
-    public partial class deleteDocmanFileVersionCompletedEventArgs : RenroFenCompletedEventArgs<int> {
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ComponentModel.DesignerCategoryAttribute("code")]
+    public partial class deleteDocmanFileVersionCompletedEventArgs : System.ComponentModel.AsyncCompletedEventArgs {
+        
+        private object[] results;
         
         internal deleteDocmanFileVersionCompletedEventArgs(object[] results, System.Exception exception, bool cancelled, object userState) : 
-                base(results, exception, cancelled, userState) {
+                base(exception, cancelled, userState) {
+            this.results = results;
+        }
+        
+        public int Result {
+            get {
+                this.RaiseExceptionIfNecessary();
+                return ((int)(this.results[0]));
+            }
         }
     }
 }
@@ -1848,10 +2866,22 @@ namespace com.renrofen.winclient.common.Services {
 
 
     [System.CodeDom.Compiler.GeneratedCodeAttribute("wsdl", "4.0.30319.1")]
-    public partial class addDocmanFileVersionCompletedEventArgs : RenroFenCompletedEventArgs<int> {
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ComponentModel.DesignerCategoryAttribute("code")]
+    public partial class addDocmanFileVersionCompletedEventArgs : System.ComponentModel.AsyncCompletedEventArgs {
+        
+        private object[] results;
         
         internal addDocmanFileVersionCompletedEventArgs(object[] results, System.Exception exception, bool cancelled, object userState) : 
-                base(results, exception, cancelled, userState) {
+                base(exception, cancelled, userState) {
+            this.results = results;
+        }
+        
+        public int Result {
+            get {
+                this.RaiseExceptionIfNecessary();
+                return ((int)(this.results[0]));
+            }
         }
     }
 }
@@ -1867,10 +2897,22 @@ namespace com.renrofen.winclient.common.Services {
 
 
     [System.CodeDom.Compiler.GeneratedCodeAttribute("wsdl", "4.0.30319.1")]
-    public partial class getDocmanFoldersCompletedEventArgs : RenroFenCompletedEventArgs<DocmanFolder[]> {
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ComponentModel.DesignerCategoryAttribute("code")]
+    public partial class getDocmanFoldersCompletedEventArgs : System.ComponentModel.AsyncCompletedEventArgs {
+        
+        private object[] results;
         
         internal getDocmanFoldersCompletedEventArgs(object[] results, System.Exception exception, bool cancelled, object userState) : 
-                base(results, exception, cancelled, userState) {
+                base(exception, cancelled, userState) {
+            this.results = results;
+        }
+        
+        public DocmanFolder[] Result {
+            get {
+                this.RaiseExceptionIfNecessary();
+                return ((DocmanFolder[])(this.results[0]));
+            }
         }
     }
 }
@@ -1886,10 +2928,22 @@ namespace com.renrofen.winclient.common.Services {
 
 
     [System.CodeDom.Compiler.GeneratedCodeAttribute("wsdl", "4.0.30319.1")]
-    public partial class getDocmanFolderArrayCompletedEventArgs : RenroFenCompletedEventArgs<DocmanFolder[]> {
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ComponentModel.DesignerCategoryAttribute("code")]
+    public partial class getDocmanFolderArrayCompletedEventArgs : System.ComponentModel.AsyncCompletedEventArgs {
+        
+        private object[] results;
         
         internal getDocmanFolderArrayCompletedEventArgs(object[] results, System.Exception exception, bool cancelled, object userState) : 
-                base(results, exception, cancelled, userState) {
+                base(exception, cancelled, userState) {
+            this.results = results;
+        }
+        
+        public DocmanFolder[] Result {
+            get {
+                this.RaiseExceptionIfNecessary();
+                return ((DocmanFolder[])(this.results[0]));
+            }
         }
     }
 }
@@ -1905,10 +2959,22 @@ namespace com.renrofen.winclient.common.Services {
 
 
     [System.CodeDom.Compiler.GeneratedCodeAttribute("wsdl", "4.0.30319.1")]
-    public partial class getDocmanFolderCompletedEventArgs : RenroFenCompletedEventArgs<DocmanFolder> {
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ComponentModel.DesignerCategoryAttribute("code")]
+    public partial class getDocmanFolderCompletedEventArgs : System.ComponentModel.AsyncCompletedEventArgs {
+        
+        private object[] results;
         
         internal getDocmanFolderCompletedEventArgs(object[] results, System.Exception exception, bool cancelled, object userState) : 
-                base(results, exception, cancelled, userState) {
+                base(exception, cancelled, userState) {
+            this.results = results;
+        }
+        
+        public DocmanFolder Result {
+            get {
+                this.RaiseExceptionIfNecessary();
+                return ((DocmanFolder)(this.results[0]));
+            }
         }
     }
 }
@@ -1924,10 +2990,22 @@ namespace com.renrofen.winclient.common.Services {
 
 
     [System.CodeDom.Compiler.GeneratedCodeAttribute("wsdl", "4.0.30319.1")]
-    public partial class deleteDocmanFolderCompletedEventArgs : RenroFenCompletedEventArgs<int> {
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ComponentModel.DesignerCategoryAttribute("code")]
+    public partial class deleteDocmanFolderCompletedEventArgs : System.ComponentModel.AsyncCompletedEventArgs {
+        
+        private object[] results;
         
         internal deleteDocmanFolderCompletedEventArgs(object[] results, System.Exception exception, bool cancelled, object userState) : 
-                base(results, exception, cancelled, userState) {
+                base(exception, cancelled, userState) {
+            this.results = results;
+        }
+        
+        public int Result {
+            get {
+                this.RaiseExceptionIfNecessary();
+                return ((int)(this.results[0]));
+            }
         }
     }
 }
@@ -1943,10 +3021,22 @@ namespace com.renrofen.winclient.common.Services {
 
 
     [System.CodeDom.Compiler.GeneratedCodeAttribute("wsdl", "4.0.30319.1")]
-    public partial class updateDocmanFolderCompletedEventArgs : RenroFenCompletedEventArgs<int> {
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ComponentModel.DesignerCategoryAttribute("code")]
+    public partial class updateDocmanFolderCompletedEventArgs : System.ComponentModel.AsyncCompletedEventArgs {
+        
+        private object[] results;
         
         internal updateDocmanFolderCompletedEventArgs(object[] results, System.Exception exception, bool cancelled, object userState) : 
-                base(results, exception, cancelled, userState) {
+                base(exception, cancelled, userState) {
+            this.results = results;
+        }
+        
+        public int Result {
+            get {
+                this.RaiseExceptionIfNecessary();
+                return ((int)(this.results[0]));
+            }
         }
     }
 }
@@ -1962,10 +3052,22 @@ namespace com.renrofen.winclient.common.Services {
 
 
     [System.CodeDom.Compiler.GeneratedCodeAttribute("wsdl", "4.0.30319.1")]
-    public partial class addDocmanFolderCompletedEventArgs : RenroFenCompletedEventArgs<int> {
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ComponentModel.DesignerCategoryAttribute("code")]
+    public partial class addDocmanFolderCompletedEventArgs : System.ComponentModel.AsyncCompletedEventArgs {
+        
+        private object[] results;
         
         internal addDocmanFolderCompletedEventArgs(object[] results, System.Exception exception, bool cancelled, object userState) : 
-                base(results, exception, cancelled, userState) {
+                base(exception, cancelled, userState) {
+            this.results = results;
+        }
+        
+        public int Result {
+            get {
+                this.RaiseExceptionIfNecessary();
+                return ((int)(this.results[0]));
+            }
         }
     }
 }
@@ -1981,10 +3083,22 @@ namespace com.renrofen.winclient.common.Services {
 
 
     [System.CodeDom.Compiler.GeneratedCodeAttribute("wsdl", "4.0.30319.1")]
-    public partial class setDocmanProjectSettingsCompletedEventArgs : RenroFenCompletedEventArgs<int> {
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ComponentModel.DesignerCategoryAttribute("code")]
+    public partial class setDocmanProjectSettingsCompletedEventArgs : System.ComponentModel.AsyncCompletedEventArgs {
+        
+        private object[] results;
         
         internal setDocmanProjectSettingsCompletedEventArgs(object[] results, System.Exception exception, bool cancelled, object userState) : 
-                base(results, exception, cancelled, userState) {
+                base(exception, cancelled, userState) {
+            this.results = results;
+        }
+        
+        public int Result {
+            get {
+                this.RaiseExceptionIfNecessary();
+                return ((int)(this.results[0]));
+            }
         }
     }
 }
@@ -2000,10 +3114,22 @@ namespace com.renrofen.winclient.common.Services {
 
 
     [System.CodeDom.Compiler.GeneratedCodeAttribute("wsdl", "4.0.30319.1")]
-    public partial class getDocmanProjectSettingsCompletedEventArgs : RenroFenCompletedEventArgs<DocmanProjectSetting> {
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ComponentModel.DesignerCategoryAttribute("code")]
+    public partial class getDocmanProjectSettingsCompletedEventArgs : System.ComponentModel.AsyncCompletedEventArgs {
+        
+        private object[] results;
         
         internal getDocmanProjectSettingsCompletedEventArgs(object[] results, System.Exception exception, bool cancelled, object userState) : 
-                base(results, exception, cancelled, userState) {
+                base(exception, cancelled, userState) {
+            this.results = results;
+        }
+        
+        public DocmanProjectSetting Result {
+            get {
+                this.RaiseExceptionIfNecessary();
+                return ((DocmanProjectSetting)(this.results[0]));
+            }
         }
     }
 }
@@ -2019,10 +3145,22 @@ namespace com.renrofen.winclient.common.Services {
 
 
     [System.CodeDom.Compiler.GeneratedCodeAttribute("wsdl", "4.0.30319.1")]
-    public partial class getTrackerExtraFieldsCompletedEventArgs : RenroFenCompletedEventArgs<TrackerExtraField[]> {
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ComponentModel.DesignerCategoryAttribute("code")]
+    public partial class getTrackerExtraFieldsCompletedEventArgs : System.ComponentModel.AsyncCompletedEventArgs {
+        
+        private object[] results;
         
         internal getTrackerExtraFieldsCompletedEventArgs(object[] results, System.Exception exception, bool cancelled, object userState) : 
-                base(results, exception, cancelled, userState) {
+                base(exception, cancelled, userState) {
+            this.results = results;
+        }
+        
+        public TrackerExtraField[] Result {
+            get {
+                this.RaiseExceptionIfNecessary();
+                return ((TrackerExtraField[])(this.results[0]));
+            }
         }
     }
 }
@@ -2038,10 +3176,22 @@ namespace com.renrofen.winclient.common.Services {
 
 
     [System.CodeDom.Compiler.GeneratedCodeAttribute("wsdl", "4.0.30319.1")]
-    public partial class getTrackerExtraFieldArrayCompletedEventArgs : RenroFenCompletedEventArgs<TrackerExtraField[]> {
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ComponentModel.DesignerCategoryAttribute("code")]
+    public partial class getTrackerExtraFieldArrayCompletedEventArgs : System.ComponentModel.AsyncCompletedEventArgs {
+        
+        private object[] results;
         
         internal getTrackerExtraFieldArrayCompletedEventArgs(object[] results, System.Exception exception, bool cancelled, object userState) : 
-                base(results, exception, cancelled, userState) {
+                base(exception, cancelled, userState) {
+            this.results = results;
+        }
+        
+        public TrackerExtraField[] Result {
+            get {
+                this.RaiseExceptionIfNecessary();
+                return ((TrackerExtraField[])(this.results[0]));
+            }
         }
     }
 }
@@ -2057,10 +3207,22 @@ namespace com.renrofen.winclient.common.Services {
 
 
     [System.CodeDom.Compiler.GeneratedCodeAttribute("wsdl", "4.0.30319.1")]
-    public partial class getTrackerExtraFieldCompletedEventArgs : RenroFenCompletedEventArgs<TrackerExtraField> {
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ComponentModel.DesignerCategoryAttribute("code")]
+    public partial class getTrackerExtraFieldCompletedEventArgs : System.ComponentModel.AsyncCompletedEventArgs {
+        
+        private object[] results;
         
         internal getTrackerExtraFieldCompletedEventArgs(object[] results, System.Exception exception, bool cancelled, object userState) : 
-                base(results, exception, cancelled, userState) {
+                base(exception, cancelled, userState) {
+            this.results = results;
+        }
+        
+        public TrackerExtraField Result {
+            get {
+                this.RaiseExceptionIfNecessary();
+                return ((TrackerExtraField)(this.results[0]));
+            }
         }
     }
 }
@@ -2076,10 +3238,22 @@ namespace com.renrofen.winclient.common.Services {
 
 
     [System.CodeDom.Compiler.GeneratedCodeAttribute("wsdl", "4.0.30319.1")]
-    public partial class deleteTrackerExtraFieldCompletedEventArgs : RenroFenCompletedEventArgs<int> {
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ComponentModel.DesignerCategoryAttribute("code")]
+    public partial class deleteTrackerExtraFieldCompletedEventArgs : System.ComponentModel.AsyncCompletedEventArgs {
+        
+        private object[] results;
         
         internal deleteTrackerExtraFieldCompletedEventArgs(object[] results, System.Exception exception, bool cancelled, object userState) : 
-                base(results, exception, cancelled, userState) {
+                base(exception, cancelled, userState) {
+            this.results = results;
+        }
+        
+        public int Result {
+            get {
+                this.RaiseExceptionIfNecessary();
+                return ((int)(this.results[0]));
+            }
         }
     }
 }
@@ -2091,10 +3265,22 @@ namespace com.renrofen.winclient.common.Services {
 
 
     [System.CodeDom.Compiler.GeneratedCodeAttribute("wsdl", "4.0.30319.1")]
-    public partial class updateTrackerExtraFieldCompletedEventArgs : RenroFenCompletedEventArgs<int> {
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ComponentModel.DesignerCategoryAttribute("code")]
+    public partial class updateTrackerExtraFieldCompletedEventArgs : System.ComponentModel.AsyncCompletedEventArgs {
+        
+        private object[] results;
         
         internal updateTrackerExtraFieldCompletedEventArgs(object[] results, System.Exception exception, bool cancelled, object userState) : 
-                base(results, exception, cancelled, userState) {
+                base(exception, cancelled, userState) {
+            this.results = results;
+        }
+        
+        public int Result {
+            get {
+                this.RaiseExceptionIfNecessary();
+                return ((int)(this.results[0]));
+            }
         }
     }
 }
@@ -2110,10 +3296,22 @@ namespace com.renrofen.winclient.common.Services {
 
 
     [System.CodeDom.Compiler.GeneratedCodeAttribute("wsdl", "4.0.30319.1")]
-    public partial class addTrackerExtraFieldCompletedEventArgs : RenroFenCompletedEventArgs<int> {
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ComponentModel.DesignerCategoryAttribute("code")]
+    public partial class addTrackerExtraFieldCompletedEventArgs : System.ComponentModel.AsyncCompletedEventArgs {
+        
+        private object[] results;
         
         internal addTrackerExtraFieldCompletedEventArgs(object[] results, System.Exception exception, bool cancelled, object userState) : 
-                base(results, exception, cancelled, userState) {
+                base(exception, cancelled, userState) {
+            this.results = results;
+        }
+        
+        public int Result {
+            get {
+                this.RaiseExceptionIfNecessary();
+                return ((int)(this.results[0]));
+            }
         }
     }
 }
@@ -2129,10 +3327,22 @@ namespace com.renrofen.winclient.common.Services {
 
 
     [System.CodeDom.Compiler.GeneratedCodeAttribute("wsdl", "4.0.30319.1")]
-    public partial class getTrackerExtraFieldElementsCompletedEventArgs : RenroFenCompletedEventArgs<TrackerExtraFieldElement[]> {
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ComponentModel.DesignerCategoryAttribute("code")]
+    public partial class getTrackerExtraFieldElementsCompletedEventArgs : System.ComponentModel.AsyncCompletedEventArgs {
+        
+        private object[] results;
         
         internal getTrackerExtraFieldElementsCompletedEventArgs(object[] results, System.Exception exception, bool cancelled, object userState) : 
-                base(results, exception, cancelled, userState) {
+                base(exception, cancelled, userState) {
+            this.results = results;
+        }
+        
+        public TrackerExtraFieldElement[] Result {
+            get {
+                this.RaiseExceptionIfNecessary();
+                return ((TrackerExtraFieldElement[])(this.results[0]));
+            }
         }
     }
 }
@@ -2148,10 +3358,22 @@ namespace com.renrofen.winclient.common.Services {
 
 
     [System.CodeDom.Compiler.GeneratedCodeAttribute("wsdl", "4.0.30319.1")]
-    public partial class getTrackerExtraFieldElementArrayCompletedEventArgs : RenroFenCompletedEventArgs<TrackerExtraFieldElement[]> {
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ComponentModel.DesignerCategoryAttribute("code")]
+    public partial class getTrackerExtraFieldElementArrayCompletedEventArgs : System.ComponentModel.AsyncCompletedEventArgs {
+        
+        private object[] results;
         
         internal getTrackerExtraFieldElementArrayCompletedEventArgs(object[] results, System.Exception exception, bool cancelled, object userState) : 
-                base(results, exception, cancelled, userState) {
+                base(exception, cancelled, userState) {
+            this.results = results;
+        }
+        
+        public TrackerExtraFieldElement[] Result {
+            get {
+                this.RaiseExceptionIfNecessary();
+                return ((TrackerExtraFieldElement[])(this.results[0]));
+            }
         }
     }
 }
@@ -2167,10 +3389,22 @@ namespace com.renrofen.winclient.common.Services {
 
 
     [System.CodeDom.Compiler.GeneratedCodeAttribute("wsdl", "4.0.30319.1")]
-    public partial class getTrackerExtraFieldElementCompletedEventArgs : RenroFenCompletedEventArgs<TrackerExtraFieldElement> {
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ComponentModel.DesignerCategoryAttribute("code")]
+    public partial class getTrackerExtraFieldElementCompletedEventArgs : System.ComponentModel.AsyncCompletedEventArgs {
+        
+        private object[] results;
         
         internal getTrackerExtraFieldElementCompletedEventArgs(object[] results, System.Exception exception, bool cancelled, object userState) : 
-                base(results, exception, cancelled, userState) {
+                base(exception, cancelled, userState) {
+            this.results = results;
+        }
+        
+        public TrackerExtraFieldElement Result {
+            get {
+                this.RaiseExceptionIfNecessary();
+                return ((TrackerExtraFieldElement)(this.results[0]));
+            }
         }
     }
 }
@@ -2186,10 +3420,22 @@ namespace com.renrofen.winclient.common.Services {
 
 
     [System.CodeDom.Compiler.GeneratedCodeAttribute("wsdl", "4.0.30319.1")]
-    public partial class deleteTrackerExtraFieldElementCompletedEventArgs : RenroFenCompletedEventArgs<int> {
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ComponentModel.DesignerCategoryAttribute("code")]
+    public partial class deleteTrackerExtraFieldElementCompletedEventArgs : System.ComponentModel.AsyncCompletedEventArgs {
+        
+        private object[] results;
         
         internal deleteTrackerExtraFieldElementCompletedEventArgs(object[] results, System.Exception exception, bool cancelled, object userState) : 
-                base(results, exception, cancelled, userState) {
+                base(exception, cancelled, userState) {
+            this.results = results;
+        }
+        
+        public int Result {
+            get {
+                this.RaiseExceptionIfNecessary();
+                return ((int)(this.results[0]));
+            }
         }
     }
 }
@@ -2201,10 +3447,22 @@ namespace com.renrofen.winclient.common.Services {
 
 
     [System.CodeDom.Compiler.GeneratedCodeAttribute("wsdl", "4.0.30319.1")]
-    public partial class updateTrackerExtraFieldElementCompletedEventArgs : RenroFenCompletedEventArgs<int> {
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ComponentModel.DesignerCategoryAttribute("code")]
+    public partial class updateTrackerExtraFieldElementCompletedEventArgs : System.ComponentModel.AsyncCompletedEventArgs {
+        
+        private object[] results;
         
         internal updateTrackerExtraFieldElementCompletedEventArgs(object[] results, System.Exception exception, bool cancelled, object userState) : 
-                base(results, exception, cancelled, userState) {
+                base(exception, cancelled, userState) {
+            this.results = results;
+        }
+        
+        public int Result {
+            get {
+                this.RaiseExceptionIfNecessary();
+                return ((int)(this.results[0]));
+            }
         }
     }
 }
@@ -2220,10 +3478,22 @@ namespace com.renrofen.winclient.common.Services {
 
 
     [System.CodeDom.Compiler.GeneratedCodeAttribute("wsdl", "4.0.30319.1")]
-    public partial class addTrackerExtraFieldElementCompletedEventArgs : RenroFenCompletedEventArgs<int> {
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ComponentModel.DesignerCategoryAttribute("code")]
+    public partial class addTrackerExtraFieldElementCompletedEventArgs : System.ComponentModel.AsyncCompletedEventArgs {
+        
+        private object[] results;
         
         internal addTrackerExtraFieldElementCompletedEventArgs(object[] results, System.Exception exception, bool cancelled, object userState) : 
-                base(results, exception, cancelled, userState) {
+                base(exception, cancelled, userState) {
+            this.results = results;
+        }
+        
+        public int Result {
+            get {
+                this.RaiseExceptionIfNecessary();
+                return ((int)(this.results[0]));
+            }
         }
     }
 }
@@ -2239,10 +3509,22 @@ namespace com.renrofen.winclient.common.Services {
 
 
     [System.CodeDom.Compiler.GeneratedCodeAttribute("wsdl", "4.0.30319.1")]
-    public partial class getTrackerExtraFieldDatasCompletedEventArgs : RenroFenCompletedEventArgs<TrackerExtraFieldData[]> {
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ComponentModel.DesignerCategoryAttribute("code")]
+    public partial class getTrackerExtraFieldDatasCompletedEventArgs : System.ComponentModel.AsyncCompletedEventArgs {
+        
+        private object[] results;
         
         internal getTrackerExtraFieldDatasCompletedEventArgs(object[] results, System.Exception exception, bool cancelled, object userState) : 
-                base(results, exception, cancelled, userState) {
+                base(exception, cancelled, userState) {
+            this.results = results;
+        }
+        
+        public TrackerExtraFieldData[] Result {
+            get {
+                this.RaiseExceptionIfNecessary();
+                return ((TrackerExtraFieldData[])(this.results[0]));
+            }
         }
     }
 }
@@ -2258,10 +3540,22 @@ namespace com.renrofen.winclient.common.Services {
 
 
     [System.CodeDom.Compiler.GeneratedCodeAttribute("wsdl", "4.0.30319.1")]
-    public partial class getTrackerExtraFieldDataCompletedEventArgs : RenroFenCompletedEventArgs<TrackerExtraFieldData> {
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ComponentModel.DesignerCategoryAttribute("code")]
+    public partial class getTrackerExtraFieldDataCompletedEventArgs : System.ComponentModel.AsyncCompletedEventArgs {
+        
+        private object[] results;
         
         internal getTrackerExtraFieldDataCompletedEventArgs(object[] results, System.Exception exception, bool cancelled, object userState) : 
-                base(results, exception, cancelled, userState) {
+                base(exception, cancelled, userState) {
+            this.results = results;
+        }
+        
+        public TrackerExtraFieldData Result {
+            get {
+                this.RaiseExceptionIfNecessary();
+                return ((TrackerExtraFieldData)(this.results[0]));
+            }
         }
     }
 }
@@ -2273,10 +3567,22 @@ namespace com.renrofen.winclient.common.Services {
 
 
     [System.CodeDom.Compiler.GeneratedCodeAttribute("wsdl", "4.0.30319.1")]
-    public partial class updateTrackerExtraFieldDataCompletedEventArgs : RenroFenCompletedEventArgs<int> {
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ComponentModel.DesignerCategoryAttribute("code")]
+    public partial class updateTrackerExtraFieldDataCompletedEventArgs : System.ComponentModel.AsyncCompletedEventArgs {
+        
+        private object[] results;
         
         internal updateTrackerExtraFieldDataCompletedEventArgs(object[] results, System.Exception exception, bool cancelled, object userState) : 
-                base(results, exception, cancelled, userState) {
+                base(exception, cancelled, userState) {
+            this.results = results;
+        }
+        
+        public int Result {
+            get {
+                this.RaiseExceptionIfNecessary();
+                return ((int)(this.results[0]));
+            }
         }
     }
 }
@@ -2292,10 +3598,22 @@ namespace com.renrofen.winclient.common.Services {
 
 
     [System.CodeDom.Compiler.GeneratedCodeAttribute("wsdl", "4.0.30319.1")]
-    public partial class addTrackerExtraFieldDataCompletedEventArgs : RenroFenCompletedEventArgs<int> {
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ComponentModel.DesignerCategoryAttribute("code")]
+    public partial class addTrackerExtraFieldDataCompletedEventArgs : System.ComponentModel.AsyncCompletedEventArgs {
+        
+        private object[] results;
         
         internal addTrackerExtraFieldDataCompletedEventArgs(object[] results, System.Exception exception, bool cancelled, object userState) : 
-                base(results, exception, cancelled, userState) {
+                base(exception, cancelled, userState) {
+            this.results = results;
+        }
+        
+        public int Result {
+            get {
+                this.RaiseExceptionIfNecessary();
+                return ((int)(this.results[0]));
+            }
         }
     }
 }
@@ -2311,10 +3629,22 @@ namespace com.renrofen.winclient.common.Services {
 
 
     [System.CodeDom.Compiler.GeneratedCodeAttribute("wsdl", "4.0.30319.1")]
-    public partial class getTrackerItemByExtraFieldDataCompletedEventArgs : RenroFenCompletedEventArgs<TrackerItem[]> {
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ComponentModel.DesignerCategoryAttribute("code")]
+    public partial class getTrackerItemByExtraFieldDataCompletedEventArgs : System.ComponentModel.AsyncCompletedEventArgs {
+        
+        private object[] results;
         
         internal getTrackerItemByExtraFieldDataCompletedEventArgs(object[] results, System.Exception exception, bool cancelled, object userState) : 
-                base(results, exception, cancelled, userState) {
+                base(exception, cancelled, userState) {
+            this.results = results;
+        }
+        
+        public TrackerItem[] Result {
+            get {
+                this.RaiseExceptionIfNecessary();
+                return ((TrackerItem[])(this.results[0]));
+            }
         }
     }
 }
@@ -2330,10 +3660,22 @@ namespace com.renrofen.winclient.common.Services {
 
 
     [System.CodeDom.Compiler.GeneratedCodeAttribute("wsdl", "4.0.30319.1")]
-    public partial class getTrackerItemsNewerThanExtraFieldCompletedEventArgs : RenroFenCompletedEventArgs<TrackerItem[]> {
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ComponentModel.DesignerCategoryAttribute("code")]
+    public partial class getTrackerItemsNewerThanExtraFieldCompletedEventArgs : System.ComponentModel.AsyncCompletedEventArgs {
+        
+        private object[] results;
         
         internal getTrackerItemsNewerThanExtraFieldCompletedEventArgs(object[] results, System.Exception exception, bool cancelled, object userState) : 
-                base(results, exception, cancelled, userState) {
+                base(exception, cancelled, userState) {
+            this.results = results;
+        }
+        
+        public TrackerItem[] Result {
+            get {
+                this.RaiseExceptionIfNecessary();
+                return ((TrackerItem[])(this.results[0]));
+            }
         }
     }
 }
@@ -2349,10 +3691,22 @@ namespace com.renrofen.winclient.common.Services {
 
 
     [System.CodeDom.Compiler.GeneratedCodeAttribute("wsdl", "4.0.30319.1")]
-    public partial class getTrackerItemAssigneesCompletedEventArgs : RenroFenCompletedEventArgs<TrackerItemAssignee[]> {
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ComponentModel.DesignerCategoryAttribute("code")]
+    public partial class getTrackerItemAssigneesCompletedEventArgs : System.ComponentModel.AsyncCompletedEventArgs {
+        
+        private object[] results;
         
         internal getTrackerItemAssigneesCompletedEventArgs(object[] results, System.Exception exception, bool cancelled, object userState) : 
-                base(results, exception, cancelled, userState) {
+                base(exception, cancelled, userState) {
+            this.results = results;
+        }
+        
+        public TrackerItemAssignee[] Result {
+            get {
+                this.RaiseExceptionIfNecessary();
+                return ((TrackerItemAssignee[])(this.results[0]));
+            }
         }
     }
 }
@@ -2368,10 +3722,22 @@ namespace com.renrofen.winclient.common.Services {
 
 
     [System.CodeDom.Compiler.GeneratedCodeAttribute("wsdl", "4.0.30319.1")]
-    public partial class deleteTrackerItemAssigneeCompletedEventArgs : RenroFenCompletedEventArgs<int> {
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ComponentModel.DesignerCategoryAttribute("code")]
+    public partial class deleteTrackerItemAssigneeCompletedEventArgs : System.ComponentModel.AsyncCompletedEventArgs {
+        
+        private object[] results;
         
         internal deleteTrackerItemAssigneeCompletedEventArgs(object[] results, System.Exception exception, bool cancelled, object userState) : 
-                base(results, exception, cancelled, userState) {
+                base(exception, cancelled, userState) {
+            this.results = results;
+        }
+        
+        public int Result {
+            get {
+                this.RaiseExceptionIfNecessary();
+                return ((int)(this.results[0]));
+            }
         }
     }
 }
@@ -2383,10 +3749,22 @@ namespace com.renrofen.winclient.common.Services {
 
 
     [System.CodeDom.Compiler.GeneratedCodeAttribute("wsdl", "4.0.30319.1")]
-    public partial class updateTrackerItemAssigneeCompletedEventArgs : RenroFenCompletedEventArgs<int> {
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ComponentModel.DesignerCategoryAttribute("code")]
+    public partial class updateTrackerItemAssigneeCompletedEventArgs : System.ComponentModel.AsyncCompletedEventArgs {
+        
+        private object[] results;
         
         internal updateTrackerItemAssigneeCompletedEventArgs(object[] results, System.Exception exception, bool cancelled, object userState) : 
-                base(results, exception, cancelled, userState) {
+                base(exception, cancelled, userState) {
+            this.results = results;
+        }
+        
+        public int Result {
+            get {
+                this.RaiseExceptionIfNecessary();
+                return ((int)(this.results[0]));
+            }
         }
     }
 }
@@ -2402,10 +3780,22 @@ namespace com.renrofen.winclient.common.Services {
 
 
     [System.CodeDom.Compiler.GeneratedCodeAttribute("wsdl", "4.0.30319.1")]
-    public partial class addTrackerItemAssigneeCompletedEventArgs : RenroFenCompletedEventArgs<int> {
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ComponentModel.DesignerCategoryAttribute("code")]
+    public partial class addTrackerItemAssigneeCompletedEventArgs : System.ComponentModel.AsyncCompletedEventArgs {
+        
+        private object[] results;
         
         internal addTrackerItemAssigneeCompletedEventArgs(object[] results, System.Exception exception, bool cancelled, object userState) : 
-                base(results, exception, cancelled, userState) {
+                base(exception, cancelled, userState) {
+            this.results = results;
+        }
+        
+        public int Result {
+            get {
+                this.RaiseExceptionIfNecessary();
+                return ((int)(this.results[0]));
+            }
         }
     }
 }
@@ -2421,10 +3811,22 @@ namespace com.renrofen.winclient.common.Services {
 
 
     [System.CodeDom.Compiler.GeneratedCodeAttribute("wsdl", "4.0.30319.1")]
-    public partial class getTrackerItemMessagesCompletedEventArgs : RenroFenCompletedEventArgs<TrackerItemMessage[]> {
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ComponentModel.DesignerCategoryAttribute("code")]
+    public partial class getTrackerItemMessagesCompletedEventArgs : System.ComponentModel.AsyncCompletedEventArgs {
+        
+        private object[] results;
         
         internal getTrackerItemMessagesCompletedEventArgs(object[] results, System.Exception exception, bool cancelled, object userState) : 
-                base(results, exception, cancelled, userState) {
+                base(exception, cancelled, userState) {
+            this.results = results;
+        }
+        
+        public TrackerItemMessage[] Result {
+            get {
+                this.RaiseExceptionIfNecessary();
+                return ((TrackerItemMessage[])(this.results[0]));
+            }
         }
     }
 }
@@ -2440,10 +3842,22 @@ namespace com.renrofen.winclient.common.Services {
 
 
     [System.CodeDom.Compiler.GeneratedCodeAttribute("wsdl", "4.0.30319.1")]
-    public partial class getTrackerItemMessageArrayCompletedEventArgs : RenroFenCompletedEventArgs<TrackerItemMessage[]> {
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ComponentModel.DesignerCategoryAttribute("code")]
+    public partial class getTrackerItemMessageArrayCompletedEventArgs : System.ComponentModel.AsyncCompletedEventArgs {
+        
+        private object[] results;
         
         internal getTrackerItemMessageArrayCompletedEventArgs(object[] results, System.Exception exception, bool cancelled, object userState) : 
-                base(results, exception, cancelled, userState) {
+                base(exception, cancelled, userState) {
+            this.results = results;
+        }
+        
+        public TrackerItemMessage[] Result {
+            get {
+                this.RaiseExceptionIfNecessary();
+                return ((TrackerItemMessage[])(this.results[0]));
+            }
         }
     }
 }
@@ -2459,10 +3873,22 @@ namespace com.renrofen.winclient.common.Services {
 
 
     [System.CodeDom.Compiler.GeneratedCodeAttribute("wsdl", "4.0.30319.1")]
-    public partial class getTrackerItemMessageCompletedEventArgs : RenroFenCompletedEventArgs<TrackerItemMessage> {
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ComponentModel.DesignerCategoryAttribute("code")]
+    public partial class getTrackerItemMessageCompletedEventArgs : System.ComponentModel.AsyncCompletedEventArgs {
+        
+        private object[] results;
         
         internal getTrackerItemMessageCompletedEventArgs(object[] results, System.Exception exception, bool cancelled, object userState) : 
-                base(results, exception, cancelled, userState) {
+                base(exception, cancelled, userState) {
+            this.results = results;
+        }
+        
+        public TrackerItemMessage Result {
+            get {
+                this.RaiseExceptionIfNecessary();
+                return ((TrackerItemMessage)(this.results[0]));
+            }
         }
     }
 }
@@ -2478,10 +3904,22 @@ namespace com.renrofen.winclient.common.Services {
 
 
     [System.CodeDom.Compiler.GeneratedCodeAttribute("wsdl", "4.0.30319.1")]
-    public partial class deleteTrackerItemMessageCompletedEventArgs : RenroFenCompletedEventArgs<int> {
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ComponentModel.DesignerCategoryAttribute("code")]
+    public partial class deleteTrackerItemMessageCompletedEventArgs : System.ComponentModel.AsyncCompletedEventArgs {
+        
+        private object[] results;
         
         internal deleteTrackerItemMessageCompletedEventArgs(object[] results, System.Exception exception, bool cancelled, object userState) : 
-                base(results, exception, cancelled, userState) {
+                base(exception, cancelled, userState) {
+            this.results = results;
+        }
+        
+        public int Result {
+            get {
+                this.RaiseExceptionIfNecessary();
+                return ((int)(this.results[0]));
+            }
         }
     }
 }
@@ -2497,10 +3935,22 @@ namespace com.renrofen.winclient.common.Services {
 
 
     [System.CodeDom.Compiler.GeneratedCodeAttribute("wsdl", "4.0.30319.1")]
-    public partial class addTrackerItemMessageCompletedEventArgs : RenroFenCompletedEventArgs<int> {
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ComponentModel.DesignerCategoryAttribute("code")]
+    public partial class addTrackerItemMessageCompletedEventArgs : System.ComponentModel.AsyncCompletedEventArgs {
+        
+        private object[] results;
         
         internal addTrackerItemMessageCompletedEventArgs(object[] results, System.Exception exception, bool cancelled, object userState) : 
-                base(results, exception, cancelled, userState) {
+                base(exception, cancelled, userState) {
+            this.results = results;
+        }
+        
+        public int Result {
+            get {
+                this.RaiseExceptionIfNecessary();
+                return ((int)(this.results[0]));
+            }
         }
     }
 }
@@ -2516,10 +3966,22 @@ namespace com.renrofen.winclient.common.Services {
 
 
     [System.CodeDom.Compiler.GeneratedCodeAttribute("wsdl", "4.0.30319.1")]
-    public partial class getTrackerItemScmCommitsCompletedEventArgs : RenroFenCompletedEventArgs<TrackerItemScmCommit[]> {
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ComponentModel.DesignerCategoryAttribute("code")]
+    public partial class getTrackerItemScmCommitsCompletedEventArgs : System.ComponentModel.AsyncCompletedEventArgs {
+        
+        private object[] results;
         
         internal getTrackerItemScmCommitsCompletedEventArgs(object[] results, System.Exception exception, bool cancelled, object userState) : 
-                base(results, exception, cancelled, userState) {
+                base(exception, cancelled, userState) {
+            this.results = results;
+        }
+        
+        public TrackerItemScmCommit[] Result {
+            get {
+                this.RaiseExceptionIfNecessary();
+                return ((TrackerItemScmCommit[])(this.results[0]));
+            }
         }
     }
 }
@@ -2535,10 +3997,22 @@ namespace com.renrofen.winclient.common.Services {
 
 
     [System.CodeDom.Compiler.GeneratedCodeAttribute("wsdl", "4.0.30319.1")]
-    public partial class getTrackerItemTimesCompletedEventArgs : RenroFenCompletedEventArgs<TrackerItemTime[]> {
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ComponentModel.DesignerCategoryAttribute("code")]
+    public partial class getTrackerItemTimesCompletedEventArgs : System.ComponentModel.AsyncCompletedEventArgs {
+        
+        private object[] results;
         
         internal getTrackerItemTimesCompletedEventArgs(object[] results, System.Exception exception, bool cancelled, object userState) : 
-                base(results, exception, cancelled, userState) {
+                base(exception, cancelled, userState) {
+            this.results = results;
+        }
+        
+        public TrackerItemTime[] Result {
+            get {
+                this.RaiseExceptionIfNecessary();
+                return ((TrackerItemTime[])(this.results[0]));
+            }
         }
     }
 }
@@ -2554,10 +4028,22 @@ namespace com.renrofen.winclient.common.Services {
 
 
     [System.CodeDom.Compiler.GeneratedCodeAttribute("wsdl", "4.0.30319.1")]
-    public partial class getTrackerItemTimeArrayCompletedEventArgs : RenroFenCompletedEventArgs<TrackerItemTime[]> {
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ComponentModel.DesignerCategoryAttribute("code")]
+    public partial class getTrackerItemTimeArrayCompletedEventArgs : System.ComponentModel.AsyncCompletedEventArgs {
+        
+        private object[] results;
         
         internal getTrackerItemTimeArrayCompletedEventArgs(object[] results, System.Exception exception, bool cancelled, object userState) : 
-                base(results, exception, cancelled, userState) {
+                base(exception, cancelled, userState) {
+            this.results = results;
+        }
+        
+        public TrackerItemTime[] Result {
+            get {
+                this.RaiseExceptionIfNecessary();
+                return ((TrackerItemTime[])(this.results[0]));
+            }
         }
     }
 }
@@ -2573,10 +4059,22 @@ namespace com.renrofen.winclient.common.Services {
 
 
     [System.CodeDom.Compiler.GeneratedCodeAttribute("wsdl", "4.0.30319.1")]
-    public partial class getTrackerItemTimeCompletedEventArgs : RenroFenCompletedEventArgs<TrackerItemTime> {
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ComponentModel.DesignerCategoryAttribute("code")]
+    public partial class getTrackerItemTimeCompletedEventArgs : System.ComponentModel.AsyncCompletedEventArgs {
+        
+        private object[] results;
         
         internal getTrackerItemTimeCompletedEventArgs(object[] results, System.Exception exception, bool cancelled, object userState) : 
-                base(results, exception, cancelled, userState) {
+                base(exception, cancelled, userState) {
+            this.results = results;
+        }
+        
+        public TrackerItemTime Result {
+            get {
+                this.RaiseExceptionIfNecessary();
+                return ((TrackerItemTime)(this.results[0]));
+            }
         }
     }
 }
@@ -2592,10 +4090,22 @@ namespace com.renrofen.winclient.common.Services {
 
 
     [System.CodeDom.Compiler.GeneratedCodeAttribute("wsdl", "4.0.30319.1")]
-    public partial class deleteTrackerItemTimeCompletedEventArgs : RenroFenCompletedEventArgs<int> {
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ComponentModel.DesignerCategoryAttribute("code")]
+    public partial class deleteTrackerItemTimeCompletedEventArgs : System.ComponentModel.AsyncCompletedEventArgs {
+        
+        private object[] results;
         
         internal deleteTrackerItemTimeCompletedEventArgs(object[] results, System.Exception exception, bool cancelled, object userState) : 
-                base(results, exception, cancelled, userState) {
+                base(exception, cancelled, userState) {
+            this.results = results;
+        }
+        
+        public int Result {
+            get {
+                this.RaiseExceptionIfNecessary();
+                return ((int)(this.results[0]));
+            }
         }
     }
 }
@@ -2607,10 +4117,22 @@ namespace com.renrofen.winclient.common.Services {
 
 
     [System.CodeDom.Compiler.GeneratedCodeAttribute("wsdl", "4.0.30319.1")]
-    public partial class updateTrackerItemTimeCompletedEventArgs : RenroFenCompletedEventArgs<int> {
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ComponentModel.DesignerCategoryAttribute("code")]
+    public partial class updateTrackerItemTimeCompletedEventArgs : System.ComponentModel.AsyncCompletedEventArgs {
+        
+        private object[] results;
         
         internal updateTrackerItemTimeCompletedEventArgs(object[] results, System.Exception exception, bool cancelled, object userState) : 
-                base(results, exception, cancelled, userState) {
+                base(exception, cancelled, userState) {
+            this.results = results;
+        }
+        
+        public int Result {
+            get {
+                this.RaiseExceptionIfNecessary();
+                return ((int)(this.results[0]));
+            }
         }
     }
 }
@@ -2626,10 +4148,22 @@ namespace com.renrofen.winclient.common.Services {
 
 
     [System.CodeDom.Compiler.GeneratedCodeAttribute("wsdl", "4.0.30319.1")]
-    public partial class addTrackerItemTimeCompletedEventArgs : RenroFenCompletedEventArgs<int> {
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ComponentModel.DesignerCategoryAttribute("code")]
+    public partial class addTrackerItemTimeCompletedEventArgs : System.ComponentModel.AsyncCompletedEventArgs {
+        
+        private object[] results;
         
         internal addTrackerItemTimeCompletedEventArgs(object[] results, System.Exception exception, bool cancelled, object userState) : 
-                base(results, exception, cancelled, userState) {
+                base(exception, cancelled, userState) {
+            this.results = results;
+        }
+        
+        public int Result {
+            get {
+                this.RaiseExceptionIfNecessary();
+                return ((int)(this.results[0]));
+            }
         }
     }
 }
@@ -2645,10 +4179,22 @@ namespace com.renrofen.winclient.common.Services {
 
 
     [System.CodeDom.Compiler.GeneratedCodeAttribute("wsdl", "4.0.30319.1")]
-    public partial class getTrackerMyQueuesCompletedEventArgs : RenroFenCompletedEventArgs<TrackerMyQueue[]> {
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ComponentModel.DesignerCategoryAttribute("code")]
+    public partial class getTrackerMyQueuesCompletedEventArgs : System.ComponentModel.AsyncCompletedEventArgs {
+        
+        private object[] results;
         
         internal getTrackerMyQueuesCompletedEventArgs(object[] results, System.Exception exception, bool cancelled, object userState) : 
-                base(results, exception, cancelled, userState) {
+                base(exception, cancelled, userState) {
+            this.results = results;
+        }
+        
+        public TrackerMyQueue[] Result {
+            get {
+                this.RaiseExceptionIfNecessary();
+                return ((TrackerMyQueue[])(this.results[0]));
+            }
         }
     }
 }
@@ -2664,10 +4210,22 @@ namespace com.renrofen.winclient.common.Services {
 
 
     [System.CodeDom.Compiler.GeneratedCodeAttribute("wsdl", "4.0.30319.1")]
-    public partial class addTrackerMyQueueCompletedEventArgs : RenroFenCompletedEventArgs<int> {
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ComponentModel.DesignerCategoryAttribute("code")]
+    public partial class addTrackerMyQueueCompletedEventArgs : System.ComponentModel.AsyncCompletedEventArgs {
+        
+        private object[] results;
         
         internal addTrackerMyQueueCompletedEventArgs(object[] results, System.Exception exception, bool cancelled, object userState) : 
-                base(results, exception, cancelled, userState) {
+                base(exception, cancelled, userState) {
+            this.results = results;
+        }
+        
+        public int Result {
+            get {
+                this.RaiseExceptionIfNecessary();
+                return ((int)(this.results[0]));
+            }
         }
     }
 }
@@ -2683,10 +4241,22 @@ namespace com.renrofen.winclient.common.Services {
 
 
     [System.CodeDom.Compiler.GeneratedCodeAttribute("wsdl", "4.0.30319.1")]
-    public partial class getTrackerItemDuplicatesCompletedEventArgs : RenroFenCompletedEventArgs<TrackerItemDuplicate[]> {
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ComponentModel.DesignerCategoryAttribute("code")]
+    public partial class getTrackerItemDuplicatesCompletedEventArgs : System.ComponentModel.AsyncCompletedEventArgs {
+        
+        private object[] results;
         
         internal getTrackerItemDuplicatesCompletedEventArgs(object[] results, System.Exception exception, bool cancelled, object userState) : 
-                base(results, exception, cancelled, userState) {
+                base(exception, cancelled, userState) {
+            this.results = results;
+        }
+        
+        public TrackerItemDuplicate[] Result {
+            get {
+                this.RaiseExceptionIfNecessary();
+                return ((TrackerItemDuplicate[])(this.results[0]));
+            }
         }
     }
 }
@@ -2702,10 +4272,22 @@ namespace com.renrofen.winclient.common.Services {
 
 
     [System.CodeDom.Compiler.GeneratedCodeAttribute("wsdl", "4.0.30319.1")]
-    public partial class addTrackerItemDuplicateCompletedEventArgs : RenroFenCompletedEventArgs<int> {
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ComponentModel.DesignerCategoryAttribute("code")]
+    public partial class addTrackerItemDuplicateCompletedEventArgs : System.ComponentModel.AsyncCompletedEventArgs {
+        
+        private object[] results;
         
         internal addTrackerItemDuplicateCompletedEventArgs(object[] results, System.Exception exception, bool cancelled, object userState) : 
-                base(results, exception, cancelled, userState) {
+                base(exception, cancelled, userState) {
+            this.results = results;
+        }
+        
+        public int Result {
+            get {
+                this.RaiseExceptionIfNecessary();
+                return ((int)(this.results[0]));
+            }
         }
     }
 }
@@ -2721,10 +4303,22 @@ namespace com.renrofen.winclient.common.Services {
 
 
     [System.CodeDom.Compiler.GeneratedCodeAttribute("wsdl", "4.0.30319.1")]
-    public partial class deleteTrackerItemDuplicateCompletedEventArgs : RenroFenCompletedEventArgs<int> {
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ComponentModel.DesignerCategoryAttribute("code")]
+    public partial class deleteTrackerItemDuplicateCompletedEventArgs : System.ComponentModel.AsyncCompletedEventArgs {
+        
+        private object[] results;
         
         internal deleteTrackerItemDuplicateCompletedEventArgs(object[] results, System.Exception exception, bool cancelled, object userState) : 
-                base(results, exception, cancelled, userState) {
+                base(exception, cancelled, userState) {
+            this.results = results;
+        }
+        
+        public int Result {
+            get {
+                this.RaiseExceptionIfNecessary();
+                return ((int)(this.results[0]));
+            }
         }
     }
 }
@@ -2740,10 +4334,22 @@ namespace com.renrofen.winclient.common.Services {
 
 
     [System.CodeDom.Compiler.GeneratedCodeAttribute("wsdl", "4.0.30319.1")]
-    public partial class getTrackerItemRelationsCompletedEventArgs : RenroFenCompletedEventArgs<TrackerItemRelation[]> {
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ComponentModel.DesignerCategoryAttribute("code")]
+    public partial class getTrackerItemRelationsCompletedEventArgs : System.ComponentModel.AsyncCompletedEventArgs {
+        
+        private object[] results;
         
         internal getTrackerItemRelationsCompletedEventArgs(object[] results, System.Exception exception, bool cancelled, object userState) : 
-                base(results, exception, cancelled, userState) {
+                base(exception, cancelled, userState) {
+            this.results = results;
+        }
+        
+        public TrackerItemRelation[] Result {
+            get {
+                this.RaiseExceptionIfNecessary();
+                return ((TrackerItemRelation[])(this.results[0]));
+            }
         }
     }
 }
@@ -2759,10 +4365,22 @@ namespace com.renrofen.winclient.common.Services {
 
 
     [System.CodeDom.Compiler.GeneratedCodeAttribute("wsdl", "4.0.30319.1")]
-    public partial class deleteTrackerItemRelationCompletedEventArgs : RenroFenCompletedEventArgs<int> {
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ComponentModel.DesignerCategoryAttribute("code")]
+    public partial class deleteTrackerItemRelationCompletedEventArgs : System.ComponentModel.AsyncCompletedEventArgs {
+        
+        private object[] results;
         
         internal deleteTrackerItemRelationCompletedEventArgs(object[] results, System.Exception exception, bool cancelled, object userState) : 
-                base(results, exception, cancelled, userState) {
+                base(exception, cancelled, userState) {
+            this.results = results;
+        }
+        
+        public int Result {
+            get {
+                this.RaiseExceptionIfNecessary();
+                return ((int)(this.results[0]));
+            }
         }
     }
 }
@@ -2778,10 +4396,22 @@ namespace com.renrofen.winclient.common.Services {
 
 
     [System.CodeDom.Compiler.GeneratedCodeAttribute("wsdl", "4.0.30319.1")]
-    public partial class addTrackerItemRelationCompletedEventArgs : RenroFenCompletedEventArgs<int> {
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ComponentModel.DesignerCategoryAttribute("code")]
+    public partial class addTrackerItemRelationCompletedEventArgs : System.ComponentModel.AsyncCompletedEventArgs {
+        
+        private object[] results;
         
         internal addTrackerItemRelationCompletedEventArgs(object[] results, System.Exception exception, bool cancelled, object userState) : 
-                base(results, exception, cancelled, userState) {
+                base(exception, cancelled, userState) {
+            this.results = results;
+        }
+        
+        public int Result {
+            get {
+                this.RaiseExceptionIfNecessary();
+                return ((int)(this.results[0]));
+            }
         }
     }
 }
@@ -2797,10 +4427,22 @@ namespace com.renrofen.winclient.common.Services {
 
 
     [System.CodeDom.Compiler.GeneratedCodeAttribute("wsdl", "4.0.30319.1")]
-    public partial class getTrackerItemsCompletedEventArgs : RenroFenCompletedEventArgs<TrackerItem[]> {
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ComponentModel.DesignerCategoryAttribute("code")]
+    public partial class getTrackerItemsCompletedEventArgs : System.ComponentModel.AsyncCompletedEventArgs {
+        
+        private object[] results;
         
         internal getTrackerItemsCompletedEventArgs(object[] results, System.Exception exception, bool cancelled, object userState) : 
-                base(results, exception, cancelled, userState) {
+                base(exception, cancelled, userState) {
+            this.results = results;
+        }
+        
+        public TrackerItem[] Result {
+            get {
+                this.RaiseExceptionIfNecessary();
+                return ((TrackerItem[])(this.results[0]));
+            }
         }
     }
 }
@@ -2816,10 +4458,22 @@ namespace com.renrofen.winclient.common.Services {
 
 
     [System.CodeDom.Compiler.GeneratedCodeAttribute("wsdl", "4.0.30319.1")]
-    public partial class getTrackerItemsFullCompletedEventArgs : RenroFenCompletedEventArgs<TrackerItemFull[]> {
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ComponentModel.DesignerCategoryAttribute("code")]
+    public partial class getTrackerItemsFullCompletedEventArgs : System.ComponentModel.AsyncCompletedEventArgs {
+        
+        private object[] results;
         
         internal getTrackerItemsFullCompletedEventArgs(object[] results, System.Exception exception, bool cancelled, object userState) : 
-                base(results, exception, cancelled, userState) {
+                base(exception, cancelled, userState) {
+            this.results = results;
+        }
+        
+        public TrackerItemFull[] Result {
+            get {
+                this.RaiseExceptionIfNecessary();
+                return ((TrackerItemFull[])(this.results[0]));
+            }
         }
     }
 }
@@ -2835,10 +4489,22 @@ namespace com.renrofen.winclient.common.Services {
 
 
     [System.CodeDom.Compiler.GeneratedCodeAttribute("wsdl", "4.0.30319.1")]
-    public partial class getTrackerItemArrayCompletedEventArgs : RenroFenCompletedEventArgs<TrackerItem[]> {
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ComponentModel.DesignerCategoryAttribute("code")]
+    public partial class getTrackerItemArrayCompletedEventArgs : System.ComponentModel.AsyncCompletedEventArgs {
+        
+        private object[] results;
         
         internal getTrackerItemArrayCompletedEventArgs(object[] results, System.Exception exception, bool cancelled, object userState) : 
-                base(results, exception, cancelled, userState) {
+                base(exception, cancelled, userState) {
+            this.results = results;
+        }
+        
+        public TrackerItem[] Result {
+            get {
+                this.RaiseExceptionIfNecessary();
+                return ((TrackerItem[])(this.results[0]));
+            }
         }
     }
 }
@@ -2854,10 +4520,22 @@ namespace com.renrofen.winclient.common.Services {
 
 
     [System.CodeDom.Compiler.GeneratedCodeAttribute("wsdl", "4.0.30319.1")]
-    public partial class getTrackerItemCompletedEventArgs : RenroFenCompletedEventArgs<TrackerItem> {
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ComponentModel.DesignerCategoryAttribute("code")]
+    public partial class getTrackerItemCompletedEventArgs : System.ComponentModel.AsyncCompletedEventArgs {
+        
+        private object[] results;
         
         internal getTrackerItemCompletedEventArgs(object[] results, System.Exception exception, bool cancelled, object userState) : 
-                base(results, exception, cancelled, userState) {
+                base(exception, cancelled, userState) {
+            this.results = results;
+        }
+        
+        public TrackerItem Result {
+            get {
+                this.RaiseExceptionIfNecessary();
+                return ((TrackerItem)(this.results[0]));
+            }
         }
     }
 }
@@ -2873,10 +4551,22 @@ namespace com.renrofen.winclient.common.Services {
 
 
     [System.CodeDom.Compiler.GeneratedCodeAttribute("wsdl", "4.0.30319.1")]
-    public partial class getTrackerItemFullCompletedEventArgs : RenroFenCompletedEventArgs<TrackerItemFull> {
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ComponentModel.DesignerCategoryAttribute("code")]
+    public partial class getTrackerItemFullCompletedEventArgs : System.ComponentModel.AsyncCompletedEventArgs {
+        
+        private object[] results;
         
         internal getTrackerItemFullCompletedEventArgs(object[] results, System.Exception exception, bool cancelled, object userState) : 
-                base(results, exception, cancelled, userState) {
+                base(exception, cancelled, userState) {
+            this.results = results;
+        }
+        
+        public TrackerItemFull Result {
+            get {
+                this.RaiseExceptionIfNecessary();
+                return ((TrackerItemFull)(this.results[0]));
+            }
         }
     }
 }
@@ -2892,10 +4582,22 @@ namespace com.renrofen.winclient.common.Services {
 
 
     [System.CodeDom.Compiler.GeneratedCodeAttribute("wsdl", "4.0.30319.1")]
-    public partial class deleteTrackerItemCompletedEventArgs : RenroFenCompletedEventArgs<int> {
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ComponentModel.DesignerCategoryAttribute("code")]
+    public partial class deleteTrackerItemCompletedEventArgs : System.ComponentModel.AsyncCompletedEventArgs {
+        
+        private object[] results;
         
         internal deleteTrackerItemCompletedEventArgs(object[] results, System.Exception exception, bool cancelled, object userState) : 
-                base(results, exception, cancelled, userState) {
+                base(exception, cancelled, userState) {
+            this.results = results;
+        }
+        
+        public int Result {
+            get {
+                this.RaiseExceptionIfNecessary();
+                return ((int)(this.results[0]));
+            }
         }
     }
 }
@@ -2907,10 +4609,22 @@ namespace com.renrofen.winclient.common.Services {
 
 
     [System.CodeDom.Compiler.GeneratedCodeAttribute("wsdl", "4.0.30319.1")]
-    public partial class updateTrackerItemFullCompletedEventArgs : RenroFenCompletedEventArgs<int> {
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ComponentModel.DesignerCategoryAttribute("code")]
+    public partial class updateTrackerItemFullCompletedEventArgs : System.ComponentModel.AsyncCompletedEventArgs {
+        
+        private object[] results;
         
         internal updateTrackerItemFullCompletedEventArgs(object[] results, System.Exception exception, bool cancelled, object userState) : 
-                base(results, exception, cancelled, userState) {
+                base(exception, cancelled, userState) {
+            this.results = results;
+        }
+        
+        public int Result {
+            get {
+                this.RaiseExceptionIfNecessary();
+                return ((int)(this.results[0]));
+            }
         }
     }
 }
@@ -2926,10 +4640,22 @@ namespace com.renrofen.winclient.common.Services {
 
 
     [System.CodeDom.Compiler.GeneratedCodeAttribute("wsdl", "4.0.30319.1")]
-    public partial class addTrackerItemCompletedEventArgs : RenroFenCompletedEventArgs<int> {
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ComponentModel.DesignerCategoryAttribute("code")]
+    public partial class addTrackerItemCompletedEventArgs : System.ComponentModel.AsyncCompletedEventArgs {
+        
+        private object[] results;
         
         internal addTrackerItemCompletedEventArgs(object[] results, System.Exception exception, bool cancelled, object userState) : 
-                base(results, exception, cancelled, userState) {
+                base(exception, cancelled, userState) {
+            this.results = results;
+        }
+        
+        public int Result {
+            get {
+                this.RaiseExceptionIfNecessary();
+                return ((int)(this.results[0]));
+            }
         }
     }
 }
@@ -2945,10 +4671,22 @@ namespace com.renrofen.winclient.common.Services {
 
 
     [System.CodeDom.Compiler.GeneratedCodeAttribute("wsdl", "4.0.30319.1")]
-    public partial class addTrackerItemFullCompletedEventArgs : RenroFenCompletedEventArgs<int> {
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ComponentModel.DesignerCategoryAttribute("code")]
+    public partial class addTrackerItemFullCompletedEventArgs : System.ComponentModel.AsyncCompletedEventArgs {
+        
+        private object[] results;
         
         internal addTrackerItemFullCompletedEventArgs(object[] results, System.Exception exception, bool cancelled, object userState) : 
-                base(results, exception, cancelled, userState) {
+                base(exception, cancelled, userState) {
+            this.results = results;
+        }
+        
+        public int Result {
+            get {
+                this.RaiseExceptionIfNecessary();
+                return ((int)(this.results[0]));
+            }
         }
     }
 }
@@ -2964,10 +4702,22 @@ namespace com.renrofen.winclient.common.Services {
 
 
     [System.CodeDom.Compiler.GeneratedCodeAttribute("wsdl", "4.0.30319.1")]
-    public partial class getTrackerItemsShortCompletedEventArgs : RenroFenCompletedEventArgs<TrackerItemShort[]> {
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ComponentModel.DesignerCategoryAttribute("code")]
+    public partial class getTrackerItemsShortCompletedEventArgs : System.ComponentModel.AsyncCompletedEventArgs {
+        
+        private object[] results;
         
         internal getTrackerItemsShortCompletedEventArgs(object[] results, System.Exception exception, bool cancelled, object userState) : 
-                base(results, exception, cancelled, userState) {
+                base(exception, cancelled, userState) {
+            this.results = results;
+        }
+        
+        public TrackerItemShort[] Result {
+            get {
+                this.RaiseExceptionIfNecessary();
+                return ((TrackerItemShort[])(this.results[0]));
+            }
         }
     }
 }
@@ -2983,10 +4733,22 @@ namespace com.renrofen.winclient.common.Services {
 
 
     [System.CodeDom.Compiler.GeneratedCodeAttribute("wsdl", "4.0.30319.1")]
-    public partial class getTrackerQuerysCompletedEventArgs : RenroFenCompletedEventArgs<TrackerQuery[]> {
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ComponentModel.DesignerCategoryAttribute("code")]
+    public partial class getTrackerQuerysCompletedEventArgs : System.ComponentModel.AsyncCompletedEventArgs {
+        
+        private object[] results;
         
         internal getTrackerQuerysCompletedEventArgs(object[] results, System.Exception exception, bool cancelled, object userState) : 
-                base(results, exception, cancelled, userState) {
+                base(exception, cancelled, userState) {
+            this.results = results;
+        }
+        
+        public TrackerQuery[] Result {
+            get {
+                this.RaiseExceptionIfNecessary();
+                return ((TrackerQuery[])(this.results[0]));
+            }
         }
     }
 }
@@ -3002,10 +4764,22 @@ namespace com.renrofen.winclient.common.Services {
 
 
     [System.CodeDom.Compiler.GeneratedCodeAttribute("wsdl", "4.0.30319.1")]
-    public partial class getTrackerQueryArrayCompletedEventArgs : RenroFenCompletedEventArgs<TrackerQuery[]> {
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ComponentModel.DesignerCategoryAttribute("code")]
+    public partial class getTrackerQueryArrayCompletedEventArgs : System.ComponentModel.AsyncCompletedEventArgs {
+        
+        private object[] results;
         
         internal getTrackerQueryArrayCompletedEventArgs(object[] results, System.Exception exception, bool cancelled, object userState) : 
-                base(results, exception, cancelled, userState) {
+                base(exception, cancelled, userState) {
+            this.results = results;
+        }
+        
+        public TrackerQuery[] Result {
+            get {
+                this.RaiseExceptionIfNecessary();
+                return ((TrackerQuery[])(this.results[0]));
+            }
         }
     }
 }
@@ -3021,10 +4795,22 @@ namespace com.renrofen.winclient.common.Services {
 
 
     [System.CodeDom.Compiler.GeneratedCodeAttribute("wsdl", "4.0.30319.1")]
-    public partial class getTrackerQueryCompletedEventArgs : RenroFenCompletedEventArgs<TrackerQuery> {
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ComponentModel.DesignerCategoryAttribute("code")]
+    public partial class getTrackerQueryCompletedEventArgs : System.ComponentModel.AsyncCompletedEventArgs {
+        
+        private object[] results;
         
         internal getTrackerQueryCompletedEventArgs(object[] results, System.Exception exception, bool cancelled, object userState) : 
-                base(results, exception, cancelled, userState) {
+                base(exception, cancelled, userState) {
+            this.results = results;
+        }
+        
+        public TrackerQuery Result {
+            get {
+                this.RaiseExceptionIfNecessary();
+                return ((TrackerQuery)(this.results[0]));
+            }
         }
     }
 }
@@ -3040,10 +4826,22 @@ namespace com.renrofen.winclient.common.Services {
 
 
     [System.CodeDom.Compiler.GeneratedCodeAttribute("wsdl", "4.0.30319.1")]
-    public partial class getTrackerItemsByQueryIdCompletedEventArgs : RenroFenCompletedEventArgs<TrackerItem[]> {
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ComponentModel.DesignerCategoryAttribute("code")]
+    public partial class getTrackerItemsByQueryIdCompletedEventArgs : System.ComponentModel.AsyncCompletedEventArgs {
+        
+        private object[] results;
         
         internal getTrackerItemsByQueryIdCompletedEventArgs(object[] results, System.Exception exception, bool cancelled, object userState) : 
-                base(results, exception, cancelled, userState) {
+                base(exception, cancelled, userState) {
+            this.results = results;
+        }
+        
+        public TrackerItem[] Result {
+            get {
+                this.RaiseExceptionIfNecessary();
+                return ((TrackerItem[])(this.results[0]));
+            }
         }
     }
 }
@@ -3059,10 +4857,22 @@ namespace com.renrofen.winclient.common.Services {
 
 
     [System.CodeDom.Compiler.GeneratedCodeAttribute("wsdl", "4.0.30319.1")]
-    public partial class getTrackerItemsFullByQueryIdCompletedEventArgs : RenroFenCompletedEventArgs<TrackerItemFull[]> {
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ComponentModel.DesignerCategoryAttribute("code")]
+    public partial class getTrackerItemsFullByQueryIdCompletedEventArgs : System.ComponentModel.AsyncCompletedEventArgs {
+        
+        private object[] results;
         
         internal getTrackerItemsFullByQueryIdCompletedEventArgs(object[] results, System.Exception exception, bool cancelled, object userState) : 
-                base(results, exception, cancelled, userState) {
+                base(exception, cancelled, userState) {
+            this.results = results;
+        }
+        
+        public TrackerItemFull[] Result {
+            get {
+                this.RaiseExceptionIfNecessary();
+                return ((TrackerItemFull[])(this.results[0]));
+            }
         }
     }
 }
@@ -3078,10 +4888,22 @@ namespace com.renrofen.winclient.common.Services {
 
 
     [System.CodeDom.Compiler.GeneratedCodeAttribute("wsdl", "4.0.30319.1")]
-    public partial class deleteTrackerQueryCompletedEventArgs : RenroFenCompletedEventArgs<int> {
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ComponentModel.DesignerCategoryAttribute("code")]
+    public partial class deleteTrackerQueryCompletedEventArgs : System.ComponentModel.AsyncCompletedEventArgs {
+        
+        private object[] results;
         
         internal deleteTrackerQueryCompletedEventArgs(object[] results, System.Exception exception, bool cancelled, object userState) : 
-                base(results, exception, cancelled, userState) {
+                base(exception, cancelled, userState) {
+            this.results = results;
+        }
+        
+        public int Result {
+            get {
+                this.RaiseExceptionIfNecessary();
+                return ((int)(this.results[0]));
+            }
         }
     }
 }
@@ -3093,10 +4915,22 @@ namespace com.renrofen.winclient.common.Services {
 
 
     [System.CodeDom.Compiler.GeneratedCodeAttribute("wsdl", "4.0.30319.1")]
-    public partial class updateTrackerQueryCompletedEventArgs : RenroFenCompletedEventArgs<int> {
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ComponentModel.DesignerCategoryAttribute("code")]
+    public partial class updateTrackerQueryCompletedEventArgs : System.ComponentModel.AsyncCompletedEventArgs {
+        
+        private object[] results;
         
         internal updateTrackerQueryCompletedEventArgs(object[] results, System.Exception exception, bool cancelled, object userState) : 
-                base(results, exception, cancelled, userState) {
+                base(exception, cancelled, userState) {
+            this.results = results;
+        }
+        
+        public int Result {
+            get {
+                this.RaiseExceptionIfNecessary();
+                return ((int)(this.results[0]));
+            }
         }
     }
 }
@@ -3112,10 +4946,22 @@ namespace com.renrofen.winclient.common.Services {
 
 
     [System.CodeDom.Compiler.GeneratedCodeAttribute("wsdl", "4.0.30319.1")]
-    public partial class addTrackerQueryCompletedEventArgs : RenroFenCompletedEventArgs<int> {
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ComponentModel.DesignerCategoryAttribute("code")]
+    public partial class addTrackerQueryCompletedEventArgs : System.ComponentModel.AsyncCompletedEventArgs {
+        
+        private object[] results;
         
         internal addTrackerQueryCompletedEventArgs(object[] results, System.Exception exception, bool cancelled, object userState) : 
-                base(results, exception, cancelled, userState) {
+                base(exception, cancelled, userState) {
+            this.results = results;
+        }
+        
+        public int Result {
+            get {
+                this.RaiseExceptionIfNecessary();
+                return ((int)(this.results[0]));
+            }
         }
     }
 }
@@ -3131,10 +4977,22 @@ namespace com.renrofen.winclient.common.Services {
 
 
     [System.CodeDom.Compiler.GeneratedCodeAttribute("wsdl", "4.0.30319.1")]
-    public partial class getTrackerQueryFieldsCompletedEventArgs : RenroFenCompletedEventArgs<TrackerQueryField[]> {
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ComponentModel.DesignerCategoryAttribute("code")]
+    public partial class getTrackerQueryFieldsCompletedEventArgs : System.ComponentModel.AsyncCompletedEventArgs {
+        
+        private object[] results;
         
         internal getTrackerQueryFieldsCompletedEventArgs(object[] results, System.Exception exception, bool cancelled, object userState) : 
-                base(results, exception, cancelled, userState) {
+                base(exception, cancelled, userState) {
+            this.results = results;
+        }
+        
+        public TrackerQueryField[] Result {
+            get {
+                this.RaiseExceptionIfNecessary();
+                return ((TrackerQueryField[])(this.results[0]));
+            }
         }
     }
 }
@@ -3150,10 +5008,22 @@ namespace com.renrofen.winclient.common.Services {
 
 
     [System.CodeDom.Compiler.GeneratedCodeAttribute("wsdl", "4.0.30319.1")]
-    public partial class deleteTrackerQueryFieldCompletedEventArgs : RenroFenCompletedEventArgs<int> {
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ComponentModel.DesignerCategoryAttribute("code")]
+    public partial class deleteTrackerQueryFieldCompletedEventArgs : System.ComponentModel.AsyncCompletedEventArgs {
+        
+        private object[] results;
         
         internal deleteTrackerQueryFieldCompletedEventArgs(object[] results, System.Exception exception, bool cancelled, object userState) : 
-                base(results, exception, cancelled, userState) {
+                base(exception, cancelled, userState) {
+            this.results = results;
+        }
+        
+        public int Result {
+            get {
+                this.RaiseExceptionIfNecessary();
+                return ((int)(this.results[0]));
+            }
         }
     }
 }
@@ -3169,10 +5039,22 @@ namespace com.renrofen.winclient.common.Services {
 
 
     [System.CodeDom.Compiler.GeneratedCodeAttribute("wsdl", "4.0.30319.1")]
-    public partial class addTrackerQueryFieldCompletedEventArgs : RenroFenCompletedEventArgs<int> {
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ComponentModel.DesignerCategoryAttribute("code")]
+    public partial class addTrackerQueryFieldCompletedEventArgs : System.ComponentModel.AsyncCompletedEventArgs {
+        
+        private object[] results;
         
         internal addTrackerQueryFieldCompletedEventArgs(object[] results, System.Exception exception, bool cancelled, object userState) : 
-                base(results, exception, cancelled, userState) {
+                base(exception, cancelled, userState) {
+            this.results = results;
+        }
+        
+        public int Result {
+            get {
+                this.RaiseExceptionIfNecessary();
+                return ((int)(this.results[0]));
+            }
         }
     }
 }
@@ -3188,10 +5070,22 @@ namespace com.renrofen.winclient.common.Services {
 
 
     [System.CodeDom.Compiler.GeneratedCodeAttribute("wsdl", "4.0.30319.1")]
-    public partial class getTrackersCompletedEventArgs : RenroFenCompletedEventArgs<Tracker[]> {
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ComponentModel.DesignerCategoryAttribute("code")]
+    public partial class getTrackersCompletedEventArgs : System.ComponentModel.AsyncCompletedEventArgs {
+        
+        private object[] results;
         
         internal getTrackersCompletedEventArgs(object[] results, System.Exception exception, bool cancelled, object userState) : 
-                base(results, exception, cancelled, userState) {
+                base(exception, cancelled, userState) {
+            this.results = results;
+        }
+        
+        public Tracker[] Result {
+            get {
+                this.RaiseExceptionIfNecessary();
+                return ((Tracker[])(this.results[0]));
+            }
         }
     }
 }
@@ -3207,10 +5101,22 @@ namespace com.renrofen.winclient.common.Services {
 
 
     [System.CodeDom.Compiler.GeneratedCodeAttribute("wsdl", "4.0.30319.1")]
-    public partial class getTrackerArrayCompletedEventArgs : RenroFenCompletedEventArgs<Tracker[]> {
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ComponentModel.DesignerCategoryAttribute("code")]
+    public partial class getTrackerArrayCompletedEventArgs : System.ComponentModel.AsyncCompletedEventArgs {
+        
+        private object[] results;
         
         internal getTrackerArrayCompletedEventArgs(object[] results, System.Exception exception, bool cancelled, object userState) : 
-                base(results, exception, cancelled, userState) {
+                base(exception, cancelled, userState) {
+            this.results = results;
+        }
+        
+        public Tracker[] Result {
+            get {
+                this.RaiseExceptionIfNecessary();
+                return ((Tracker[])(this.results[0]));
+            }
         }
     }
 }
@@ -3226,10 +5132,22 @@ namespace com.renrofen.winclient.common.Services {
 
 
     [System.CodeDom.Compiler.GeneratedCodeAttribute("wsdl", "4.0.30319.1")]
-    public partial class getTrackerCompletedEventArgs : RenroFenCompletedEventArgs<Tracker> {
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ComponentModel.DesignerCategoryAttribute("code")]
+    public partial class getTrackerCompletedEventArgs : System.ComponentModel.AsyncCompletedEventArgs {
+        
+        private object[] results;
         
         internal getTrackerCompletedEventArgs(object[] results, System.Exception exception, bool cancelled, object userState) : 
-                base(results, exception, cancelled, userState) {
+                base(exception, cancelled, userState) {
+            this.results = results;
+        }
+        
+        public Tracker Result {
+            get {
+                this.RaiseExceptionIfNecessary();
+                return ((Tracker)(this.results[0]));
+            }
         }
     }
 }
@@ -3245,10 +5163,22 @@ namespace com.renrofen.winclient.common.Services {
 
 
     [System.CodeDom.Compiler.GeneratedCodeAttribute("wsdl", "4.0.30319.1")]
-    public partial class getTrackerFullCompletedEventArgs : RenroFenCompletedEventArgs<TrackerFull> {
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ComponentModel.DesignerCategoryAttribute("code")]
+    public partial class getTrackerFullCompletedEventArgs : System.ComponentModel.AsyncCompletedEventArgs {
+        
+        private object[] results;
         
         internal getTrackerFullCompletedEventArgs(object[] results, System.Exception exception, bool cancelled, object userState) : 
-                base(results, exception, cancelled, userState) {
+                base(exception, cancelled, userState) {
+            this.results = results;
+        }
+        
+        public TrackerFull Result {
+            get {
+                this.RaiseExceptionIfNecessary();
+                return ((TrackerFull)(this.results[0]));
+            }
         }
     }
 }
@@ -3264,10 +5194,22 @@ namespace com.renrofen.winclient.common.Services {
 
 
     [System.CodeDom.Compiler.GeneratedCodeAttribute("wsdl", "4.0.30319.1")]
-    public partial class deleteTrackerCompletedEventArgs : RenroFenCompletedEventArgs<int> {
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ComponentModel.DesignerCategoryAttribute("code")]
+    public partial class deleteTrackerCompletedEventArgs : System.ComponentModel.AsyncCompletedEventArgs {
+        
+        private object[] results;
         
         internal deleteTrackerCompletedEventArgs(object[] results, System.Exception exception, bool cancelled, object userState) : 
-                base(results, exception, cancelled, userState) {
+                base(exception, cancelled, userState) {
+            this.results = results;
+        }
+        
+        public int Result {
+            get {
+                this.RaiseExceptionIfNecessary();
+                return ((int)(this.results[0]));
+            }
         }
     }
 }
@@ -3279,10 +5221,22 @@ namespace com.renrofen.winclient.common.Services {
 
 
     [System.CodeDom.Compiler.GeneratedCodeAttribute("wsdl", "4.0.30319.1")]
-    public partial class updateTrackerCompletedEventArgs : RenroFenCompletedEventArgs<int> {
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ComponentModel.DesignerCategoryAttribute("code")]
+    public partial class updateTrackerCompletedEventArgs : System.ComponentModel.AsyncCompletedEventArgs {
+        
+        private object[] results;
         
         internal updateTrackerCompletedEventArgs(object[] results, System.Exception exception, bool cancelled, object userState) : 
-                base(results, exception, cancelled, userState) {
+                base(exception, cancelled, userState) {
+            this.results = results;
+        }
+        
+        public int Result {
+            get {
+                this.RaiseExceptionIfNecessary();
+                return ((int)(this.results[0]));
+            }
         }
     }
 }
@@ -3298,10 +5252,22 @@ namespace com.renrofen.winclient.common.Services {
 
 
     [System.CodeDom.Compiler.GeneratedCodeAttribute("wsdl", "4.0.30319.1")]
-    public partial class addTrackerCompletedEventArgs : RenroFenCompletedEventArgs<int> {
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ComponentModel.DesignerCategoryAttribute("code")]
+    public partial class addTrackerCompletedEventArgs : System.ComponentModel.AsyncCompletedEventArgs {
+        
+        private object[] results;
         
         internal addTrackerCompletedEventArgs(object[] results, System.Exception exception, bool cancelled, object userState) : 
-                base(results, exception, cancelled, userState) {
+                base(exception, cancelled, userState) {
+            this.results = results;
+        }
+        
+        public int Result {
+            get {
+                this.RaiseExceptionIfNecessary();
+                return ((int)(this.results[0]));
+            }
         }
     }
 }
@@ -3317,10 +5283,22 @@ namespace com.renrofen.winclient.common.Services {
 
 
     [System.CodeDom.Compiler.GeneratedCodeAttribute("wsdl", "4.0.30319.1")]
-    public partial class getTrackerTechniciansCompletedEventArgs : RenroFenCompletedEventArgs<User[]> {
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ComponentModel.DesignerCategoryAttribute("code")]
+    public partial class getTrackerTechniciansCompletedEventArgs : System.ComponentModel.AsyncCompletedEventArgs {
+        
+        private object[] results;
         
         internal getTrackerTechniciansCompletedEventArgs(object[] results, System.Exception exception, bool cancelled, object userState) : 
-                base(results, exception, cancelled, userState) {
+                base(exception, cancelled, userState) {
+            this.results = results;
+        }
+        
+        public User[] Result {
+            get {
+                this.RaiseExceptionIfNecessary();
+                return ((User[])(this.results[0]));
+            }
         }
     }
 }
@@ -3336,10 +5314,22 @@ namespace com.renrofen.winclient.common.Services {
 
 
     [System.CodeDom.Compiler.GeneratedCodeAttribute("wsdl", "4.0.30319.1")]
-    public partial class getTrackerTimeCodesCompletedEventArgs : RenroFenCompletedEventArgs<TrackerTimeCode[]> {
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ComponentModel.DesignerCategoryAttribute("code")]
+    public partial class getTrackerTimeCodesCompletedEventArgs : System.ComponentModel.AsyncCompletedEventArgs {
+        
+        private object[] results;
         
         internal getTrackerTimeCodesCompletedEventArgs(object[] results, System.Exception exception, bool cancelled, object userState) : 
-                base(results, exception, cancelled, userState) {
+                base(exception, cancelled, userState) {
+            this.results = results;
+        }
+        
+        public TrackerTimeCode[] Result {
+            get {
+                this.RaiseExceptionIfNecessary();
+                return ((TrackerTimeCode[])(this.results[0]));
+            }
         }
     }
 }
@@ -3355,10 +5345,22 @@ namespace com.renrofen.winclient.common.Services {
 
 
     [System.CodeDom.Compiler.GeneratedCodeAttribute("wsdl", "4.0.30319.1")]
-    public partial class getTrackerTimeCodeArrayCompletedEventArgs : RenroFenCompletedEventArgs<TrackerTimeCode[]> {
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ComponentModel.DesignerCategoryAttribute("code")]
+    public partial class getTrackerTimeCodeArrayCompletedEventArgs : System.ComponentModel.AsyncCompletedEventArgs {
+        
+        private object[] results;
         
         internal getTrackerTimeCodeArrayCompletedEventArgs(object[] results, System.Exception exception, bool cancelled, object userState) : 
-                base(results, exception, cancelled, userState) {
+                base(exception, cancelled, userState) {
+            this.results = results;
+        }
+        
+        public TrackerTimeCode[] Result {
+            get {
+                this.RaiseExceptionIfNecessary();
+                return ((TrackerTimeCode[])(this.results[0]));
+            }
         }
     }
 }
@@ -3374,10 +5376,22 @@ namespace com.renrofen.winclient.common.Services {
 
 
     [System.CodeDom.Compiler.GeneratedCodeAttribute("wsdl", "4.0.30319.1")]
-    public partial class getTrackerTimeCodeCompletedEventArgs : RenroFenCompletedEventArgs<TrackerTimeCode> {
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ComponentModel.DesignerCategoryAttribute("code")]
+    public partial class getTrackerTimeCodeCompletedEventArgs : System.ComponentModel.AsyncCompletedEventArgs {
+        
+        private object[] results;
         
         internal getTrackerTimeCodeCompletedEventArgs(object[] results, System.Exception exception, bool cancelled, object userState) : 
-                base(results, exception, cancelled, userState) {
+                base(exception, cancelled, userState) {
+            this.results = results;
+        }
+        
+        public TrackerTimeCode Result {
+            get {
+                this.RaiseExceptionIfNecessary();
+                return ((TrackerTimeCode)(this.results[0]));
+            }
         }
     }
 }
@@ -3393,10 +5407,22 @@ namespace com.renrofen.winclient.common.Services {
 
 
     [System.CodeDom.Compiler.GeneratedCodeAttribute("wsdl", "4.0.30319.1")]
-    public partial class deleteTrackerTimeCodeCompletedEventArgs : RenroFenCompletedEventArgs<int> {
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ComponentModel.DesignerCategoryAttribute("code")]
+    public partial class deleteTrackerTimeCodeCompletedEventArgs : System.ComponentModel.AsyncCompletedEventArgs {
+        
+        private object[] results;
         
         internal deleteTrackerTimeCodeCompletedEventArgs(object[] results, System.Exception exception, bool cancelled, object userState) : 
-                base(results, exception, cancelled, userState) {
+                base(exception, cancelled, userState) {
+            this.results = results;
+        }
+        
+        public int Result {
+            get {
+                this.RaiseExceptionIfNecessary();
+                return ((int)(this.results[0]));
+            }
         }
     }
 }
@@ -3408,10 +5434,22 @@ namespace com.renrofen.winclient.common.Services {
 
 
     [System.CodeDom.Compiler.GeneratedCodeAttribute("wsdl", "4.0.30319.1")]
-    public partial class updateTrackerTimeCodeCompletedEventArgs : RenroFenCompletedEventArgs<int> {
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ComponentModel.DesignerCategoryAttribute("code")]
+    public partial class updateTrackerTimeCodeCompletedEventArgs : System.ComponentModel.AsyncCompletedEventArgs {
+        
+        private object[] results;
         
         internal updateTrackerTimeCodeCompletedEventArgs(object[] results, System.Exception exception, bool cancelled, object userState) : 
-                base(results, exception, cancelled, userState) {
+                base(exception, cancelled, userState) {
+            this.results = results;
+        }
+        
+        public int Result {
+            get {
+                this.RaiseExceptionIfNecessary();
+                return ((int)(this.results[0]));
+            }
         }
     }
 }
@@ -3427,10 +5465,22 @@ namespace com.renrofen.winclient.common.Services {
 
 
     [System.CodeDom.Compiler.GeneratedCodeAttribute("wsdl", "4.0.30319.1")]
-    public partial class addTrackerTimeCodeCompletedEventArgs : RenroFenCompletedEventArgs<int> {
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ComponentModel.DesignerCategoryAttribute("code")]
+    public partial class addTrackerTimeCodeCompletedEventArgs : System.ComponentModel.AsyncCompletedEventArgs {
+        
+        private object[] results;
         
         internal addTrackerTimeCodeCompletedEventArgs(object[] results, System.Exception exception, bool cancelled, object userState) : 
-                base(results, exception, cancelled, userState) {
+                base(exception, cancelled, userState) {
+            this.results = results;
+        }
+        
+        public int Result {
+            get {
+                this.RaiseExceptionIfNecessary();
+                return ((int)(this.results[0]));
+            }
         }
     }
 }
@@ -3446,10 +5496,22 @@ namespace com.renrofen.winclient.common.Services {
 
 
     [System.CodeDom.Compiler.GeneratedCodeAttribute("wsdl", "4.0.30319.1")]
-    public partial class getCruisecontrolAssigneesCompletedEventArgs : RenroFenCompletedEventArgs<CruisecontrolAssignee[]> {
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ComponentModel.DesignerCategoryAttribute("code")]
+    public partial class getCruisecontrolAssigneesCompletedEventArgs : System.ComponentModel.AsyncCompletedEventArgs {
+        
+        private object[] results;
         
         internal getCruisecontrolAssigneesCompletedEventArgs(object[] results, System.Exception exception, bool cancelled, object userState) : 
-                base(results, exception, cancelled, userState) {
+                base(exception, cancelled, userState) {
+            this.results = results;
+        }
+        
+        public CruisecontrolAssignee[] Result {
+            get {
+                this.RaiseExceptionIfNecessary();
+                return ((CruisecontrolAssignee[])(this.results[0]));
+            }
         }
     }
 }
@@ -3465,10 +5527,22 @@ namespace com.renrofen.winclient.common.Services {
 
 
     [System.CodeDom.Compiler.GeneratedCodeAttribute("wsdl", "4.0.30319.1")]
-    public partial class addCruisecontrolAssigneeCompletedEventArgs : RenroFenCompletedEventArgs<int> {
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ComponentModel.DesignerCategoryAttribute("code")]
+    public partial class addCruisecontrolAssigneeCompletedEventArgs : System.ComponentModel.AsyncCompletedEventArgs {
+        
+        private object[] results;
         
         internal addCruisecontrolAssigneeCompletedEventArgs(object[] results, System.Exception exception, bool cancelled, object userState) : 
-                base(results, exception, cancelled, userState) {
+                base(exception, cancelled, userState) {
+            this.results = results;
+        }
+        
+        public int Result {
+            get {
+                this.RaiseExceptionIfNecessary();
+                return ((int)(this.results[0]));
+            }
         }
     }
 }
@@ -3484,10 +5558,22 @@ namespace com.renrofen.winclient.common.Services {
 
 
     [System.CodeDom.Compiler.GeneratedCodeAttribute("wsdl", "4.0.30319.1")]
-    public partial class deleteCruisecontrolAssigneeCompletedEventArgs : RenroFenCompletedEventArgs<int> {
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ComponentModel.DesignerCategoryAttribute("code")]
+    public partial class deleteCruisecontrolAssigneeCompletedEventArgs : System.ComponentModel.AsyncCompletedEventArgs {
+        
+        private object[] results;
         
         internal deleteCruisecontrolAssigneeCompletedEventArgs(object[] results, System.Exception exception, bool cancelled, object userState) : 
-                base(results, exception, cancelled, userState) {
+                base(exception, cancelled, userState) {
+            this.results = results;
+        }
+        
+        public int Result {
+            get {
+                this.RaiseExceptionIfNecessary();
+                return ((int)(this.results[0]));
+            }
         }
     }
 }
@@ -3503,10 +5589,22 @@ namespace com.renrofen.winclient.common.Services {
 
 
     [System.CodeDom.Compiler.GeneratedCodeAttribute("wsdl", "4.0.30319.1")]
-    public partial class getCruisecontrolBuildChangeUsersCompletedEventArgs : RenroFenCompletedEventArgs<CruisecontrolBuildChangeUser[]> {
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ComponentModel.DesignerCategoryAttribute("code")]
+    public partial class getCruisecontrolBuildChangeUsersCompletedEventArgs : System.ComponentModel.AsyncCompletedEventArgs {
+        
+        private object[] results;
         
         internal getCruisecontrolBuildChangeUsersCompletedEventArgs(object[] results, System.Exception exception, bool cancelled, object userState) : 
-                base(results, exception, cancelled, userState) {
+                base(exception, cancelled, userState) {
+            this.results = results;
+        }
+        
+        public CruisecontrolBuildChangeUser[] Result {
+            get {
+                this.RaiseExceptionIfNecessary();
+                return ((CruisecontrolBuildChangeUser[])(this.results[0]));
+            }
         }
     }
 }
@@ -3522,10 +5620,22 @@ namespace com.renrofen.winclient.common.Services {
 
 
     [System.CodeDom.Compiler.GeneratedCodeAttribute("wsdl", "4.0.30319.1")]
-    public partial class addCruisecontrolBuildChangeUserCompletedEventArgs : RenroFenCompletedEventArgs<int> {
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ComponentModel.DesignerCategoryAttribute("code")]
+    public partial class addCruisecontrolBuildChangeUserCompletedEventArgs : System.ComponentModel.AsyncCompletedEventArgs {
+        
+        private object[] results;
         
         internal addCruisecontrolBuildChangeUserCompletedEventArgs(object[] results, System.Exception exception, bool cancelled, object userState) : 
-                base(results, exception, cancelled, userState) {
+                base(exception, cancelled, userState) {
+            this.results = results;
+        }
+        
+        public int Result {
+            get {
+                this.RaiseExceptionIfNecessary();
+                return ((int)(this.results[0]));
+            }
         }
     }
 }
@@ -3541,10 +5651,22 @@ namespace com.renrofen.winclient.common.Services {
 
 
     [System.CodeDom.Compiler.GeneratedCodeAttribute("wsdl", "4.0.30319.1")]
-    public partial class deleteCruisecontrolBuildChangeUserCompletedEventArgs : RenroFenCompletedEventArgs<int> {
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ComponentModel.DesignerCategoryAttribute("code")]
+    public partial class deleteCruisecontrolBuildChangeUserCompletedEventArgs : System.ComponentModel.AsyncCompletedEventArgs {
+        
+        private object[] results;
         
         internal deleteCruisecontrolBuildChangeUserCompletedEventArgs(object[] results, System.Exception exception, bool cancelled, object userState) : 
-                base(results, exception, cancelled, userState) {
+                base(exception, cancelled, userState) {
+            this.results = results;
+        }
+        
+        public int Result {
+            get {
+                this.RaiseExceptionIfNecessary();
+                return ((int)(this.results[0]));
+            }
         }
     }
 }
@@ -3560,10 +5682,22 @@ namespace com.renrofen.winclient.common.Services {
 
 
     [System.CodeDom.Compiler.GeneratedCodeAttribute("wsdl", "4.0.30319.1")]
-    public partial class getCruisecontrolBuildsCompletedEventArgs : RenroFenCompletedEventArgs<CruisecontrolBuild[]> {
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ComponentModel.DesignerCategoryAttribute("code")]
+    public partial class getCruisecontrolBuildsCompletedEventArgs : System.ComponentModel.AsyncCompletedEventArgs {
+        
+        private object[] results;
         
         internal getCruisecontrolBuildsCompletedEventArgs(object[] results, System.Exception exception, bool cancelled, object userState) : 
-                base(results, exception, cancelled, userState) {
+                base(exception, cancelled, userState) {
+            this.results = results;
+        }
+        
+        public CruisecontrolBuild[] Result {
+            get {
+                this.RaiseExceptionIfNecessary();
+                return ((CruisecontrolBuild[])(this.results[0]));
+            }
         }
     }
 }
@@ -3579,10 +5713,22 @@ namespace com.renrofen.winclient.common.Services {
 
 
     [System.CodeDom.Compiler.GeneratedCodeAttribute("wsdl", "4.0.30319.1")]
-    public partial class getCruisecontrolBuildArrayCompletedEventArgs : RenroFenCompletedEventArgs<CruisecontrolBuild[]> {
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ComponentModel.DesignerCategoryAttribute("code")]
+    public partial class getCruisecontrolBuildArrayCompletedEventArgs : System.ComponentModel.AsyncCompletedEventArgs {
+        
+        private object[] results;
         
         internal getCruisecontrolBuildArrayCompletedEventArgs(object[] results, System.Exception exception, bool cancelled, object userState) : 
-                base(results, exception, cancelled, userState) {
+                base(exception, cancelled, userState) {
+            this.results = results;
+        }
+        
+        public CruisecontrolBuild[] Result {
+            get {
+                this.RaiseExceptionIfNecessary();
+                return ((CruisecontrolBuild[])(this.results[0]));
+            }
         }
     }
 }
@@ -3598,10 +5744,22 @@ namespace com.renrofen.winclient.common.Services {
 
 
     [System.CodeDom.Compiler.GeneratedCodeAttribute("wsdl", "4.0.30319.1")]
-    public partial class getCruisecontrolBuildCompletedEventArgs : RenroFenCompletedEventArgs<CruisecontrolBuild> {
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ComponentModel.DesignerCategoryAttribute("code")]
+    public partial class getCruisecontrolBuildCompletedEventArgs : System.ComponentModel.AsyncCompletedEventArgs {
+        
+        private object[] results;
         
         internal getCruisecontrolBuildCompletedEventArgs(object[] results, System.Exception exception, bool cancelled, object userState) : 
-                base(results, exception, cancelled, userState) {
+                base(exception, cancelled, userState) {
+            this.results = results;
+        }
+        
+        public CruisecontrolBuild Result {
+            get {
+                this.RaiseExceptionIfNecessary();
+                return ((CruisecontrolBuild)(this.results[0]));
+            }
         }
     }
 }
@@ -3617,10 +5775,22 @@ namespace com.renrofen.winclient.common.Services {
 
 
     [System.CodeDom.Compiler.GeneratedCodeAttribute("wsdl", "4.0.30319.1")]
-    public partial class deleteCruisecontrolBuildCompletedEventArgs : RenroFenCompletedEventArgs<int> {
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ComponentModel.DesignerCategoryAttribute("code")]
+    public partial class deleteCruisecontrolBuildCompletedEventArgs : System.ComponentModel.AsyncCompletedEventArgs {
+        
+        private object[] results;
         
         internal deleteCruisecontrolBuildCompletedEventArgs(object[] results, System.Exception exception, bool cancelled, object userState) : 
-                base(results, exception, cancelled, userState) {
+                base(exception, cancelled, userState) {
+            this.results = results;
+        }
+        
+        public int Result {
+            get {
+                this.RaiseExceptionIfNecessary();
+                return ((int)(this.results[0]));
+            }
         }
     }
 }
@@ -3636,10 +5806,22 @@ namespace com.renrofen.winclient.common.Services {
 
 
     [System.CodeDom.Compiler.GeneratedCodeAttribute("wsdl", "4.0.30319.1")]
-    public partial class updateCruisecontrolBuildCompletedEventArgs : RenroFenCompletedEventArgs<int> {
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ComponentModel.DesignerCategoryAttribute("code")]
+    public partial class updateCruisecontrolBuildCompletedEventArgs : System.ComponentModel.AsyncCompletedEventArgs {
+        
+        private object[] results;
         
         internal updateCruisecontrolBuildCompletedEventArgs(object[] results, System.Exception exception, bool cancelled, object userState) : 
-                base(results, exception, cancelled, userState) {
+                base(exception, cancelled, userState) {
+            this.results = results;
+        }
+        
+        public int Result {
+            get {
+                this.RaiseExceptionIfNecessary();
+                return ((int)(this.results[0]));
+            }
         }
     }
 }
@@ -3655,10 +5837,22 @@ namespace com.renrofen.winclient.common.Services {
 
 
     [System.CodeDom.Compiler.GeneratedCodeAttribute("wsdl", "4.0.30319.1")]
-    public partial class addCruisecontrolBuildCompletedEventArgs : RenroFenCompletedEventArgs<int> {
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ComponentModel.DesignerCategoryAttribute("code")]
+    public partial class addCruisecontrolBuildCompletedEventArgs : System.ComponentModel.AsyncCompletedEventArgs {
+        
+        private object[] results;
         
         internal addCruisecontrolBuildCompletedEventArgs(object[] results, System.Exception exception, bool cancelled, object userState) : 
-                base(results, exception, cancelled, userState) {
+                base(exception, cancelled, userState) {
+            this.results = results;
+        }
+        
+        public int Result {
+            get {
+                this.RaiseExceptionIfNecessary();
+                return ((int)(this.results[0]));
+            }
         }
     }
 }
@@ -3674,10 +5868,22 @@ namespace com.renrofen.winclient.common.Services {
 
 
     [System.CodeDom.Compiler.GeneratedCodeAttribute("wsdl", "4.0.30319.1")]
-    public partial class getCruisecontrolDefectsCompletedEventArgs : RenroFenCompletedEventArgs<CruisecontrolDefect[]> {
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ComponentModel.DesignerCategoryAttribute("code")]
+    public partial class getCruisecontrolDefectsCompletedEventArgs : System.ComponentModel.AsyncCompletedEventArgs {
+        
+        private object[] results;
         
         internal getCruisecontrolDefectsCompletedEventArgs(object[] results, System.Exception exception, bool cancelled, object userState) : 
-                base(results, exception, cancelled, userState) {
+                base(exception, cancelled, userState) {
+            this.results = results;
+        }
+        
+        public CruisecontrolDefect[] Result {
+            get {
+                this.RaiseExceptionIfNecessary();
+                return ((CruisecontrolDefect[])(this.results[0]));
+            }
         }
     }
 }
@@ -3693,10 +5899,22 @@ namespace com.renrofen.winclient.common.Services {
 
 
     [System.CodeDom.Compiler.GeneratedCodeAttribute("wsdl", "4.0.30319.1")]
-    public partial class getCruisecontrolDefectArrayCompletedEventArgs : RenroFenCompletedEventArgs<CruisecontrolDefect[]> {
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ComponentModel.DesignerCategoryAttribute("code")]
+    public partial class getCruisecontrolDefectArrayCompletedEventArgs : System.ComponentModel.AsyncCompletedEventArgs {
+        
+        private object[] results;
         
         internal getCruisecontrolDefectArrayCompletedEventArgs(object[] results, System.Exception exception, bool cancelled, object userState) : 
-                base(results, exception, cancelled, userState) {
+                base(exception, cancelled, userState) {
+            this.results = results;
+        }
+        
+        public CruisecontrolDefect[] Result {
+            get {
+                this.RaiseExceptionIfNecessary();
+                return ((CruisecontrolDefect[])(this.results[0]));
+            }
         }
     }
 }
@@ -3712,10 +5930,22 @@ namespace com.renrofen.winclient.common.Services {
 
 
     [System.CodeDom.Compiler.GeneratedCodeAttribute("wsdl", "4.0.30319.1")]
-    public partial class getCruisecontrolDefectCompletedEventArgs : RenroFenCompletedEventArgs<CruisecontrolDefect> {
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ComponentModel.DesignerCategoryAttribute("code")]
+    public partial class getCruisecontrolDefectCompletedEventArgs : System.ComponentModel.AsyncCompletedEventArgs {
+        
+        private object[] results;
         
         internal getCruisecontrolDefectCompletedEventArgs(object[] results, System.Exception exception, bool cancelled, object userState) : 
-                base(results, exception, cancelled, userState) {
+                base(exception, cancelled, userState) {
+            this.results = results;
+        }
+        
+        public CruisecontrolDefect Result {
+            get {
+                this.RaiseExceptionIfNecessary();
+                return ((CruisecontrolDefect)(this.results[0]));
+            }
         }
     }
 }
@@ -3731,10 +5961,22 @@ namespace com.renrofen.winclient.common.Services {
 
 
     [System.CodeDom.Compiler.GeneratedCodeAttribute("wsdl", "4.0.30319.1")]
-    public partial class deleteCruisecontrolDefectCompletedEventArgs : RenroFenCompletedEventArgs<int> {
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ComponentModel.DesignerCategoryAttribute("code")]
+    public partial class deleteCruisecontrolDefectCompletedEventArgs : System.ComponentModel.AsyncCompletedEventArgs {
+        
+        private object[] results;
         
         internal deleteCruisecontrolDefectCompletedEventArgs(object[] results, System.Exception exception, bool cancelled, object userState) : 
-                base(results, exception, cancelled, userState) {
+                base(exception, cancelled, userState) {
+            this.results = results;
+        }
+        
+        public int Result {
+            get {
+                this.RaiseExceptionIfNecessary();
+                return ((int)(this.results[0]));
+            }
         }
     }
 }
@@ -3750,10 +5992,22 @@ namespace com.renrofen.winclient.common.Services {
 
 
     [System.CodeDom.Compiler.GeneratedCodeAttribute("wsdl", "4.0.30319.1")]
-    public partial class updateCruisecontrolDefectCompletedEventArgs : RenroFenCompletedEventArgs<int> {
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ComponentModel.DesignerCategoryAttribute("code")]
+    public partial class updateCruisecontrolDefectCompletedEventArgs : System.ComponentModel.AsyncCompletedEventArgs {
+        
+        private object[] results;
         
         internal updateCruisecontrolDefectCompletedEventArgs(object[] results, System.Exception exception, bool cancelled, object userState) : 
-                base(results, exception, cancelled, userState) {
+                base(exception, cancelled, userState) {
+            this.results = results;
+        }
+        
+        public int Result {
+            get {
+                this.RaiseExceptionIfNecessary();
+                return ((int)(this.results[0]));
+            }
         }
     }
 }
@@ -3769,10 +6023,22 @@ namespace com.renrofen.winclient.common.Services {
 
 
     [System.CodeDom.Compiler.GeneratedCodeAttribute("wsdl", "4.0.30319.1")]
-    public partial class addCruisecontrolDefectCompletedEventArgs : RenroFenCompletedEventArgs<int> {
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ComponentModel.DesignerCategoryAttribute("code")]
+    public partial class addCruisecontrolDefectCompletedEventArgs : System.ComponentModel.AsyncCompletedEventArgs {
+        
+        private object[] results;
         
         internal addCruisecontrolDefectCompletedEventArgs(object[] results, System.Exception exception, bool cancelled, object userState) : 
-                base(results, exception, cancelled, userState) {
+                base(exception, cancelled, userState) {
+            this.results = results;
+        }
+        
+        public int Result {
+            get {
+                this.RaiseExceptionIfNecessary();
+                return ((int)(this.results[0]));
+            }
         }
     }
 }
@@ -3788,10 +6054,22 @@ namespace com.renrofen.winclient.common.Services {
 
 
     [System.CodeDom.Compiler.GeneratedCodeAttribute("wsdl", "4.0.30319.1")]
-    public partial class getCruisecontrolPublishersCompletedEventArgs : RenroFenCompletedEventArgs<CruisecontrolPublisher[]> {
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ComponentModel.DesignerCategoryAttribute("code")]
+    public partial class getCruisecontrolPublishersCompletedEventArgs : System.ComponentModel.AsyncCompletedEventArgs {
+        
+        private object[] results;
         
         internal getCruisecontrolPublishersCompletedEventArgs(object[] results, System.Exception exception, bool cancelled, object userState) : 
-                base(results, exception, cancelled, userState) {
+                base(exception, cancelled, userState) {
+            this.results = results;
+        }
+        
+        public CruisecontrolPublisher[] Result {
+            get {
+                this.RaiseExceptionIfNecessary();
+                return ((CruisecontrolPublisher[])(this.results[0]));
+            }
         }
     }
 }
@@ -3807,10 +6085,22 @@ namespace com.renrofen.winclient.common.Services {
 
 
     [System.CodeDom.Compiler.GeneratedCodeAttribute("wsdl", "4.0.30319.1")]
-    public partial class addCruisecontrolPublisherCompletedEventArgs : RenroFenCompletedEventArgs<int> {
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ComponentModel.DesignerCategoryAttribute("code")]
+    public partial class addCruisecontrolPublisherCompletedEventArgs : System.ComponentModel.AsyncCompletedEventArgs {
+        
+        private object[] results;
         
         internal addCruisecontrolPublisherCompletedEventArgs(object[] results, System.Exception exception, bool cancelled, object userState) : 
-                base(results, exception, cancelled, userState) {
+                base(exception, cancelled, userState) {
+            this.results = results;
+        }
+        
+        public int Result {
+            get {
+                this.RaiseExceptionIfNecessary();
+                return ((int)(this.results[0]));
+            }
         }
     }
 }
@@ -3826,10 +6116,22 @@ namespace com.renrofen.winclient.common.Services {
 
 
     [System.CodeDom.Compiler.GeneratedCodeAttribute("wsdl", "4.0.30319.1")]
-    public partial class deleteCruisecontrolPublisherCompletedEventArgs : RenroFenCompletedEventArgs<int> {
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ComponentModel.DesignerCategoryAttribute("code")]
+    public partial class deleteCruisecontrolPublisherCompletedEventArgs : System.ComponentModel.AsyncCompletedEventArgs {
+        
+        private object[] results;
         
         internal deleteCruisecontrolPublisherCompletedEventArgs(object[] results, System.Exception exception, bool cancelled, object userState) : 
-                base(results, exception, cancelled, userState) {
+                base(exception, cancelled, userState) {
+            this.results = results;
+        }
+        
+        public int Result {
+            get {
+                this.RaiseExceptionIfNecessary();
+                return ((int)(this.results[0]));
+            }
         }
     }
 }
@@ -3845,10 +6147,22 @@ namespace com.renrofen.winclient.common.Services {
 
 
     [System.CodeDom.Compiler.GeneratedCodeAttribute("wsdl", "4.0.30319.1")]
-    public partial class getCruisecontrolsCompletedEventArgs : RenroFenCompletedEventArgs<Cruisecontrol[]> {
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ComponentModel.DesignerCategoryAttribute("code")]
+    public partial class getCruisecontrolsCompletedEventArgs : System.ComponentModel.AsyncCompletedEventArgs {
+        
+        private object[] results;
         
         internal getCruisecontrolsCompletedEventArgs(object[] results, System.Exception exception, bool cancelled, object userState) : 
-                base(results, exception, cancelled, userState) {
+                base(exception, cancelled, userState) {
+            this.results = results;
+        }
+        
+        public Cruisecontrol[] Result {
+            get {
+                this.RaiseExceptionIfNecessary();
+                return ((Cruisecontrol[])(this.results[0]));
+            }
         }
     }
 }
@@ -3864,10 +6178,22 @@ namespace com.renrofen.winclient.common.Services {
 
 
     [System.CodeDom.Compiler.GeneratedCodeAttribute("wsdl", "4.0.30319.1")]
-    public partial class getCruisecontrolArrayCompletedEventArgs : RenroFenCompletedEventArgs<Cruisecontrol[]> {
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ComponentModel.DesignerCategoryAttribute("code")]
+    public partial class getCruisecontrolArrayCompletedEventArgs : System.ComponentModel.AsyncCompletedEventArgs {
+        
+        private object[] results;
         
         internal getCruisecontrolArrayCompletedEventArgs(object[] results, System.Exception exception, bool cancelled, object userState) : 
-                base(results, exception, cancelled, userState) {
+                base(exception, cancelled, userState) {
+            this.results = results;
+        }
+        
+        public Cruisecontrol[] Result {
+            get {
+                this.RaiseExceptionIfNecessary();
+                return ((Cruisecontrol[])(this.results[0]));
+            }
         }
     }
 }
@@ -3883,10 +6209,22 @@ namespace com.renrofen.winclient.common.Services {
 
 
     [System.CodeDom.Compiler.GeneratedCodeAttribute("wsdl", "4.0.30319.1")]
-    public partial class getCruisecontrolCompletedEventArgs : RenroFenCompletedEventArgs<Cruisecontrol> {
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ComponentModel.DesignerCategoryAttribute("code")]
+    public partial class getCruisecontrolCompletedEventArgs : System.ComponentModel.AsyncCompletedEventArgs {
+        
+        private object[] results;
         
         internal getCruisecontrolCompletedEventArgs(object[] results, System.Exception exception, bool cancelled, object userState) : 
-                base(results, exception, cancelled, userState) {
+                base(exception, cancelled, userState) {
+            this.results = results;
+        }
+        
+        public Cruisecontrol Result {
+            get {
+                this.RaiseExceptionIfNecessary();
+                return ((Cruisecontrol)(this.results[0]));
+            }
         }
     }
 }
@@ -3902,10 +6240,22 @@ namespace com.renrofen.winclient.common.Services {
 
 
     [System.CodeDom.Compiler.GeneratedCodeAttribute("wsdl", "4.0.30319.1")]
-    public partial class deleteCruisecontrolCompletedEventArgs : RenroFenCompletedEventArgs<int> {
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ComponentModel.DesignerCategoryAttribute("code")]
+    public partial class deleteCruisecontrolCompletedEventArgs : System.ComponentModel.AsyncCompletedEventArgs {
+        
+        private object[] results;
         
         internal deleteCruisecontrolCompletedEventArgs(object[] results, System.Exception exception, bool cancelled, object userState) : 
-                base(results, exception, cancelled, userState) {
+                base(exception, cancelled, userState) {
+            this.results = results;
+        }
+        
+        public int Result {
+            get {
+                this.RaiseExceptionIfNecessary();
+                return ((int)(this.results[0]));
+            }
         }
     }
 }
@@ -3921,10 +6271,22 @@ namespace com.renrofen.winclient.common.Services {
 
 
     [System.CodeDom.Compiler.GeneratedCodeAttribute("wsdl", "4.0.30319.1")]
-    public partial class updateCruisecontrolCompletedEventArgs : RenroFenCompletedEventArgs<int> {
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ComponentModel.DesignerCategoryAttribute("code")]
+    public partial class updateCruisecontrolCompletedEventArgs : System.ComponentModel.AsyncCompletedEventArgs {
+        
+        private object[] results;
         
         internal updateCruisecontrolCompletedEventArgs(object[] results, System.Exception exception, bool cancelled, object userState) : 
-                base(results, exception, cancelled, userState) {
+                base(exception, cancelled, userState) {
+            this.results = results;
+        }
+        
+        public int Result {
+            get {
+                this.RaiseExceptionIfNecessary();
+                return ((int)(this.results[0]));
+            }
         }
     }
 }
@@ -3940,10 +6302,22 @@ namespace com.renrofen.winclient.common.Services {
 
 
     [System.CodeDom.Compiler.GeneratedCodeAttribute("wsdl", "4.0.30319.1")]
-    public partial class addCruisecontrolCompletedEventArgs : RenroFenCompletedEventArgs<int> {
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ComponentModel.DesignerCategoryAttribute("code")]
+    public partial class addCruisecontrolCompletedEventArgs : System.ComponentModel.AsyncCompletedEventArgs {
+        
+        private object[] results;
         
         internal addCruisecontrolCompletedEventArgs(object[] results, System.Exception exception, bool cancelled, object userState) : 
-                base(results, exception, cancelled, userState) {
+                base(exception, cancelled, userState) {
+            this.results = results;
+        }
+        
+        public int Result {
+            get {
+                this.RaiseExceptionIfNecessary();
+                return ((int)(this.results[0]));
+            }
         }
     }
 }
@@ -3959,10 +6333,22 @@ namespace com.renrofen.winclient.common.Services {
 
 
     [System.CodeDom.Compiler.GeneratedCodeAttribute("wsdl", "4.0.30319.1")]
-    public partial class getProjectScmArrayCompletedEventArgs : RenroFenCompletedEventArgs<ProjectScm[]> {
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ComponentModel.DesignerCategoryAttribute("code")]
+    public partial class getProjectScmArrayCompletedEventArgs : System.ComponentModel.AsyncCompletedEventArgs {
+        
+        private object[] results;
         
         internal getProjectScmArrayCompletedEventArgs(object[] results, System.Exception exception, bool cancelled, object userState) : 
-                base(results, exception, cancelled, userState) {
+                base(exception, cancelled, userState) {
+            this.results = results;
+        }
+        
+        public ProjectScm[] Result {
+            get {
+                this.RaiseExceptionIfNecessary();
+                return ((ProjectScm[])(this.results[0]));
+            }
         }
     }
 }
@@ -3978,10 +6364,22 @@ namespace com.renrofen.winclient.common.Services {
 
 
     [System.CodeDom.Compiler.GeneratedCodeAttribute("wsdl", "4.0.30319.1")]
-    public partial class getProjectScmCompletedEventArgs : RenroFenCompletedEventArgs<ProjectScm> {
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ComponentModel.DesignerCategoryAttribute("code")]
+    public partial class getProjectScmCompletedEventArgs : System.ComponentModel.AsyncCompletedEventArgs {
+        
+        private object[] results;
         
         internal getProjectScmCompletedEventArgs(object[] results, System.Exception exception, bool cancelled, object userState) : 
-                base(results, exception, cancelled, userState) {
+                base(exception, cancelled, userState) {
+            this.results = results;
+        }
+        
+        public ProjectScm Result {
+            get {
+                this.RaiseExceptionIfNecessary();
+                return ((ProjectScm)(this.results[0]));
+            }
         }
     }
 }
@@ -3993,10 +6391,22 @@ namespace com.renrofen.winclient.common.Services {
 
 
     [System.CodeDom.Compiler.GeneratedCodeAttribute("wsdl", "4.0.30319.1")]
-    public partial class updateProjectScmCompletedEventArgs : RenroFenCompletedEventArgs<int> {
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ComponentModel.DesignerCategoryAttribute("code")]
+    public partial class updateProjectScmCompletedEventArgs : System.ComponentModel.AsyncCompletedEventArgs {
+        
+        private object[] results;
         
         internal updateProjectScmCompletedEventArgs(object[] results, System.Exception exception, bool cancelled, object userState) : 
-                base(results, exception, cancelled, userState) {
+                base(exception, cancelled, userState) {
+            this.results = results;
+        }
+        
+        public int Result {
+            get {
+                this.RaiseExceptionIfNecessary();
+                return ((int)(this.results[0]));
+            }
         }
     }
 }
@@ -4012,10 +6422,22 @@ namespace com.renrofen.winclient.common.Services {
 
 
     [System.CodeDom.Compiler.GeneratedCodeAttribute("wsdl", "4.0.30319.1")]
-    public partial class addProjectScmCompletedEventArgs : RenroFenCompletedEventArgs<int> {
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ComponentModel.DesignerCategoryAttribute("code")]
+    public partial class addProjectScmCompletedEventArgs : System.ComponentModel.AsyncCompletedEventArgs {
+        
+        private object[] results;
         
         internal addProjectScmCompletedEventArgs(object[] results, System.Exception exception, bool cancelled, object userState) : 
-                base(results, exception, cancelled, userState) {
+                base(exception, cancelled, userState) {
+            this.results = results;
+        }
+        
+        public int Result {
+            get {
+                this.RaiseExceptionIfNecessary();
+                return ((int)(this.results[0]));
+            }
         }
     }
 }
@@ -4031,10 +6453,22 @@ namespace com.renrofen.winclient.common.Services {
 
 
     [System.CodeDom.Compiler.GeneratedCodeAttribute("wsdl", "4.0.30319.1")]
-    public partial class getForumsCompletedEventArgs : RenroFenCompletedEventArgs<Forum[]> {
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ComponentModel.DesignerCategoryAttribute("code")]
+    public partial class getForumsCompletedEventArgs : System.ComponentModel.AsyncCompletedEventArgs {
+        
+        private object[] results;
         
         internal getForumsCompletedEventArgs(object[] results, System.Exception exception, bool cancelled, object userState) : 
-                base(results, exception, cancelled, userState) {
+                base(exception, cancelled, userState) {
+            this.results = results;
+        }
+        
+        public Forum[] Result {
+            get {
+                this.RaiseExceptionIfNecessary();
+                return ((Forum[])(this.results[0]));
+            }
         }
     }
 }
@@ -4050,10 +6484,22 @@ namespace com.renrofen.winclient.common.Services {
 
 
     [System.CodeDom.Compiler.GeneratedCodeAttribute("wsdl", "4.0.30319.1")]
-    public partial class getForumArrayCompletedEventArgs : RenroFenCompletedEventArgs<Forum[]> {
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ComponentModel.DesignerCategoryAttribute("code")]
+    public partial class getForumArrayCompletedEventArgs : System.ComponentModel.AsyncCompletedEventArgs {
+        
+        private object[] results;
         
         internal getForumArrayCompletedEventArgs(object[] results, System.Exception exception, bool cancelled, object userState) : 
-                base(results, exception, cancelled, userState) {
+                base(exception, cancelled, userState) {
+            this.results = results;
+        }
+        
+        public Forum[] Result {
+            get {
+                this.RaiseExceptionIfNecessary();
+                return ((Forum[])(this.results[0]));
+            }
         }
     }
 }
@@ -4069,10 +6515,22 @@ namespace com.renrofen.winclient.common.Services {
 
 
     [System.CodeDom.Compiler.GeneratedCodeAttribute("wsdl", "4.0.30319.1")]
-    public partial class getForumCompletedEventArgs : RenroFenCompletedEventArgs<Forum> {
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ComponentModel.DesignerCategoryAttribute("code")]
+    public partial class getForumCompletedEventArgs : System.ComponentModel.AsyncCompletedEventArgs {
+        
+        private object[] results;
         
         internal getForumCompletedEventArgs(object[] results, System.Exception exception, bool cancelled, object userState) : 
-                base(results, exception, cancelled, userState) {
+                base(exception, cancelled, userState) {
+            this.results = results;
+        }
+        
+        public Forum Result {
+            get {
+                this.RaiseExceptionIfNecessary();
+                return ((Forum)(this.results[0]));
+            }
         }
     }
 }
@@ -4088,10 +6546,22 @@ namespace com.renrofen.winclient.common.Services {
 
 
     [System.CodeDom.Compiler.GeneratedCodeAttribute("wsdl", "4.0.30319.1")]
-    public partial class updateForumCompletedEventArgs : RenroFenCompletedEventArgs<int> {
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ComponentModel.DesignerCategoryAttribute("code")]
+    public partial class updateForumCompletedEventArgs : System.ComponentModel.AsyncCompletedEventArgs {
+        
+        private object[] results;
         
         internal updateForumCompletedEventArgs(object[] results, System.Exception exception, bool cancelled, object userState) : 
-                base(results, exception, cancelled, userState) {
+                base(exception, cancelled, userState) {
+            this.results = results;
+        }
+        
+        public int Result {
+            get {
+                this.RaiseExceptionIfNecessary();
+                return ((int)(this.results[0]));
+            }
         }
     }
 }
@@ -4107,10 +6577,22 @@ namespace com.renrofen.winclient.common.Services {
 
 
     [System.CodeDom.Compiler.GeneratedCodeAttribute("wsdl", "4.0.30319.1")]
-    public partial class addForumCompletedEventArgs : RenroFenCompletedEventArgs<int> {
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ComponentModel.DesignerCategoryAttribute("code")]
+    public partial class addForumCompletedEventArgs : System.ComponentModel.AsyncCompletedEventArgs {
+        
+        private object[] results;
         
         internal addForumCompletedEventArgs(object[] results, System.Exception exception, bool cancelled, object userState) : 
-                base(results, exception, cancelled, userState) {
+                base(exception, cancelled, userState) {
+            this.results = results;
+        }
+        
+        public int Result {
+            get {
+                this.RaiseExceptionIfNecessary();
+                return ((int)(this.results[0]));
+            }
         }
     }
 }
@@ -4126,10 +6608,22 @@ namespace com.renrofen.winclient.common.Services {
 
 
     [System.CodeDom.Compiler.GeneratedCodeAttribute("wsdl", "4.0.30319.1")]
-    public partial class deleteForumCompletedEventArgs : RenroFenCompletedEventArgs<int> {
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ComponentModel.DesignerCategoryAttribute("code")]
+    public partial class deleteForumCompletedEventArgs : System.ComponentModel.AsyncCompletedEventArgs {
+        
+        private object[] results;
         
         internal deleteForumCompletedEventArgs(object[] results, System.Exception exception, bool cancelled, object userState) : 
-                base(results, exception, cancelled, userState) {
+                base(exception, cancelled, userState) {
+            this.results = results;
+        }
+        
+        public int Result {
+            get {
+                this.RaiseExceptionIfNecessary();
+                return ((int)(this.results[0]));
+            }
         }
     }
 }
@@ -4145,10 +6639,22 @@ namespace com.renrofen.winclient.common.Services {
 
 
     [System.CodeDom.Compiler.GeneratedCodeAttribute("wsdl", "4.0.30319.1")]
-    public partial class getForumThreadsCompletedEventArgs : RenroFenCompletedEventArgs<ForumThread[]> {
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ComponentModel.DesignerCategoryAttribute("code")]
+    public partial class getForumThreadsCompletedEventArgs : System.ComponentModel.AsyncCompletedEventArgs {
+        
+        private object[] results;
         
         internal getForumThreadsCompletedEventArgs(object[] results, System.Exception exception, bool cancelled, object userState) : 
-                base(results, exception, cancelled, userState) {
+                base(exception, cancelled, userState) {
+            this.results = results;
+        }
+        
+        public ForumThread[] Result {
+            get {
+                this.RaiseExceptionIfNecessary();
+                return ((ForumThread[])(this.results[0]));
+            }
         }
     }
 }
@@ -4164,10 +6670,22 @@ namespace com.renrofen.winclient.common.Services {
 
 
     [System.CodeDom.Compiler.GeneratedCodeAttribute("wsdl", "4.0.30319.1")]
-    public partial class getForumThreadArrayCompletedEventArgs : RenroFenCompletedEventArgs<ForumThread[]> {
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ComponentModel.DesignerCategoryAttribute("code")]
+    public partial class getForumThreadArrayCompletedEventArgs : System.ComponentModel.AsyncCompletedEventArgs {
+        
+        private object[] results;
         
         internal getForumThreadArrayCompletedEventArgs(object[] results, System.Exception exception, bool cancelled, object userState) : 
-                base(results, exception, cancelled, userState) {
+                base(exception, cancelled, userState) {
+            this.results = results;
+        }
+        
+        public ForumThread[] Result {
+            get {
+                this.RaiseExceptionIfNecessary();
+                return ((ForumThread[])(this.results[0]));
+            }
         }
     }
 }
@@ -4183,10 +6701,22 @@ namespace com.renrofen.winclient.common.Services {
 
 
     [System.CodeDom.Compiler.GeneratedCodeAttribute("wsdl", "4.0.30319.1")]
-    public partial class getForumThreadCompletedEventArgs : RenroFenCompletedEventArgs<ForumThread> {
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ComponentModel.DesignerCategoryAttribute("code")]
+    public partial class getForumThreadCompletedEventArgs : System.ComponentModel.AsyncCompletedEventArgs {
+        
+        private object[] results;
         
         internal getForumThreadCompletedEventArgs(object[] results, System.Exception exception, bool cancelled, object userState) : 
-                base(results, exception, cancelled, userState) {
+                base(exception, cancelled, userState) {
+            this.results = results;
+        }
+        
+        public ForumThread Result {
+            get {
+                this.RaiseExceptionIfNecessary();
+                return ((ForumThread)(this.results[0]));
+            }
         }
     }
 }
@@ -4198,10 +6728,22 @@ namespace com.renrofen.winclient.common.Services {
 
 
     [System.CodeDom.Compiler.GeneratedCodeAttribute("wsdl", "4.0.30319.1")]
-    public partial class updateForumThreadCompletedEventArgs : RenroFenCompletedEventArgs<int> {
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ComponentModel.DesignerCategoryAttribute("code")]
+    public partial class updateForumThreadCompletedEventArgs : System.ComponentModel.AsyncCompletedEventArgs {
+        
+        private object[] results;
         
         internal updateForumThreadCompletedEventArgs(object[] results, System.Exception exception, bool cancelled, object userState) : 
-                base(results, exception, cancelled, userState) {
+                base(exception, cancelled, userState) {
+            this.results = results;
+        }
+        
+        public int Result {
+            get {
+                this.RaiseExceptionIfNecessary();
+                return ((int)(this.results[0]));
+            }
         }
     }
 }
@@ -4217,10 +6759,22 @@ namespace com.renrofen.winclient.common.Services {
 
 
     [System.CodeDom.Compiler.GeneratedCodeAttribute("wsdl", "4.0.30319.1")]
-    public partial class addForumThreadCompletedEventArgs : RenroFenCompletedEventArgs<int> {
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ComponentModel.DesignerCategoryAttribute("code")]
+    public partial class addForumThreadCompletedEventArgs : System.ComponentModel.AsyncCompletedEventArgs {
+        
+        private object[] results;
         
         internal addForumThreadCompletedEventArgs(object[] results, System.Exception exception, bool cancelled, object userState) : 
-                base(results, exception, cancelled, userState) {
+                base(exception, cancelled, userState) {
+            this.results = results;
+        }
+        
+        public int Result {
+            get {
+                this.RaiseExceptionIfNecessary();
+                return ((int)(this.results[0]));
+            }
         }
     }
 }
@@ -4236,10 +6790,22 @@ namespace com.renrofen.winclient.common.Services {
 
 
     [System.CodeDom.Compiler.GeneratedCodeAttribute("wsdl", "4.0.30319.1")]
-    public partial class deleteForumThreadCompletedEventArgs : RenroFenCompletedEventArgs<int> {
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ComponentModel.DesignerCategoryAttribute("code")]
+    public partial class deleteForumThreadCompletedEventArgs : System.ComponentModel.AsyncCompletedEventArgs {
+        
+        private object[] results;
         
         internal deleteForumThreadCompletedEventArgs(object[] results, System.Exception exception, bool cancelled, object userState) : 
-                base(results, exception, cancelled, userState) {
+                base(exception, cancelled, userState) {
+            this.results = results;
+        }
+        
+        public int Result {
+            get {
+                this.RaiseExceptionIfNecessary();
+                return ((int)(this.results[0]));
+            }
         }
     }
 }
@@ -4255,10 +6821,22 @@ namespace com.renrofen.winclient.common.Services {
 
 
     [System.CodeDom.Compiler.GeneratedCodeAttribute("wsdl", "4.0.30319.1")]
-    public partial class getForumMessagesCompletedEventArgs : RenroFenCompletedEventArgs<ForumMessage[]> {
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ComponentModel.DesignerCategoryAttribute("code")]
+    public partial class getForumMessagesCompletedEventArgs : System.ComponentModel.AsyncCompletedEventArgs {
+        
+        private object[] results;
         
         internal getForumMessagesCompletedEventArgs(object[] results, System.Exception exception, bool cancelled, object userState) : 
-                base(results, exception, cancelled, userState) {
+                base(exception, cancelled, userState) {
+            this.results = results;
+        }
+        
+        public ForumMessage[] Result {
+            get {
+                this.RaiseExceptionIfNecessary();
+                return ((ForumMessage[])(this.results[0]));
+            }
         }
     }
 }
@@ -4274,10 +6852,22 @@ namespace com.renrofen.winclient.common.Services {
 
 
     [System.CodeDom.Compiler.GeneratedCodeAttribute("wsdl", "4.0.30319.1")]
-    public partial class getForumMessageArrayCompletedEventArgs : RenroFenCompletedEventArgs<ForumMessage[]> {
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ComponentModel.DesignerCategoryAttribute("code")]
+    public partial class getForumMessageArrayCompletedEventArgs : System.ComponentModel.AsyncCompletedEventArgs {
+        
+        private object[] results;
         
         internal getForumMessageArrayCompletedEventArgs(object[] results, System.Exception exception, bool cancelled, object userState) : 
-                base(results, exception, cancelled, userState) {
+                base(exception, cancelled, userState) {
+            this.results = results;
+        }
+        
+        public ForumMessage[] Result {
+            get {
+                this.RaiseExceptionIfNecessary();
+                return ((ForumMessage[])(this.results[0]));
+            }
         }
     }
 }
@@ -4293,10 +6883,22 @@ namespace com.renrofen.winclient.common.Services {
 
 
     [System.CodeDom.Compiler.GeneratedCodeAttribute("wsdl", "4.0.30319.1")]
-    public partial class getForumMessageCompletedEventArgs : RenroFenCompletedEventArgs<ForumMessage> {
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ComponentModel.DesignerCategoryAttribute("code")]
+    public partial class getForumMessageCompletedEventArgs : System.ComponentModel.AsyncCompletedEventArgs {
+        
+        private object[] results;
         
         internal getForumMessageCompletedEventArgs(object[] results, System.Exception exception, bool cancelled, object userState) : 
-                base(results, exception, cancelled, userState) {
+                base(exception, cancelled, userState) {
+            this.results = results;
+        }
+        
+        public ForumMessage Result {
+            get {
+                this.RaiseExceptionIfNecessary();
+                return ((ForumMessage)(this.results[0]));
+            }
         }
     }
 }
@@ -4308,10 +6910,22 @@ namespace com.renrofen.winclient.common.Services {
 
 
     [System.CodeDom.Compiler.GeneratedCodeAttribute("wsdl", "4.0.30319.1")]
-    public partial class updateForumMessageCompletedEventArgs : RenroFenCompletedEventArgs<int> {
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ComponentModel.DesignerCategoryAttribute("code")]
+    public partial class updateForumMessageCompletedEventArgs : System.ComponentModel.AsyncCompletedEventArgs {
+        
+        private object[] results;
         
         internal updateForumMessageCompletedEventArgs(object[] results, System.Exception exception, bool cancelled, object userState) : 
-                base(results, exception, cancelled, userState) {
+                base(exception, cancelled, userState) {
+            this.results = results;
+        }
+        
+        public int Result {
+            get {
+                this.RaiseExceptionIfNecessary();
+                return ((int)(this.results[0]));
+            }
         }
     }
 }
@@ -4327,10 +6941,22 @@ namespace com.renrofen.winclient.common.Services {
 
 
     [System.CodeDom.Compiler.GeneratedCodeAttribute("wsdl", "4.0.30319.1")]
-    public partial class addForumMessageCompletedEventArgs : RenroFenCompletedEventArgs<int> {
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ComponentModel.DesignerCategoryAttribute("code")]
+    public partial class addForumMessageCompletedEventArgs : System.ComponentModel.AsyncCompletedEventArgs {
+        
+        private object[] results;
         
         internal addForumMessageCompletedEventArgs(object[] results, System.Exception exception, bool cancelled, object userState) : 
-                base(results, exception, cancelled, userState) {
+                base(exception, cancelled, userState) {
+            this.results = results;
+        }
+        
+        public int Result {
+            get {
+                this.RaiseExceptionIfNecessary();
+                return ((int)(this.results[0]));
+            }
         }
     }
 }
@@ -4346,10 +6972,22 @@ namespace com.renrofen.winclient.common.Services {
 
 
     [System.CodeDom.Compiler.GeneratedCodeAttribute("wsdl", "4.0.30319.1")]
-    public partial class deleteForumMessageCompletedEventArgs : RenroFenCompletedEventArgs<int> {
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ComponentModel.DesignerCategoryAttribute("code")]
+    public partial class deleteForumMessageCompletedEventArgs : System.ComponentModel.AsyncCompletedEventArgs {
+        
+        private object[] results;
         
         internal deleteForumMessageCompletedEventArgs(object[] results, System.Exception exception, bool cancelled, object userState) : 
-                base(results, exception, cancelled, userState) {
+                base(exception, cancelled, userState) {
+            this.results = results;
+        }
+        
+        public int Result {
+            get {
+                this.RaiseExceptionIfNecessary();
+                return ((int)(this.results[0]));
+            }
         }
     }
 }
