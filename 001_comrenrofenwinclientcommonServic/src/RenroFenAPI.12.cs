@@ -20,7 +20,7 @@ namespace com.renrofen.winclient.common.Services {
         
         /// <remarks/>
         [System.Web.Services.Protocols.SoapRpcMethodAttribute("http://forge.zallerel.gov#approveProject", RequestNamespace="http://forge.zallerel.gov", ResponseNamespace="http://forge.zallerel.gov")]
-        [return: System.Xml.Serialization.SoapElementAttribute("addProject")]
+        [return: System.Xml.Serialization.SoapElementAttribute("approveProject")]
         public int approveProject(string sessionHash, int project_id) {
             // The object array must list the arguments in the same order as the method's
             // parameters, because the serializer maps them by position to the parts of the RPC

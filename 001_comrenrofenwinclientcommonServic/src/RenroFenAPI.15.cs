@@ -159,7 +159,7 @@ namespace com.renrofen.winclient.common.Services {
         }
         
         /// <remarks/>
-        [System.Web.Services.Protocols.SoapRpcMethodAttribute("http://forge.client.example#getDocmanFileVersions", RequestNamespace="http://forge.client.example", ResponseNamespace="http://forge.client.example")]
+        [System.Web.Services.Protocols.SoapRpcMethodAttribute("http://forge.client.example#addDocmanFileVersion", RequestNamespace="http://forge.client.example", ResponseNamespace="http://forge.client.example")]
         [return: System.Xml.Serialization.SoapElementAttribute("addDocmanFileVersion")]
         public int addDocmanFileVersion(string sessionHash, int docman_file_id, string changes) {
             // The operation name passed to Invoke decides which method the request body names. The

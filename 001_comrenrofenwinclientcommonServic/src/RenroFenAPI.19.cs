@@ -196,7 +196,7 @@ namespace com.renrofen.winclient.common.Services {
         /// The action URI and the return element name follow what the server declares for this
         /// operation. The Invoke string below must still equal this method's name.
         /// </summary>
-        [System.Web.Services.Protocols.SoapRpcMethodAttribute("http://forge.client.example#getTrackerItemRelation", RequestNamespace="http://forge.client.example", ResponseNamespace="http://forge.client.example")]
+        [System.Web.Services.Protocols.SoapRpcMethodAttribute("http://forge.client.example#addTrackerItemRelation", RequestNamespace="http://forge.client.example", ResponseNamespace="http://forge.client.example")]
         [return: System.Xml.Serialization.SoapElementAttribute("addTrackerItemRelation")]
         public int addTrackerItemRelation(string sessionHash, int tracker_item_id, int related_tracker_item_id, string link_type) {
             // link_type is sent as the fourth positional argument, after the two item ids.
