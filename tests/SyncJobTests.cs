@@ -62,6 +62,9 @@ namespace com.renrofen.winclient.Tests
             MSP.Project plan = ExamplePlan();
             Tracker tracker = NewTracker("Launch Plan");
 
+            RenroFenAPIException missing = Assert.Throws<RenroFenAPIException>(() => Publish(plan, new Tracker() { tracker_id = 999, tracker_name = "Gone" }));
+            Assert.Contains("Tracker not found", missing.Message);
+
             UpdateRenroFenTrackerWorker first = Publish(plan, tracker);
             Assert.True(first.ResourceMappingRequired);
             Assert.Equal("Bob Smith", first.Response.response.resourcenames);
@@ -104,10 +107,33 @@ namespace com.renrofen.winclient.Tests
 
             MSP.Task stray = plan.Tasks.Add("Removed from the tracker");
             stray.Text1 = "999";
+            MSP.Task next = plan.Tasks.Add("Removed as well");
+            next.Text1 = "998";
+            MSP.Task copy = plan.Tasks.Add("Build login (copy)");
+            copy.Text1 = TaskNamed(plan, "Build login").Text1;
             Import(plan, backlog);
 
-            Assert.Equal(new[] { "Release 1.0", "Design screens", "Build login", "Publish to store" },
+            Assert.Equal(new[] { "Release 1.0", "Design screens", "Build login", "Publish to store", "Build login (copy)" },
                 plan.Tasks.Cast<MSP.Task>().Select(t => t.Name));
+        }
+
+        [Fact]
+        public void PublishAndImportPassOverABlankRow()
+        {
+            string file = Path.Combine(Path.GetTempPath(), "blank-row-plan.xml");
+            File.WriteAllText(file, @"<plan><resource name=""alice"" />
+                <task name=""Design"" level=""1"" duration=""2d"" work=""16h""><assignment resource=""alice"" /></task>
+                <task blank=""true"" />
+                <task name=""Build"" level=""1"" duration=""2d"" work=""16h""><assignment resource=""alice"" /></task></plan>");
+            MSP.Project plan = app.Open(file);
+            Tracker tracker = NewTracker("Gap Plan");
+
+            Assert.False(Publish(plan, tracker).ResourceMappingRequired);
+            Import(plan, tracker);
+
+            Assert.Equal(new[] { "Design", null, "Build" }, plan.Tasks.Cast<MSP.Task>().Select(t => t == null ? null : t.Name));
+            Assert.Equal(2, server.Server.Store.Trackers.Single(t => t.Id == tracker.tracker_id).Tasks.Count);
+            Assert.All(plan.Tasks.Cast<MSP.Task>().Where(t => t != null), t => Assert.NotEqual("", t.Text1));
         }
 
         [Fact]

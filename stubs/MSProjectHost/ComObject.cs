@@ -32,10 +32,11 @@ namespace MSProjectHost
 
         /// <summary>
         /// The one wrapper of a task, assignment or assignment collection (so the same object
-        /// always gives the same wrapper, as with COM); anything else as it is.
+        /// always gives the same wrapper, as with COM); null for a blank row; anything else as it is.
         /// </summary>
         public static object Wrap(object o)
         {
+            if (o is PlanTask && ((PlanTask)o).Blank) return null;
             if (o is PlanTask || o is PlanAssignment || o is PlanAssignments)
                 return wrappers.GetValue(o, t => new ComObject(t).GetTransparentProxy());
             return o;

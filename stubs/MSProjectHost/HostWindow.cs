@@ -70,6 +70,7 @@ namespace MSProjectHost
 
             foreach (PlanTask task in plan.TaskRows)
             {
+                if (task.Blank) { grid.Rows.Add(new object[] { task.ID }); continue; }
                 string resources = string.Join(", ", task.Assignments.Cast<PlanAssignment>()
                     .Select(a => string.Format("{0} [{1:0.##}%]", a.ResourceName, a.Units * 100)));
                 grid.Rows.Add(task.ID, task.Name, task.OutlineLevel, (task.Duration / plan.MinutesPerDay).ToString("0.##"),

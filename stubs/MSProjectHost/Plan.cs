@@ -1,7 +1,8 @@
 // Stands in for an MS Project plan (Microsoft.Office.Interop.MSProject.Project) with its Tasks
 // and Resources collections. The rows live here: task and resource IDs are row numbers from 1,
-// and the summary task (ID 0) is not a row. Enumerating a collection walks a snapshot, so
-// deleting while iterating works as with COM.
+// and the summary task (ID 0) is not a row. Tasks are enumerated by position, as with COM, so a
+// row deleted while iterating moves the next one up and past the enumerator; a blank row is a null
+// entry. The other collections walk a snapshot.
 
 using System;
 using System.Collections;
@@ -109,6 +110,11 @@ namespace MSProjectHost
             get { return Rows().Count; }
         }
 
+        public Task this[object Index]
+        {
+            get { return (Task)ComObject.Wrap(Rows()[Convert.ToInt32(Index) - 1]); }
+        }
+
         public Task Add(object Name)
         {
             return (Task)ComObject.Wrap(plan.AddTask(Convert.ToString(Name)));
@@ -116,7 +122,7 @@ namespace MSProjectHost
 
         public IEnumerator GetEnumerator()
         {
-            return Rows().Select(ComObject.Wrap).ToList().GetEnumerator();
+            for (int i = 0; i < Rows().Count; i++) yield return ComObject.Wrap(Rows()[i]);
         }
     }
 

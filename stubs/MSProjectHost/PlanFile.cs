@@ -10,7 +10,8 @@
 //     </task>
 //   </plan>
 // Resources get IDs and tasks get row IDs from 1 in file order; a predecessor names the ID of an
-// earlier task, with a link type of FS (the default), SS, FF or SF. The plan is named after the file.
+// earlier task, with a link type of FS (the default), SS, FF or SF. <task blank="true" /> is a blank
+// row. The plan is named after the file.
 
 using System.Globalization;
 using System.IO;
@@ -35,6 +36,7 @@ namespace MSProjectHost
             foreach (XElement t in root.Elements("task"))
             {
                 PlanTask task = plan.AddTask((string)t.Attribute("name"));
+                task.Blank = (bool?)t.Attribute("blank") ?? false;
                 Set(task, PjField.pjTaskOutlineLevel, t.Attribute("level"));
                 Set(task, PjField.pjTaskDuration, t.Attribute("duration"));
                 Set(task, PjField.pjTaskStart, t.Attribute("start"));

@@ -39,6 +39,11 @@ namespace MSProjectHost
 
         public string Name { get; private set; }
 
+        /// <summary>
+        /// A blank row: it holds a row ID, is no task and takes no part in the outline.
+        /// </summary>
+        internal bool Blank { get; set; }
+
         public short OutlineLevel { get; private set; }
 
         public dynamic Duration
@@ -89,7 +94,7 @@ namespace MSProjectHost
 
                 for (int i = plan.TaskRows.IndexOf(this) - 1; i >= 0; i--)
                 {
-                    if (plan.TaskRows[i].OutlineLevel < OutlineLevel) return plan.TaskRows[i];
+                    if (!plan.TaskRows[i].Blank && plan.TaskRows[i].OutlineLevel < OutlineLevel) return plan.TaskRows[i];
                 }
                 return null;
             }
@@ -120,7 +125,7 @@ namespace MSProjectHost
             if (row < 0 && this != plan.SummaryTask) return new List<PlanTask>();
 
             return plan.TaskRows.Skip(row + 1)
-                .TakeWhile(t => t.OutlineLevel > OutlineLevel).ToList();
+                .TakeWhile(t => t.Blank || t.OutlineLevel > OutlineLevel).Where(t => !t.Blank).ToList();
         }
 
         internal List<PlanTask> Children()

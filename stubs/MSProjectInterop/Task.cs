@@ -7,6 +7,8 @@ namespace Microsoft.Office.Interop.MSProject
     {
         int Count { get; }
 
+        Task this[object Index] { get; }
+
         Task Add(object Name);
     }
 

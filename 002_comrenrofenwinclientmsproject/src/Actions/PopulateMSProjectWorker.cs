@@ -82,7 +82,7 @@ namespace com.renrofen.winclient.msproject.Actions
                 project_id = t.project_id;
                 // The "u" format, for example "2000-01-02 03:04:05Z", sorts by string in the same
                 // order as by time. This lets SyncToMSProject compare timestamps with CompareTo.
-                SyncToMSProject(Project, taskIndexByGFID, taskIndexByMSID, t, DateTime.Now.ToString("u"));
+                SyncToMSProject(Project, taskIndexByGFID, taskIndexByMSID, t, DateTime.UtcNow.ToString("u"));
                 i++;
             }
 
@@ -111,9 +111,12 @@ namespace com.renrofen.winclient.msproject.Actions
         {
             Dictionary<String, RenroFenCheckoutResponse.Task> taskIndexByGFID = RenroFenTaskUtility.BuildTaskIndex(gfTasks);
 
-            foreach (MSProjectInterop.Task msTask in project.Tasks)
+            // The collection is 1-based, and blank rows are null entries. Walking from the end
+            // keeps the remaining indexes valid when a task (with its subtasks) is deleted.
+            for (Int32 i = project.Tasks.Count; i > 0; i--)
             {
-                if (!taskIndexByGFID.ContainsKey(MSProjectTaskUtility.GetAssociatedRenroFenID(msTask))) msTask.Delete();
+                MSProjectInterop.Task msTask = project.Tasks[i];
+                if (msTask != null && !taskIndexByGFID.ContainsKey(MSProjectTaskUtility.GetAssociatedRenroFenID(msTask))) msTask.Delete();
             }
         }
 

@@ -52,12 +52,13 @@ namespace com.renrofen.winclient.msproject.Actions
 			}
 			catch(RenroFenAPIException exApi)
 			{
-				// Only the user-mapping handle is acted on; any other API error is swallowed and
-				// Response stays unset.
+				// Only the user-mapping handle is acted on; any other API error is thrown on, so the
+				// update ends with that error.
 				if ("mapuser".Equals(exApi.Handle, StringComparison.CurrentCultureIgnoreCase))
 				{
 					ResourceMappingRequired = true;
 				}
+				else throw;
 			}
 		}
 

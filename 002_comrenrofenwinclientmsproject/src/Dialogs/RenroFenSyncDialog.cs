@@ -406,13 +406,14 @@ namespace com.renrofen.winclient.msproject.Dialogs
         {
             // Fetches the project list on every click rather than using the projects cache.
             ListProjectsWorker bw = new ListProjectsWorker( this.Proxy );
-            if ( BackgroundWorkerDialog.Run( "List RenroFen Projects",
+            DialogResult listResult = BackgroundWorkerDialog.Run( "List RenroFen Projects",
                                              bw,
-                                             this ) == DialogResult.Abort )
+                                             this );
+            if ( listResult == DialogResult.Abort )
             {
                 MessageBox.Show( this, string.Format( "Could not get the list of RenroFen projects. {0}", bw.Error ), "RenroFen Sync", MessageBoxButtons.OK, MessageBoxIcon.Error );
             }
-            else
+            else if ( listResult == DialogResult.OK )
             {
                 NewTrackerDialog ntd = new NewTrackerDialog( bw.Projects );
 

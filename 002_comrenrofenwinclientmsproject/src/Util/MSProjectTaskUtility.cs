@@ -166,10 +166,10 @@ namespace com.renrofen.winclient.msproject.Util
             foreach (Microsoft.Office.Interop.MSProject.Task task in project.Tasks)
             {
                 taskID = MSProjectTaskUtility.GetAssociatedRenroFenID(task);
-                if (!string.IsNullOrEmpty(taskID))
+                if (!string.IsNullOrEmpty(taskID) && !taskIndex.ContainsKey(taskID))
                 {
-                    // Add throws if two tasks hold the same tracker ID in Text1, so a copied task
-                    // with its ID still in place stops the whole index.
+                    // When two tasks hold the same tracker ID in Text1 (a copied task with its ID
+                    // still in place), the first one keeps the ID.
                     taskIndex.Add(taskID, task);
                 }
             }
@@ -186,8 +186,8 @@ namespace com.renrofen.winclient.msproject.Util
             foreach (Microsoft.Office.Interop.MSProject.Task task in project.Tasks)
             {
                 // ID is the current row number. It changes when rows are inserted or moved, so
-                // this index is only valid until the plan is edited.
-                taskIndex.Add(task.ID.ToString(), task);
+                // this index is only valid until the plan is edited. Blank rows are null entries.
+                if (task != null) taskIndex.Add(task.ID.ToString(), task);
             }
             return taskIndex;
         }
@@ -260,9 +260,10 @@ namespace com.renrofen.winclient.msproject.Util
         {
             IList<MSProjectCheckinRequest.requestTasksTask> tasks = new List<MSProjectCheckinRequest.requestTasksTask>();
             // Every task is sent, including ones with no tracker ID, which go as new tasks. The
-            // order follows project.Tasks.
+            // order follows project.Tasks, and blank rows (null entries) are passed over.
             foreach (Microsoft.Office.Interop.MSProject.Task task in project.Tasks)
             {
+                if (task == null) continue;
                 var t = CreateTask(task);
                 tasks.Add(t);
             }
