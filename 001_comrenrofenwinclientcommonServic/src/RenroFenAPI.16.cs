@@ -69,7 +69,7 @@ namespace com.renrofen.winclient.common.Services {
         }
         
         /// <summary>
-        /// This runs once for each finished asynchronous call. When cy is null, the outcome,
+        /// This runs once for each finished asynchronous call. When getTrackerExtraFieldCompletedEvent is null, the outcome,
         /// including any error, is dropped without notice.
         /// </summary>
         private void OngetTrackerExtraFieldOperationCompleted(object arg) {
@@ -129,7 +129,7 @@ namespace com.renrofen.winclient.common.Services {
         }
         
         /// <summary>
-        /// When cz is null, the completion is discarded, including any error.
+        /// When deleteTrackerExtraFieldCompletedEvent is null, the completion is discarded, including any error.
         /// </summary>
         private void OndeleteTrackerExtraFieldOperationCompleted(object arg) {
             if ((this.deleteTrackerExtraFieldCompletedEvent != null)) {
@@ -222,7 +222,7 @@ namespace com.renrofen.winclient.common.Services {
         }
         
         /// <summary>
-        /// When da is null, the completion is dropped, including any error.
+        /// When updateTrackerExtraFieldCompletedEvent is null, the completion is dropped, including any error.
         /// </summary>
         private void OnupdateTrackerExtraFieldOperationCompleted(object arg) {
             if ((this.updateTrackerExtraFieldCompletedEvent != null)) {
@@ -315,7 +315,7 @@ namespace com.renrofen.winclient.common.Services {
         }
         
         /// <summary>
-        /// When db is null, the completion is dropped, including any error.
+        /// When addTrackerExtraFieldCompletedEvent is null, the completion is dropped, including any error.
         /// </summary>
         private void OnaddTrackerExtraFieldOperationCompleted(object arg) {
             if ((this.addTrackerExtraFieldCompletedEvent != null)) {
@@ -379,7 +379,7 @@ namespace com.renrofen.winclient.common.Services {
         }
         
         /// <summary>
-        /// When dc is null, the completion is dropped, including any error.
+        /// When getTrackerExtraFieldElementsCompletedEvent is null, the completion is dropped, including any error.
         /// </summary>
         private void OngetTrackerExtraFieldElementsOperationCompleted(object arg) {
             if ((this.getTrackerExtraFieldElementsCompletedEvent != null)) {
@@ -443,7 +443,7 @@ namespace com.renrofen.winclient.common.Services {
         }
         
         /// <summary>
-        /// When dd is null, the completion is dropped, including any error.
+        /// When getTrackerExtraFieldElementArrayCompletedEvent is null, the completion is dropped, including any error.
         /// </summary>
         private void OngetTrackerExtraFieldElementArrayOperationCompleted(object arg) {
             if ((this.getTrackerExtraFieldElementArrayCompletedEvent != null)) {
@@ -495,7 +495,7 @@ namespace com.renrofen.winclient.common.Services {
         }
         
         /// <summary>
-        /// When de is null, the completion is dropped, including any error.
+        /// When getTrackerExtraFieldElementCompletedEvent is null, the completion is dropped, including any error.
         /// </summary>
         private void OngetTrackerExtraFieldElementOperationCompleted(object arg) {
             if ((this.getTrackerExtraFieldElementCompletedEvent != null)) {
@@ -549,7 +549,7 @@ namespace com.renrofen.winclient.common.Services {
         }
         
         /// <summary>
-        /// When df is null, the completion is dropped, including any error.
+        /// When deleteTrackerExtraFieldElementCompletedEvent is null, the completion is dropped, including any error.
         /// </summary>
         private void OndeleteTrackerExtraFieldElementOperationCompleted(object arg) {
             if ((this.deleteTrackerExtraFieldElementCompletedEvent != null)) {
@@ -623,7 +623,7 @@ namespace com.renrofen.winclient.common.Services {
         }
         
         /// <summary>
-        /// When dg is null, the completion is dropped, including any error.
+        /// When updateTrackerExtraFieldElementCompletedEvent is null, the completion is dropped, including any error.
         /// </summary>
         private void OnupdateTrackerExtraFieldElementOperationCompleted(object arg) {
             if ((this.updateTrackerExtraFieldElementCompletedEvent != null)) {
@@ -693,7 +693,7 @@ namespace com.renrofen.winclient.common.Services {
         }
         
         /// <summary>
-        /// When dh is null, the completion is dropped, including any error.
+        /// When addTrackerExtraFieldElementCompletedEvent is null, the completion is dropped, including any error.
         /// </summary>
         private void OnaddTrackerExtraFieldElementOperationCompleted(object arg) {
             if ((this.addTrackerExtraFieldElementCompletedEvent != null)) {
@@ -750,7 +750,7 @@ namespace com.renrofen.winclient.common.Services {
         }
         
         /// <summary>
-        /// When di is null, the completion is dropped, including any error.
+        /// When getTrackerExtraFieldDatasCompleted is null, the completion is dropped, including any error.
         /// </summary>
         private void OngetTrackerExtraFieldDatasOperationCompleted(object arg) {
             if ((this.getTrackerExtraFieldDatasCompleted != null)) {

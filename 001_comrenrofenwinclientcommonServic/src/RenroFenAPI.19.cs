@@ -72,7 +72,7 @@ namespace com.renrofen.winclient.common.Services {
         }
         
         /// <summary>
-        /// This runs on the context captured by InvokeAsync. When ej is null the outcome, including
+        /// This runs on the context captured by InvokeAsync. When deleteTrackerItemDuplicateCompletedEvent is null the outcome, including
         /// any error or cancellation, is dropped, but the delete has still been sent to the server.
         /// </summary>
         private void OndeleteTrackerItemDuplicateOperationCompleted(object arg) {
@@ -132,7 +132,7 @@ namespace com.renrofen.winclient.common.Services {
         }
         
         /// <summary>
-        /// When ek is null the relation list and any error are dropped.
+        /// When getTrackerItemRelationsCompletedEvent is null the relation list and any error are dropped.
         /// </summary>
         private void OngetTrackerItemRelationsOperationCompleted(object arg) {
             if ((this.getTrackerItemRelationsCompletedEvent != null)) {
@@ -182,7 +182,7 @@ namespace com.renrofen.winclient.common.Services {
         }
         
         /// <summary>
-        /// When el is null the outcome is dropped, but the relation may already be gone on the
+        /// When deleteTrackerItemRelationCompletedEvent is null the outcome is dropped, but the relation may already be gone on the
         /// server.
         /// </summary>
         private void OndeleteTrackerItemRelationOperationCompleted(object arg) {
@@ -237,7 +237,7 @@ namespace com.renrofen.winclient.common.Services {
         }
         
         /// <summary>
-        /// When em is null the outcome is dropped, but the link may already exist on the server.
+        /// When addTrackerItemRelationCompletedEvent is null the outcome is dropped, but the link may already exist on the server.
         /// </summary>
         private void OnaddTrackerItemRelationOperationCompleted(object arg) {
             if ((this.addTrackerItemRelationCompletedEvent != null)) {
@@ -321,7 +321,7 @@ namespace com.renrofen.winclient.common.Services {
         }
         
         /// <summary>
-        /// When en is null the list result and any error are dropped.
+        /// When getTrackerItemsCompletedEvent is null the list result and any error are dropped.
         /// </summary>
         private void OngetTrackerItemsOperationCompleted(object arg) {
             if ((this.getTrackerItemsCompletedEvent != null)) {
@@ -405,7 +405,7 @@ namespace com.renrofen.winclient.common.Services {
         }
         
         /// <summary>
-        /// When eo is null the full item list and any error are dropped.
+        /// When getTrackerItemsFullCompletedEvent is null the full item list and any error are dropped.
         /// </summary>
         private void OngetTrackerItemsFullOperationCompleted(object arg) {
             if ((this.getTrackerItemsFullCompletedEvent != null)) {
@@ -457,7 +457,7 @@ namespace com.renrofen.winclient.common.Services {
         }
         
         /// <summary>
-        /// When ep is null the items and any error are dropped.
+        /// When getTrackerItemArrayCompletedEvent is null the items and any error are dropped.
         /// </summary>
         private void OngetTrackerItemArrayOperationCompleted(object arg) {
             if ((this.getTrackerItemArrayCompletedEvent != null)) {
@@ -503,7 +503,7 @@ namespace com.renrofen.winclient.common.Services {
         }
         
         /// <summary>
-        /// When eq is null the item and any error are dropped.
+        /// When getTrackerItemCompletedEvent is null the item and any error are dropped.
         /// </summary>
         private void OngetTrackerItemOperationCompleted(object arg) {
             if ((this.getTrackerItemCompletedEvent != null)) {
@@ -549,7 +549,7 @@ namespace com.renrofen.winclient.common.Services {
         }
         
         /// <summary>
-        /// When er is null the item and any error are dropped.
+        /// When getTrackerItemFullCompletedEvent is null the item and any error are dropped.
         /// </summary>
         private void OngetTrackerItemFullOperationCompleted(object arg) {
             if ((this.getTrackerItemFullCompletedEvent != null)) {
@@ -596,7 +596,7 @@ namespace com.renrofen.winclient.common.Services {
         }
         
         /// <summary>
-        /// When es is null the outcome is dropped, but the item may already be deleted on the
+        /// When deleteTrackerItemCompletedEvent is null the outcome is dropped, but the item may already be deleted on the
         /// server.
         /// </summary>
         private void OndeleteTrackerItemOperationCompleted(object arg) {
@@ -682,7 +682,7 @@ namespace com.renrofen.winclient.common.Services {
         }
         
         /// <summary>
-        /// When et is null the outcome is dropped, but the update may already be stored.
+        /// When updateTrackerItemFullCompletedEvent is null the outcome is dropped, but the update may already be stored.
         /// </summary>
         private void OnupdateTrackerItemFullOperationCompleted(object arg) {
             if ((this.updateTrackerItemFullCompletedEvent != null)) {
@@ -755,7 +755,7 @@ namespace com.renrofen.winclient.common.Services {
         }
         
         /// <summary>
-        /// When eu is null the new id and any error are dropped, but the item has been created.
+        /// When addTrackerItemCompletedEvent is null the new id and any error are dropped, but the item has been created.
         /// </summary>
         private void OnaddTrackerItemOperationCompleted(object arg) {
             if ((this.addTrackerItemCompletedEvent != null)) {

@@ -50,7 +50,7 @@ namespace com.renrofen.winclient.common.Services {
         /// called, so a UI caller gets the event on its own thread.
         /// </summary>
         private void OnupdateCruisecontrolOperationCompleted(object arg) {
-            // Nothing is raised when gv is null, and the completed result is then dropped. Errors
+            // Nothing is raised when updateCruisecontrolCompletedEvent is null, and the completed result is then dropped. Errors
             // from the call are reported only through the event arguments, never thrown.
             if ((this.updateCruisecontrolCompletedEvent != null)) {
                 // InvokeAsync always hands back an InvokeCompletedEventArgs, so this cast matches
@@ -129,7 +129,7 @@ namespace com.renrofen.winclient.common.Services {
         /// captured when that call started.
         /// </summary>
         private void OnaddCruisecontrolOperationCompleted(object arg) {
-            // With no handler in gw, the outcome, including any error, is silently discarded.
+            // With no handler in addCruisecontrolCompletedEvent, the outcome, including any error, is silently discarded.
             if ((this.addCruisecontrolCompletedEvent != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
                 this.addCruisecontrolCompletedEvent(this, new addCruisecontrolCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
@@ -193,7 +193,7 @@ namespace com.renrofen.winclient.common.Services {
         /// This runs on the context captured at the start of the async call.
         /// </summary>
         private void OngetProjectScmArrayOperationCompleted(object arg) {
-            // Without a handler in gx, the completed array or error is dropped.
+            // Without a handler in getProjectScmArrayCompletedEvent, the completed array or error is dropped.
             if ((this.getProjectScmArrayCompletedEvent != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
                 // Results is passed through as received. The event argument type determines how it
@@ -254,7 +254,7 @@ namespace com.renrofen.winclient.common.Services {
         /// This is raised on the synchronization context of the caller that started the request.
         /// </summary>
         private void OngetProjectScmOperationCompleted(object arg) {
-            // With gy null, the result is not delivered anywhere.
+            // With getProjectScmCompletedEvent null, the result is not delivered anywhere.
             if ((this.getProjectScmCompletedEvent != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
                 this.getProjectScmCompletedEvent(this, new getProjectScmCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
@@ -337,7 +337,7 @@ namespace com.renrofen.winclient.common.Services {
         /// This is invoked once for each finished updateProjectScmAsync call.
         /// </summary>
         private void OnupdateProjectScmOperationCompleted(object arg) {
-            // If gz is null, both the result and any error are ignored.
+            // If updateProjectScmCompletedEvent is null, both the result and any error are ignored.
             if ((this.updateProjectScmCompletedEvent != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
                 this.updateProjectScmCompletedEvent(this, new updateProjectScmCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
@@ -418,7 +418,7 @@ namespace com.renrofen.winclient.common.Services {
         /// This runs on the context captured when addProjectScmAsync was called.
         /// </summary>
         private void OnaddProjectScmOperationCompleted(object arg) {
-            // Nothing is raised when ha is null.
+            // Nothing is raised when addProjectScmCompletedEvent is null.
             if ((this.addProjectScmCompletedEvent != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
                 this.addProjectScmCompletedEvent(this, new addProjectScmCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
@@ -501,7 +501,7 @@ namespace com.renrofen.winclient.common.Services {
         /// Delivery happens on the context captured at the start of the call.
         /// </summary>
         private void OngetForumsOperationCompleted(object arg) {
-            // Without a handler in hb, the forum list is dropped.
+            // Without a handler in getForumsCompletedEvent, the forum list is dropped.
             if ((this.getForumsCompletedEvent != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
                 this.getForumsCompletedEvent(this, new getForumsCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
@@ -558,7 +558,7 @@ namespace com.renrofen.winclient.common.Services {
         /// This runs on the caller's captured context once the request finishes.
         /// </summary>
         private void OngetForumArrayOperationCompleted(object arg) {
-            // If hc is null, the result is not reported.
+            // If getForumArrayCompletedEvent is null, the result is not reported.
             if ((this.getForumArrayCompletedEvent != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
                 this.getForumArrayCompletedEvent(this, new getForumArrayCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
@@ -614,7 +614,7 @@ namespace com.renrofen.winclient.common.Services {
         /// This runs on the context captured at call start.
         /// </summary>
         private void OngetForumOperationCompleted(object arg) {
-            // With hd null, nothing is raised.
+            // With getForumCompletedEvent null, nothing is raised.
             if ((this.getForumCompletedEvent != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
                 this.getForumCompletedEvent(this, new getForumCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
@@ -698,7 +698,7 @@ namespace com.renrofen.winclient.common.Services {
         /// This is called once for each finished updateForumAsync call.
         /// </summary>
         private void OnupdateForumOperationCompleted(object arg) {
-            // If he is null, the result and any error are dropped.
+            // If updateForumCompletedEvent is null, the result and any error are dropped.
             if ((this.updateForumCompletedEvent != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
                 this.updateForumCompletedEvent(this, new updateForumCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
@@ -776,7 +776,7 @@ namespace com.renrofen.winclient.common.Services {
         /// This runs on the context captured at the start of the call.
         /// </summary>
         private void OnaddForumOperationCompleted(object arg) {
-            // With hf null, nothing is delivered.
+            // With addForumCompletedEvent null, nothing is delivered.
             if ((this.addForumCompletedEvent != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
                 this.addForumCompletedEvent(this, new addForumCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
@@ -831,7 +831,7 @@ namespace com.renrofen.winclient.common.Services {
         /// This is raised on the captured context when the delete completes.
         /// </summary>
         private void OndeleteForumOperationCompleted(object arg) {
-            // If hg is null, the outcome is discarded.
+            // If deleteForumCompletedEvent is null, the outcome is discarded.
             if ((this.deleteForumCompletedEvent != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
                 this.deleteForumCompletedEvent(this, new deleteForumCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
@@ -906,7 +906,7 @@ namespace com.renrofen.winclient.common.Services {
         /// This runs on the context captured at call start.
         /// </summary>
         private void OngetForumThreadsOperationCompleted(object arg) {
-            // With hh null, the thread list is dropped.
+            // With getForumThreadsCompletedEvent null, the thread list is dropped.
             if ((this.getForumThreadsCompletedEvent != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
                 this.getForumThreadsCompletedEvent(this, new getForumThreadsCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));

@@ -13,7 +13,7 @@ namespace com.renrofen.winclient.common.Services {
         /// the UI thread if the call started there.
         /// </summary>
         private void OngetForumThreadArrayOperationCompleted(object arg) {
-            // While hi is null, nothing is raised, and the result and any Error of this call are
+            // While getForumThreadArrayCompletedEvent is null, nothing is raised, and the result and any Error of this call are
             // dropped.
             if ((this.getForumThreadArrayCompletedEvent != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
@@ -80,7 +80,7 @@ namespace com.renrofen.winclient.common.Services {
         }
         
         private void OngetForumThreadOperationCompleted(object arg) {
-            // Same rule as above: with hj null, completion is silent.
+            // Same rule as above: with getForumThreadCompletedEvent null, completion is silent.
             if ((this.getForumThreadCompletedEvent != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
                 this.getForumThreadCompletedEvent(this, new getForumThreadCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
@@ -127,7 +127,7 @@ namespace com.renrofen.winclient.common.Services {
         }
         
         private void OnupdateForumThreadOperationCompleted(object arg) {
-            // With hk null, the outcome of the update is never reported.
+            // With updateForumThreadCompletedEvent null, the outcome of the update is never reported.
             if ((this.updateForumThreadCompletedEvent != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
                 this.updateForumThreadCompletedEvent(this, new updateForumThreadCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
@@ -177,7 +177,7 @@ namespace com.renrofen.winclient.common.Services {
         }
         
         private void OnaddForumThreadOperationCompleted(object arg) {
-            // With hl null, the returned value from addForumThread is lost.
+            // With addForumThreadCompletedEvent null, the returned value from addForumThread is lost.
             if ((this.addForumThreadCompletedEvent != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
                 this.addForumThreadCompletedEvent(this, new addForumThreadCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
@@ -219,7 +219,7 @@ namespace com.renrofen.winclient.common.Services {
         }
         
         private void OndeleteForumThreadOperationCompleted(object arg) {
-            // With hm null, completion of the delete is not reported.
+            // With deleteForumThreadCompletedEvent null, completion of the delete is not reported.
             if ((this.deleteForumThreadCompletedEvent != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
                 this.deleteForumThreadCompletedEvent(this, new deleteForumThreadCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
@@ -297,7 +297,7 @@ namespace com.renrofen.winclient.common.Services {
         }
         
         private void OngetForumMessagesOperationCompleted(object arg) {
-            // With hn null, the message list is dropped.
+            // With getForumMessagesCompletedEvent null, the message list is dropped.
             if ((this.getForumMessagesCompletedEvent != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
                 this.getForumMessagesCompletedEvent(this, new getForumMessagesCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
@@ -346,7 +346,7 @@ namespace com.renrofen.winclient.common.Services {
         }
         
         private void OngetForumMessageArrayOperationCompleted(object arg) {
-            // With ho null, completion is not reported.
+            // With getForumMessageArrayCompletedEvent null, completion is not reported.
             if ((this.getForumMessageArrayCompletedEvent != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
                 this.getForumMessageArrayCompletedEvent(this, new getForumMessageArrayCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
@@ -393,7 +393,7 @@ namespace com.renrofen.winclient.common.Services {
         }
         
         private void OngetForumMessageOperationCompleted(object arg) {
-            // With hp null, completion is not reported.
+            // With getForumMessageCompletedEvent null, completion is not reported.
             if ((this.getForumMessageCompletedEvent != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
                 this.getForumMessageCompletedEvent(this, new getForumMessageCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
@@ -448,7 +448,7 @@ namespace com.renrofen.winclient.common.Services {
         }
         
         private void OnupdateForumMessageOperationCompleted(object arg) {
-            // With hq null, completion of the update is not reported.
+            // With updateForumMessageCompletedEvent null, completion of the update is not reported.
             if ((this.updateForumMessageCompletedEvent != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
                 this.updateForumMessageCompletedEvent(this, new updateForumMessageCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
@@ -516,7 +516,7 @@ namespace com.renrofen.winclient.common.Services {
         }
         
         private void OnaddForumMessageOperationCompleted(object arg) {
-            // With hr null, the value returned from addForumMessage is lost.
+            // With addForumMessageCompletedEvent null, the value returned from addForumMessage is lost.
             if ((this.addForumMessageCompletedEvent != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
                 this.addForumMessageCompletedEvent(this, new addForumMessageCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
@@ -558,7 +558,7 @@ namespace com.renrofen.winclient.common.Services {
         }
         
         private void OndeleteForumMessageOperationCompleted(object arg) {
-            // With hs null, completion of the delete is not reported.
+            // With deleteForumMessageCompletedEvent null, completion of the delete is not reported.
             if ((this.deleteForumMessageCompletedEvent != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
                 this.deleteForumMessageCompletedEvent(this, new deleteForumMessageCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
