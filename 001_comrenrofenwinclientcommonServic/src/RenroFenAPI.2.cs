@@ -31,7 +31,7 @@ namespace com.renrofen.winclient.common.Services {
                 // CompareExchange returns what field held before the call. It equals previous only
                 // when this thread's write took effect.
                 current = System.Threading.Interlocked.CompareExchange<T>(ref field, combined, previous);
-            } while ((object)current != (object)previous);
+            } while (current != previous);
         }
         
         /// <summary>
@@ -49,7 +49,7 @@ namespace com.renrofen.winclient.common.Services {
                 // the only handler yields null, which leaves the event with no subscribers.
                 T reduced = (T)(object)Delegate.Remove((Delegate)(object)previous, value);
                 current = System.Threading.Interlocked.CompareExchange<T>(ref field, reduced, previous);
-            } while ((object)current != (object)previous);
+            } while (current != previous);
         }
         
         /// <summary>
@@ -79,10 +79,6 @@ namespace com.renrofen.winclient.common.Services {
             remove { InterlockedRemove(ref this.getTimezonesCompletedEvent, value); }
         }
         
-        /// <summary>
-        /// The backing fields skip e and p. Any new event needs a field that no existing event
-        /// already uses.
-        /// </summary>
         public event getSOAPVersionCompletedEventHandler getSOAPVersionCompleted {
             add { InterlockedCombine(ref this.getSOAPVersionCompletedEvent, value); }
             remove { InterlockedRemove(ref this.getSOAPVersionCompletedEvent, value); }

@@ -12,44 +12,44 @@ namespace com.renrofen.winclient.common.Services {
                 // The snapshot is taken once before the loop. Later passes reuse the value
                 // returned by CompareExchange instead of reading again, which saves a read on each
                 // retry.
-                activateUserCompletedEventHandler activateUserCompletedEvent = this.activateUserCompletedEvent;
-                activateUserCompletedEventHandler activateUserCompletedEvent2;
+                activateUserCompletedEventHandler current = this.activateUserCompletedEvent;
+                activateUserCompletedEventHandler previous;
                 // This is a retry loop, not a single attempt. For example, if threads A and B both
                 // read a list holding one handler, and B swaps first, then A's exchange returns
                 // B's two-handler list. That does not match A's snapshot, so A rebuilds from two
                 // handlers and stores three.
                 do {
-                    activateUserCompletedEvent2 = activateUserCompletedEvent;
+                    previous = current;
                     // Delegate lists are immutable, so Combine builds a new list and leaves the
                     // snapshot untouched. This is why a failed exchange can simply retry from a
                     // fresh snapshot. If the stored list is null, the result is just the new
                     // handler. A null handler leaves the list unchanged.
-                    activateUserCompletedEventHandler activateUserCompletedEvent3 = (activateUserCompletedEventHandler)System.Delegate.Combine(activateUserCompletedEvent2, value);
+                    activateUserCompletedEventHandler combined = (activateUserCompletedEventHandler)System.Delegate.Combine(previous, value);
                     // CompareExchange writes the combined list only if the stored list is still
                     // the snapshot taken on this pass, and it returns whatever was stored at the
                     // moment of the call. Every subscriber therefore gets in without a lock, and a
                     // subscriber added by another thread is never overwritten.
-                    activateUserCompletedEvent = System.Threading.Interlocked.CompareExchange(ref this.activateUserCompletedEvent, activateUserCompletedEvent3, activateUserCompletedEvent2);
+                    current = System.Threading.Interlocked.CompareExchange(ref this.activateUserCompletedEvent, combined, previous);
                 }
-                while ((object)activateUserCompletedEvent != activateUserCompletedEvent2);
+                while ((object)current != previous);
             }
             remove {
                 // Unsubscribing starts from a snapshot of the current list, like subscribing does.
-                activateUserCompletedEventHandler activateUserCompletedEvent = this.activateUserCompletedEvent;
-                activateUserCompletedEventHandler activateUserCompletedEvent2;
+                activateUserCompletedEventHandler current = this.activateUserCompletedEvent;
+                activateUserCompletedEventHandler previous;
                 do {
-                    activateUserCompletedEvent2 = activateUserCompletedEvent;
+                    previous = current;
                     // Remove drops only the last occurrence of the handler. A handler added twice
                     // is still invoked once after a single removal. Removing a handler that was
                     // never added returns the same list, so the exchange succeeds without any
                     // change. Removing the only handler leaves null.
-                    activateUserCompletedEventHandler activateUserCompletedEvent3 = (activateUserCompletedEventHandler)System.Delegate.Remove(activateUserCompletedEvent2, value);
+                    activateUserCompletedEventHandler reduced = (activateUserCompletedEventHandler)System.Delegate.Remove(previous, value);
                     // This uses the same compare-and-swap as the add path. A removal racing with
                     // an add on another thread retries against the newer list, so neither change
                     // is lost.
-                    activateUserCompletedEvent = System.Threading.Interlocked.CompareExchange(ref this.activateUserCompletedEvent, activateUserCompletedEvent3, activateUserCompletedEvent2);
+                    current = System.Threading.Interlocked.CompareExchange(ref this.activateUserCompletedEvent, reduced, previous);
                 }
-                while ((object)activateUserCompletedEvent != activateUserCompletedEvent2);
+                while ((object)current != previous);
             }
         }
         
@@ -59,28 +59,28 @@ namespace com.renrofen.winclient.common.Services {
         /// </summary>
         public event getProjectTemplatesCompletedEventHandler getProjectTemplatesCompleted {
             add {
-                getProjectTemplatesCompletedEventHandler getProjectTemplatesCompletedEvent = this.getProjectTemplatesCompletedEvent;
-                getProjectTemplatesCompletedEventHandler getProjectTemplatesCompletedEvent2;
+                getProjectTemplatesCompletedEventHandler current = this.getProjectTemplatesCompletedEvent;
+                getProjectTemplatesCompletedEventHandler previous;
                 do {
-                    getProjectTemplatesCompletedEvent2 = getProjectTemplatesCompletedEvent;
-                    getProjectTemplatesCompletedEventHandler getProjectTemplatesCompletedEvent3 = (getProjectTemplatesCompletedEventHandler)System.Delegate.Combine(getProjectTemplatesCompletedEvent2, value);
+                    previous = current;
+                    getProjectTemplatesCompletedEventHandler combined = (getProjectTemplatesCompletedEventHandler)System.Delegate.Combine(previous, value);
                     // The exchange only takes effect if no other thread changed the list since the
                     // snapshot. Otherwise the loop retries.
-                    getProjectTemplatesCompletedEvent = System.Threading.Interlocked.CompareExchange(ref this.getProjectTemplatesCompletedEvent, getProjectTemplatesCompletedEvent3, getProjectTemplatesCompletedEvent2);
+                    current = System.Threading.Interlocked.CompareExchange(ref this.getProjectTemplatesCompletedEvent, combined, previous);
                 }
-                while ((object)getProjectTemplatesCompletedEvent != getProjectTemplatesCompletedEvent2);
+                while ((object)current != previous);
             }
             remove {
-                getProjectTemplatesCompletedEventHandler getProjectTemplatesCompletedEvent = this.getProjectTemplatesCompletedEvent;
-                getProjectTemplatesCompletedEventHandler getProjectTemplatesCompletedEvent2;
+                getProjectTemplatesCompletedEventHandler current = this.getProjectTemplatesCompletedEvent;
+                getProjectTemplatesCompletedEventHandler previous;
                 do {
-                    getProjectTemplatesCompletedEvent2 = getProjectTemplatesCompletedEvent;
-                    getProjectTemplatesCompletedEventHandler getProjectTemplatesCompletedEvent3 = (getProjectTemplatesCompletedEventHandler)System.Delegate.Remove(getProjectTemplatesCompletedEvent2, value);
+                    previous = current;
+                    getProjectTemplatesCompletedEventHandler reduced = (getProjectTemplatesCompletedEventHandler)System.Delegate.Remove(previous, value);
                     // A removal that loses a race retries against the newer list, so a concurrent
                     // add is kept.
-                    getProjectTemplatesCompletedEvent = System.Threading.Interlocked.CompareExchange(ref this.getProjectTemplatesCompletedEvent, getProjectTemplatesCompletedEvent3, getProjectTemplatesCompletedEvent2);
+                    current = System.Threading.Interlocked.CompareExchange(ref this.getProjectTemplatesCompletedEvent, reduced, previous);
                 }
-                while ((object)getProjectTemplatesCompletedEvent != getProjectTemplatesCompletedEvent2);
+                while ((object)current != previous);
             }
         }
         
@@ -90,27 +90,27 @@ namespace com.renrofen.winclient.common.Services {
         /// </summary>
         public event getProjectsCompletedEventHandler getProjectsCompleted {
             add {
-                getProjectsCompletedEventHandler getProjectsCompletedEvent = this.getProjectsCompletedEvent;
-                getProjectsCompletedEventHandler getProjectsCompletedEvent2;
+                getProjectsCompletedEventHandler current = this.getProjectsCompletedEvent;
+                getProjectsCompletedEventHandler previous;
                 do {
-                    getProjectsCompletedEvent2 = getProjectsCompletedEvent;
+                    previous = current;
                     // Adding the same handler twice means it is invoked twice per completion.
-                    getProjectsCompletedEventHandler getProjectsCompletedEvent3 = (getProjectsCompletedEventHandler)System.Delegate.Combine(getProjectsCompletedEvent2, value);
-                    getProjectsCompletedEvent = System.Threading.Interlocked.CompareExchange(ref this.getProjectsCompletedEvent, getProjectsCompletedEvent3, getProjectsCompletedEvent2);
+                    getProjectsCompletedEventHandler combined = (getProjectsCompletedEventHandler)System.Delegate.Combine(previous, value);
+                    current = System.Threading.Interlocked.CompareExchange(ref this.getProjectsCompletedEvent, combined, previous);
                 }
-                while ((object)getProjectsCompletedEvent != getProjectsCompletedEvent2);
+                while ((object)current != previous);
             }
             remove {
-                getProjectsCompletedEventHandler getProjectsCompletedEvent = this.getProjectsCompletedEvent;
-                getProjectsCompletedEventHandler getProjectsCompletedEvent2;
+                getProjectsCompletedEventHandler current = this.getProjectsCompletedEvent;
+                getProjectsCompletedEventHandler previous;
                 do {
-                    getProjectsCompletedEvent2 = getProjectsCompletedEvent;
+                    previous = current;
                     // If the handler was never added, the list comes back unchanged and the loop
                     // exits on its first pass.
-                    getProjectsCompletedEventHandler getProjectsCompletedEvent3 = (getProjectsCompletedEventHandler)System.Delegate.Remove(getProjectsCompletedEvent2, value);
-                    getProjectsCompletedEvent = System.Threading.Interlocked.CompareExchange(ref this.getProjectsCompletedEvent, getProjectsCompletedEvent3, getProjectsCompletedEvent2);
+                    getProjectsCompletedEventHandler reduced = (getProjectsCompletedEventHandler)System.Delegate.Remove(previous, value);
+                    current = System.Threading.Interlocked.CompareExchange(ref this.getProjectsCompletedEvent, reduced, previous);
                 }
-                while ((object)getProjectsCompletedEvent != getProjectsCompletedEvent2);
+                while ((object)current != previous);
             }
         }
         
@@ -120,26 +120,26 @@ namespace com.renrofen.winclient.common.Services {
         /// </summary>
         public event getProjectArrayCompletedEventHandler getProjectArrayCompleted {
             add {
-                getProjectArrayCompletedEventHandler getProjectArrayCompletedEvent = this.getProjectArrayCompletedEvent;
-                getProjectArrayCompletedEventHandler getProjectArrayCompletedEvent2;
+                getProjectArrayCompletedEventHandler current = this.getProjectArrayCompletedEvent;
+                getProjectArrayCompletedEventHandler previous;
                 do {
-                    getProjectArrayCompletedEvent2 = getProjectArrayCompletedEvent;
-                    getProjectArrayCompletedEventHandler getProjectArrayCompletedEvent3 = (getProjectArrayCompletedEventHandler)System.Delegate.Combine(getProjectArrayCompletedEvent2, value);
+                    previous = current;
+                    getProjectArrayCompletedEventHandler combined = (getProjectArrayCompletedEventHandler)System.Delegate.Combine(previous, value);
                     // The stored list is replaced only if it still matches the snapshot.
-                    getProjectArrayCompletedEvent = System.Threading.Interlocked.CompareExchange(ref this.getProjectArrayCompletedEvent, getProjectArrayCompletedEvent3, getProjectArrayCompletedEvent2);
+                    current = System.Threading.Interlocked.CompareExchange(ref this.getProjectArrayCompletedEvent, combined, previous);
                 }
-                while ((object)getProjectArrayCompletedEvent != getProjectArrayCompletedEvent2);
+                while ((object)current != previous);
             }
             remove {
-                getProjectArrayCompletedEventHandler getProjectArrayCompletedEvent = this.getProjectArrayCompletedEvent;
-                getProjectArrayCompletedEventHandler getProjectArrayCompletedEvent2;
+                getProjectArrayCompletedEventHandler current = this.getProjectArrayCompletedEvent;
+                getProjectArrayCompletedEventHandler previous;
                 do {
-                    getProjectArrayCompletedEvent2 = getProjectArrayCompletedEvent;
-                    getProjectArrayCompletedEventHandler getProjectArrayCompletedEvent3 = (getProjectArrayCompletedEventHandler)System.Delegate.Remove(getProjectArrayCompletedEvent2, value);
+                    previous = current;
+                    getProjectArrayCompletedEventHandler reduced = (getProjectArrayCompletedEventHandler)System.Delegate.Remove(previous, value);
                     // Removing the last handler stores null, which means there are no subscribers.
-                    getProjectArrayCompletedEvent = System.Threading.Interlocked.CompareExchange(ref this.getProjectArrayCompletedEvent, getProjectArrayCompletedEvent3, getProjectArrayCompletedEvent2);
+                    current = System.Threading.Interlocked.CompareExchange(ref this.getProjectArrayCompletedEvent, reduced, previous);
                 }
-                while ((object)getProjectArrayCompletedEvent != getProjectArrayCompletedEvent2);
+                while ((object)current != previous);
             }
         }
         
@@ -149,26 +149,26 @@ namespace com.renrofen.winclient.common.Services {
         /// </summary>
         public event getProjectArrayByUnixNameCompletedEventHandler getProjectArrayByUnixNameCompleted {
             add {
-                getProjectArrayByUnixNameCompletedEventHandler getProjectArrayByUnixNameCompletedEvent = this.getProjectArrayByUnixNameCompletedEvent;
-                getProjectArrayByUnixNameCompletedEventHandler getProjectArrayByUnixNameCompletedEvent2;
+                getProjectArrayByUnixNameCompletedEventHandler current = this.getProjectArrayByUnixNameCompletedEvent;
+                getProjectArrayByUnixNameCompletedEventHandler previous;
                 do {
-                    getProjectArrayByUnixNameCompletedEvent2 = getProjectArrayByUnixNameCompletedEvent;
-                    getProjectArrayByUnixNameCompletedEventHandler getProjectArrayByUnixNameCompletedEvent3 = (getProjectArrayByUnixNameCompletedEventHandler)System.Delegate.Combine(getProjectArrayByUnixNameCompletedEvent2, value);
+                    previous = current;
+                    getProjectArrayByUnixNameCompletedEventHandler combined = (getProjectArrayByUnixNameCompletedEventHandler)System.Delegate.Combine(previous, value);
                     // The exchange retries until no other thread has changed the list in between.
-                    getProjectArrayByUnixNameCompletedEvent = System.Threading.Interlocked.CompareExchange(ref this.getProjectArrayByUnixNameCompletedEvent, getProjectArrayByUnixNameCompletedEvent3, getProjectArrayByUnixNameCompletedEvent2);
+                    current = System.Threading.Interlocked.CompareExchange(ref this.getProjectArrayByUnixNameCompletedEvent, combined, previous);
                 }
-                while ((object)getProjectArrayByUnixNameCompletedEvent != getProjectArrayByUnixNameCompletedEvent2);
+                while ((object)current != previous);
             }
             remove {
-                getProjectArrayByUnixNameCompletedEventHandler getProjectArrayByUnixNameCompletedEvent = this.getProjectArrayByUnixNameCompletedEvent;
-                getProjectArrayByUnixNameCompletedEventHandler getProjectArrayByUnixNameCompletedEvent2;
+                getProjectArrayByUnixNameCompletedEventHandler current = this.getProjectArrayByUnixNameCompletedEvent;
+                getProjectArrayByUnixNameCompletedEventHandler previous;
                 do {
-                    getProjectArrayByUnixNameCompletedEvent2 = getProjectArrayByUnixNameCompletedEvent;
-                    getProjectArrayByUnixNameCompletedEventHandler getProjectArrayByUnixNameCompletedEvent3 = (getProjectArrayByUnixNameCompletedEventHandler)System.Delegate.Remove(getProjectArrayByUnixNameCompletedEvent2, value);
+                    previous = current;
+                    getProjectArrayByUnixNameCompletedEventHandler reduced = (getProjectArrayByUnixNameCompletedEventHandler)System.Delegate.Remove(previous, value);
                     // Only the last occurrence of the handler is removed.
-                    getProjectArrayByUnixNameCompletedEvent = System.Threading.Interlocked.CompareExchange(ref this.getProjectArrayByUnixNameCompletedEvent, getProjectArrayByUnixNameCompletedEvent3, getProjectArrayByUnixNameCompletedEvent2);
+                    current = System.Threading.Interlocked.CompareExchange(ref this.getProjectArrayByUnixNameCompletedEvent, reduced, previous);
                 }
-                while ((object)getProjectArrayByUnixNameCompletedEvent != getProjectArrayByUnixNameCompletedEvent2);
+                while ((object)current != previous);
             }
         }
         
@@ -177,27 +177,27 @@ namespace com.renrofen.winclient.common.Services {
         /// </summary>
         public event getProjectCompletedEventHandler getProjectCompleted {
             add {
-                getProjectCompletedEventHandler getProjectCompletedEvent = this.getProjectCompletedEvent;
-                getProjectCompletedEventHandler getProjectCompletedEvent2;
+                getProjectCompletedEventHandler current = this.getProjectCompletedEvent;
+                getProjectCompletedEventHandler previous;
                 do {
-                    getProjectCompletedEvent2 = getProjectCompletedEvent;
-                    getProjectCompletedEventHandler getProjectCompletedEvent3 = (getProjectCompletedEventHandler)System.Delegate.Combine(getProjectCompletedEvent2, value);
+                    previous = current;
+                    getProjectCompletedEventHandler combined = (getProjectCompletedEventHandler)System.Delegate.Combine(previous, value);
                     // The compare-and-swap keeps subscribers added concurrently from other
                     // threads.
-                    getProjectCompletedEvent = System.Threading.Interlocked.CompareExchange(ref this.getProjectCompletedEvent, getProjectCompletedEvent3, getProjectCompletedEvent2);
+                    current = System.Threading.Interlocked.CompareExchange(ref this.getProjectCompletedEvent, combined, previous);
                 }
-                while ((object)getProjectCompletedEvent != getProjectCompletedEvent2);
+                while ((object)current != previous);
             }
             remove {
-                getProjectCompletedEventHandler getProjectCompletedEvent = this.getProjectCompletedEvent;
-                getProjectCompletedEventHandler getProjectCompletedEvent2;
+                getProjectCompletedEventHandler current = this.getProjectCompletedEvent;
+                getProjectCompletedEventHandler previous;
                 do {
-                    getProjectCompletedEvent2 = getProjectCompletedEvent;
-                    getProjectCompletedEventHandler getProjectCompletedEvent3 = (getProjectCompletedEventHandler)System.Delegate.Remove(getProjectCompletedEvent2, value);
+                    previous = current;
+                    getProjectCompletedEventHandler reduced = (getProjectCompletedEventHandler)System.Delegate.Remove(previous, value);
                     // A removal racing with another change retries from the list actually stored.
-                    getProjectCompletedEvent = System.Threading.Interlocked.CompareExchange(ref this.getProjectCompletedEvent, getProjectCompletedEvent3, getProjectCompletedEvent2);
+                    current = System.Threading.Interlocked.CompareExchange(ref this.getProjectCompletedEvent, reduced, previous);
                 }
-                while ((object)getProjectCompletedEvent != getProjectCompletedEvent2);
+                while ((object)current != previous);
             }
         }
         
@@ -207,26 +207,26 @@ namespace com.renrofen.winclient.common.Services {
         /// </summary>
         public event getProjectByUnixNameCompletedEventHandler getProjectByUnixNameCompleted {
             add {
-                getProjectByUnixNameCompletedEventHandler getProjectByUnixNameCompletedEvent = this.getProjectByUnixNameCompletedEvent;
-                getProjectByUnixNameCompletedEventHandler getProjectByUnixNameCompletedEvent2;
+                getProjectByUnixNameCompletedEventHandler current = this.getProjectByUnixNameCompletedEvent;
+                getProjectByUnixNameCompletedEventHandler previous;
                 do {
-                    getProjectByUnixNameCompletedEvent2 = getProjectByUnixNameCompletedEvent;
-                    getProjectByUnixNameCompletedEventHandler getProjectByUnixNameCompletedEvent3 = (getProjectByUnixNameCompletedEventHandler)System.Delegate.Combine(getProjectByUnixNameCompletedEvent2, value);
+                    previous = current;
+                    getProjectByUnixNameCompletedEventHandler combined = (getProjectByUnixNameCompletedEventHandler)System.Delegate.Combine(previous, value);
                     // The new list is written only if the snapshot is still current.
-                    getProjectByUnixNameCompletedEvent = System.Threading.Interlocked.CompareExchange(ref this.getProjectByUnixNameCompletedEvent, getProjectByUnixNameCompletedEvent3, getProjectByUnixNameCompletedEvent2);
+                    current = System.Threading.Interlocked.CompareExchange(ref this.getProjectByUnixNameCompletedEvent, combined, previous);
                 }
-                while ((object)getProjectByUnixNameCompletedEvent != getProjectByUnixNameCompletedEvent2);
+                while ((object)current != previous);
             }
             remove {
-                getProjectByUnixNameCompletedEventHandler getProjectByUnixNameCompletedEvent = this.getProjectByUnixNameCompletedEvent;
-                getProjectByUnixNameCompletedEventHandler getProjectByUnixNameCompletedEvent2;
+                getProjectByUnixNameCompletedEventHandler current = this.getProjectByUnixNameCompletedEvent;
+                getProjectByUnixNameCompletedEventHandler previous;
                 do {
-                    getProjectByUnixNameCompletedEvent2 = getProjectByUnixNameCompletedEvent;
-                    getProjectByUnixNameCompletedEventHandler getProjectByUnixNameCompletedEvent3 = (getProjectByUnixNameCompletedEventHandler)System.Delegate.Remove(getProjectByUnixNameCompletedEvent2, value);
+                    previous = current;
+                    getProjectByUnixNameCompletedEventHandler reduced = (getProjectByUnixNameCompletedEventHandler)System.Delegate.Remove(previous, value);
                     // Removing an absent handler has no effect.
-                    getProjectByUnixNameCompletedEvent = System.Threading.Interlocked.CompareExchange(ref this.getProjectByUnixNameCompletedEvent, getProjectByUnixNameCompletedEvent3, getProjectByUnixNameCompletedEvent2);
+                    current = System.Threading.Interlocked.CompareExchange(ref this.getProjectByUnixNameCompletedEvent, reduced, previous);
                 }
-                while ((object)getProjectByUnixNameCompletedEvent != getProjectByUnixNameCompletedEvent2);
+                while ((object)current != previous);
             }
         }
         
@@ -235,26 +235,26 @@ namespace com.renrofen.winclient.common.Services {
         /// </summary>
         public event deleteProjectCompletedEventHandler deleteProjectCompleted {
             add {
-                deleteProjectCompletedEventHandler deleteProjectCompletedEvent = this.deleteProjectCompletedEvent;
-                deleteProjectCompletedEventHandler deleteProjectCompletedEvent2;
+                deleteProjectCompletedEventHandler current = this.deleteProjectCompletedEvent;
+                deleteProjectCompletedEventHandler previous;
                 do {
-                    deleteProjectCompletedEvent2 = deleteProjectCompletedEvent;
-                    deleteProjectCompletedEventHandler deleteProjectCompletedEvent3 = (deleteProjectCompletedEventHandler)System.Delegate.Combine(deleteProjectCompletedEvent2, value);
+                    previous = current;
+                    deleteProjectCompletedEventHandler combined = (deleteProjectCompletedEventHandler)System.Delegate.Combine(previous, value);
                     // Concurrent adds are retried, not lost.
-                    deleteProjectCompletedEvent = System.Threading.Interlocked.CompareExchange(ref this.deleteProjectCompletedEvent, deleteProjectCompletedEvent3, deleteProjectCompletedEvent2);
+                    current = System.Threading.Interlocked.CompareExchange(ref this.deleteProjectCompletedEvent, combined, previous);
                 }
-                while ((object)deleteProjectCompletedEvent != deleteProjectCompletedEvent2);
+                while ((object)current != previous);
             }
             remove {
-                deleteProjectCompletedEventHandler deleteProjectCompletedEvent = this.deleteProjectCompletedEvent;
-                deleteProjectCompletedEventHandler deleteProjectCompletedEvent2;
+                deleteProjectCompletedEventHandler current = this.deleteProjectCompletedEvent;
+                deleteProjectCompletedEventHandler previous;
                 do {
-                    deleteProjectCompletedEvent2 = deleteProjectCompletedEvent;
-                    deleteProjectCompletedEventHandler deleteProjectCompletedEvent3 = (deleteProjectCompletedEventHandler)System.Delegate.Remove(deleteProjectCompletedEvent2, value);
+                    previous = current;
+                    deleteProjectCompletedEventHandler reduced = (deleteProjectCompletedEventHandler)System.Delegate.Remove(previous, value);
                     // Unsubscribing the only handler leaves the list null.
-                    deleteProjectCompletedEvent = System.Threading.Interlocked.CompareExchange(ref this.deleteProjectCompletedEvent, deleteProjectCompletedEvent3, deleteProjectCompletedEvent2);
+                    current = System.Threading.Interlocked.CompareExchange(ref this.deleteProjectCompletedEvent, reduced, previous);
                 }
-                while ((object)deleteProjectCompletedEvent != deleteProjectCompletedEvent2);
+                while ((object)current != previous);
             }
         }
         
@@ -264,26 +264,26 @@ namespace com.renrofen.winclient.common.Services {
         /// </summary>
         public event deleteProjectByUnixNameCompletedEventHandler deleteProjectByUnixNameCompleted {
             add {
-                deleteProjectByUnixNameCompletedEventHandler deleteProjectByUnixNameCompletedEvent = this.deleteProjectByUnixNameCompletedEvent;
-                deleteProjectByUnixNameCompletedEventHandler deleteProjectByUnixNameCompletedEvent2;
+                deleteProjectByUnixNameCompletedEventHandler current = this.deleteProjectByUnixNameCompletedEvent;
+                deleteProjectByUnixNameCompletedEventHandler previous;
                 do {
-                    deleteProjectByUnixNameCompletedEvent2 = deleteProjectByUnixNameCompletedEvent;
-                    deleteProjectByUnixNameCompletedEventHandler deleteProjectByUnixNameCompletedEvent3 = (deleteProjectByUnixNameCompletedEventHandler)System.Delegate.Combine(deleteProjectByUnixNameCompletedEvent2, value);
+                    previous = current;
+                    deleteProjectByUnixNameCompletedEventHandler combined = (deleteProjectByUnixNameCompletedEventHandler)System.Delegate.Combine(previous, value);
                     // The compare-and-swap retries whenever another thread got in first.
-                    deleteProjectByUnixNameCompletedEvent = System.Threading.Interlocked.CompareExchange(ref this.deleteProjectByUnixNameCompletedEvent, deleteProjectByUnixNameCompletedEvent3, deleteProjectByUnixNameCompletedEvent2);
+                    current = System.Threading.Interlocked.CompareExchange(ref this.deleteProjectByUnixNameCompletedEvent, combined, previous);
                 }
-                while ((object)deleteProjectByUnixNameCompletedEvent != deleteProjectByUnixNameCompletedEvent2);
+                while ((object)current != previous);
             }
             remove {
-                deleteProjectByUnixNameCompletedEventHandler deleteProjectByUnixNameCompletedEvent = this.deleteProjectByUnixNameCompletedEvent;
-                deleteProjectByUnixNameCompletedEventHandler deleteProjectByUnixNameCompletedEvent2;
+                deleteProjectByUnixNameCompletedEventHandler current = this.deleteProjectByUnixNameCompletedEvent;
+                deleteProjectByUnixNameCompletedEventHandler previous;
                 do {
-                    deleteProjectByUnixNameCompletedEvent2 = deleteProjectByUnixNameCompletedEvent;
-                    deleteProjectByUnixNameCompletedEventHandler deleteProjectByUnixNameCompletedEvent3 = (deleteProjectByUnixNameCompletedEventHandler)System.Delegate.Remove(deleteProjectByUnixNameCompletedEvent2, value);
+                    previous = current;
+                    deleteProjectByUnixNameCompletedEventHandler reduced = (deleteProjectByUnixNameCompletedEventHandler)System.Delegate.Remove(previous, value);
                     // A handler added twice needs two removals.
-                    deleteProjectByUnixNameCompletedEvent = System.Threading.Interlocked.CompareExchange(ref this.deleteProjectByUnixNameCompletedEvent, deleteProjectByUnixNameCompletedEvent3, deleteProjectByUnixNameCompletedEvent2);
+                    current = System.Threading.Interlocked.CompareExchange(ref this.deleteProjectByUnixNameCompletedEvent, reduced, previous);
                 }
-                while ((object)deleteProjectByUnixNameCompletedEvent != deleteProjectByUnixNameCompletedEvent2);
+                while ((object)current != previous);
             }
         }
         
@@ -292,26 +292,26 @@ namespace com.renrofen.winclient.common.Services {
         /// </summary>
         public event updateProjectCompletedEventHandler updateProjectCompleted {
             add {
-                updateProjectCompletedEventHandler updateProjectCompletedEvent = this.updateProjectCompletedEvent;
-                updateProjectCompletedEventHandler updateProjectCompletedEvent2;
+                updateProjectCompletedEventHandler current = this.updateProjectCompletedEvent;
+                updateProjectCompletedEventHandler previous;
                 do {
-                    updateProjectCompletedEvent2 = updateProjectCompletedEvent;
-                    updateProjectCompletedEventHandler updateProjectCompletedEvent3 = (updateProjectCompletedEventHandler)System.Delegate.Combine(updateProjectCompletedEvent2, value);
+                    previous = current;
+                    updateProjectCompletedEventHandler combined = (updateProjectCompletedEventHandler)System.Delegate.Combine(previous, value);
                     // The exchange succeeds only against an unchanged snapshot.
-                    updateProjectCompletedEvent = System.Threading.Interlocked.CompareExchange(ref this.updateProjectCompletedEvent, updateProjectCompletedEvent3, updateProjectCompletedEvent2);
+                    current = System.Threading.Interlocked.CompareExchange(ref this.updateProjectCompletedEvent, combined, previous);
                 }
-                while ((object)updateProjectCompletedEvent != updateProjectCompletedEvent2);
+                while ((object)current != previous);
             }
             remove {
-                updateProjectCompletedEventHandler updateProjectCompletedEvent = this.updateProjectCompletedEvent;
-                updateProjectCompletedEventHandler updateProjectCompletedEvent2;
+                updateProjectCompletedEventHandler current = this.updateProjectCompletedEvent;
+                updateProjectCompletedEventHandler previous;
                 do {
-                    updateProjectCompletedEvent2 = updateProjectCompletedEvent;
-                    updateProjectCompletedEventHandler updateProjectCompletedEvent3 = (updateProjectCompletedEventHandler)System.Delegate.Remove(updateProjectCompletedEvent2, value);
+                    previous = current;
+                    updateProjectCompletedEventHandler reduced = (updateProjectCompletedEventHandler)System.Delegate.Remove(previous, value);
                     // A removal retries if the list changed in the meantime.
-                    updateProjectCompletedEvent = System.Threading.Interlocked.CompareExchange(ref this.updateProjectCompletedEvent, updateProjectCompletedEvent3, updateProjectCompletedEvent2);
+                    current = System.Threading.Interlocked.CompareExchange(ref this.updateProjectCompletedEvent, reduced, previous);
                 }
-                while ((object)updateProjectCompletedEvent != updateProjectCompletedEvent2);
+                while ((object)current != previous);
             }
         }
         
@@ -320,26 +320,26 @@ namespace com.renrofen.winclient.common.Services {
         /// </summary>
         public event addProjectCompletedEventHandler addProjectCompleted {
             add {
-                addProjectCompletedEventHandler addProjectCompletedEvent = this.addProjectCompletedEvent;
-                addProjectCompletedEventHandler addProjectCompletedEvent2;
+                addProjectCompletedEventHandler current = this.addProjectCompletedEvent;
+                addProjectCompletedEventHandler previous;
                 do {
-                    addProjectCompletedEvent2 = addProjectCompletedEvent;
-                    addProjectCompletedEventHandler addProjectCompletedEvent3 = (addProjectCompletedEventHandler)System.Delegate.Combine(addProjectCompletedEvent2, value);
+                    previous = current;
+                    addProjectCompletedEventHandler combined = (addProjectCompletedEventHandler)System.Delegate.Combine(previous, value);
                     // Subscribers added in parallel are all kept, because of the retry.
-                    addProjectCompletedEvent = System.Threading.Interlocked.CompareExchange(ref this.addProjectCompletedEvent, addProjectCompletedEvent3, addProjectCompletedEvent2);
+                    current = System.Threading.Interlocked.CompareExchange(ref this.addProjectCompletedEvent, combined, previous);
                 }
-                while ((object)addProjectCompletedEvent != addProjectCompletedEvent2);
+                while ((object)current != previous);
             }
             remove {
-                addProjectCompletedEventHandler addProjectCompletedEvent = this.addProjectCompletedEvent;
-                addProjectCompletedEventHandler addProjectCompletedEvent2;
+                addProjectCompletedEventHandler current = this.addProjectCompletedEvent;
+                addProjectCompletedEventHandler previous;
                 do {
-                    addProjectCompletedEvent2 = addProjectCompletedEvent;
-                    addProjectCompletedEventHandler addProjectCompletedEvent3 = (addProjectCompletedEventHandler)System.Delegate.Remove(addProjectCompletedEvent2, value);
+                    previous = current;
+                    addProjectCompletedEventHandler reduced = (addProjectCompletedEventHandler)System.Delegate.Remove(previous, value);
                     // Removing a handler that is not present leaves the list as it was.
-                    addProjectCompletedEvent = System.Threading.Interlocked.CompareExchange(ref this.addProjectCompletedEvent, addProjectCompletedEvent3, addProjectCompletedEvent2);
+                    current = System.Threading.Interlocked.CompareExchange(ref this.addProjectCompletedEvent, reduced, previous);
                 }
-                while ((object)addProjectCompletedEvent != addProjectCompletedEvent2);
+                while ((object)current != previous);
             }
         }
         
@@ -348,26 +348,26 @@ namespace com.renrofen.winclient.common.Services {
         /// </summary>
         public event approveProjectCompletedEventHandler approveProjectCompleted {
             add {
-                approveProjectCompletedEventHandler approveProjectCompletedEvent = this.approveProjectCompletedEvent;
-                approveProjectCompletedEventHandler approveProjectCompletedEvent2;
+                approveProjectCompletedEventHandler current = this.approveProjectCompletedEvent;
+                approveProjectCompletedEventHandler previous;
                 do {
-                    approveProjectCompletedEvent2 = approveProjectCompletedEvent;
-                    approveProjectCompletedEventHandler approveProjectCompletedEvent3 = (approveProjectCompletedEventHandler)System.Delegate.Combine(approveProjectCompletedEvent2, value);
+                    previous = current;
+                    approveProjectCompletedEventHandler combined = (approveProjectCompletedEventHandler)System.Delegate.Combine(previous, value);
                     // The list is replaced only if it still matches the snapshot.
-                    approveProjectCompletedEvent = System.Threading.Interlocked.CompareExchange(ref this.approveProjectCompletedEvent, approveProjectCompletedEvent3, approveProjectCompletedEvent2);
+                    current = System.Threading.Interlocked.CompareExchange(ref this.approveProjectCompletedEvent, combined, previous);
                 }
-                while ((object)approveProjectCompletedEvent != approveProjectCompletedEvent2);
+                while ((object)current != previous);
             }
             remove {
-                approveProjectCompletedEventHandler approveProjectCompletedEvent = this.approveProjectCompletedEvent;
-                approveProjectCompletedEventHandler approveProjectCompletedEvent2;
+                approveProjectCompletedEventHandler current = this.approveProjectCompletedEvent;
+                approveProjectCompletedEventHandler previous;
                 do {
-                    approveProjectCompletedEvent2 = approveProjectCompletedEvent;
-                    approveProjectCompletedEventHandler approveProjectCompletedEvent3 = (approveProjectCompletedEventHandler)System.Delegate.Remove(approveProjectCompletedEvent2, value);
+                    previous = current;
+                    approveProjectCompletedEventHandler reduced = (approveProjectCompletedEventHandler)System.Delegate.Remove(previous, value);
                     // Only the last occurrence of the handler is removed.
-                    approveProjectCompletedEvent = System.Threading.Interlocked.CompareExchange(ref this.approveProjectCompletedEvent, approveProjectCompletedEvent3, approveProjectCompletedEvent2);
+                    current = System.Threading.Interlocked.CompareExchange(ref this.approveProjectCompletedEvent, reduced, previous);
                 }
-                while ((object)approveProjectCompletedEvent != approveProjectCompletedEvent2);
+                while ((object)current != previous);
             }
         }
         
@@ -377,26 +377,26 @@ namespace com.renrofen.winclient.common.Services {
         /// </summary>
         public event getProjectMembersCompletedEventHandler getProjectMembersCompleted {
             add {
-                getProjectMembersCompletedEventHandler getProjectMembersCompletedEvent = this.getProjectMembersCompletedEvent;
-                getProjectMembersCompletedEventHandler getProjectMembersCompletedEvent2;
+                getProjectMembersCompletedEventHandler current = this.getProjectMembersCompletedEvent;
+                getProjectMembersCompletedEventHandler previous;
                 do {
-                    getProjectMembersCompletedEvent2 = getProjectMembersCompletedEvent;
-                    getProjectMembersCompletedEventHandler getProjectMembersCompletedEvent3 = (getProjectMembersCompletedEventHandler)System.Delegate.Combine(getProjectMembersCompletedEvent2, value);
+                    previous = current;
+                    getProjectMembersCompletedEventHandler combined = (getProjectMembersCompletedEventHandler)System.Delegate.Combine(previous, value);
                     // A lost race retries with the newer list.
-                    getProjectMembersCompletedEvent = System.Threading.Interlocked.CompareExchange(ref this.getProjectMembersCompletedEvent, getProjectMembersCompletedEvent3, getProjectMembersCompletedEvent2);
+                    current = System.Threading.Interlocked.CompareExchange(ref this.getProjectMembersCompletedEvent, combined, previous);
                 }
-                while ((object)getProjectMembersCompletedEvent != getProjectMembersCompletedEvent2);
+                while ((object)current != previous);
             }
             remove {
-                getProjectMembersCompletedEventHandler getProjectMembersCompletedEvent = this.getProjectMembersCompletedEvent;
-                getProjectMembersCompletedEventHandler getProjectMembersCompletedEvent2;
+                getProjectMembersCompletedEventHandler current = this.getProjectMembersCompletedEvent;
+                getProjectMembersCompletedEventHandler previous;
                 do {
-                    getProjectMembersCompletedEvent2 = getProjectMembersCompletedEvent;
-                    getProjectMembersCompletedEventHandler getProjectMembersCompletedEvent3 = (getProjectMembersCompletedEventHandler)System.Delegate.Remove(getProjectMembersCompletedEvent2, value);
+                    previous = current;
+                    getProjectMembersCompletedEventHandler reduced = (getProjectMembersCompletedEventHandler)System.Delegate.Remove(previous, value);
                     // The list becomes null when its only handler is removed.
-                    getProjectMembersCompletedEvent = System.Threading.Interlocked.CompareExchange(ref this.getProjectMembersCompletedEvent, getProjectMembersCompletedEvent3, getProjectMembersCompletedEvent2);
+                    current = System.Threading.Interlocked.CompareExchange(ref this.getProjectMembersCompletedEvent, reduced, previous);
                 }
-                while ((object)getProjectMembersCompletedEvent != getProjectMembersCompletedEvent2);
+                while ((object)current != previous);
             }
         }
         
@@ -405,26 +405,26 @@ namespace com.renrofen.winclient.common.Services {
         /// </summary>
         public event addUserProjectCompletedEventHandler addUserProjectCompleted {
             add {
-                addUserProjectCompletedEventHandler addUserProjectCompletedEvent = this.addUserProjectCompletedEvent;
-                addUserProjectCompletedEventHandler addUserProjectCompletedEvent2;
+                addUserProjectCompletedEventHandler current = this.addUserProjectCompletedEvent;
+                addUserProjectCompletedEventHandler previous;
                 do {
-                    addUserProjectCompletedEvent2 = addUserProjectCompletedEvent;
-                    addUserProjectCompletedEventHandler addUserProjectCompletedEvent3 = (addUserProjectCompletedEventHandler)System.Delegate.Combine(addUserProjectCompletedEvent2, value);
+                    previous = current;
+                    addUserProjectCompletedEventHandler combined = (addUserProjectCompletedEventHandler)System.Delegate.Combine(previous, value);
                     // The compare-and-swap keeps concurrent subscribers.
-                    addUserProjectCompletedEvent = System.Threading.Interlocked.CompareExchange(ref this.addUserProjectCompletedEvent, addUserProjectCompletedEvent3, addUserProjectCompletedEvent2);
+                    current = System.Threading.Interlocked.CompareExchange(ref this.addUserProjectCompletedEvent, combined, previous);
                 }
-                while ((object)addUserProjectCompletedEvent != addUserProjectCompletedEvent2);
+                while ((object)current != previous);
             }
             remove {
-                addUserProjectCompletedEventHandler addUserProjectCompletedEvent = this.addUserProjectCompletedEvent;
-                addUserProjectCompletedEventHandler addUserProjectCompletedEvent2;
+                addUserProjectCompletedEventHandler current = this.addUserProjectCompletedEvent;
+                addUserProjectCompletedEventHandler previous;
                 do {
-                    addUserProjectCompletedEvent2 = addUserProjectCompletedEvent;
-                    addUserProjectCompletedEventHandler addUserProjectCompletedEvent3 = (addUserProjectCompletedEventHandler)System.Delegate.Remove(addUserProjectCompletedEvent2, value);
+                    previous = current;
+                    addUserProjectCompletedEventHandler reduced = (addUserProjectCompletedEventHandler)System.Delegate.Remove(previous, value);
                     // Removing an absent handler does not change the list.
-                    addUserProjectCompletedEvent = System.Threading.Interlocked.CompareExchange(ref this.addUserProjectCompletedEvent, addUserProjectCompletedEvent3, addUserProjectCompletedEvent2);
+                    current = System.Threading.Interlocked.CompareExchange(ref this.addUserProjectCompletedEvent, reduced, previous);
                 }
-                while ((object)addUserProjectCompletedEvent != addUserProjectCompletedEvent2);
+                while ((object)current != previous);
             }
         }
         
@@ -433,26 +433,26 @@ namespace com.renrofen.winclient.common.Services {
         /// </summary>
         public event deleteUserProjectCompletedEventHandler deleteUserProjectCompleted {
             add {
-                deleteUserProjectCompletedEventHandler deleteUserProjectCompletedEvent = this.deleteUserProjectCompletedEvent;
-                deleteUserProjectCompletedEventHandler deleteUserProjectCompletedEvent2;
+                deleteUserProjectCompletedEventHandler current = this.deleteUserProjectCompletedEvent;
+                deleteUserProjectCompletedEventHandler previous;
                 do {
-                    deleteUserProjectCompletedEvent2 = deleteUserProjectCompletedEvent;
-                    deleteUserProjectCompletedEventHandler deleteUserProjectCompletedEvent3 = (deleteUserProjectCompletedEventHandler)System.Delegate.Combine(deleteUserProjectCompletedEvent2, value);
+                    previous = current;
+                    deleteUserProjectCompletedEventHandler combined = (deleteUserProjectCompletedEventHandler)System.Delegate.Combine(previous, value);
                     // The exchange retries until the snapshot is current.
-                    deleteUserProjectCompletedEvent = System.Threading.Interlocked.CompareExchange(ref this.deleteUserProjectCompletedEvent, deleteUserProjectCompletedEvent3, deleteUserProjectCompletedEvent2);
+                    current = System.Threading.Interlocked.CompareExchange(ref this.deleteUserProjectCompletedEvent, combined, previous);
                 }
-                while ((object)deleteUserProjectCompletedEvent != deleteUserProjectCompletedEvent2);
+                while ((object)current != previous);
             }
             remove {
-                deleteUserProjectCompletedEventHandler deleteUserProjectCompletedEvent = this.deleteUserProjectCompletedEvent;
-                deleteUserProjectCompletedEventHandler deleteUserProjectCompletedEvent2;
+                deleteUserProjectCompletedEventHandler current = this.deleteUserProjectCompletedEvent;
+                deleteUserProjectCompletedEventHandler previous;
                 do {
-                    deleteUserProjectCompletedEvent2 = deleteUserProjectCompletedEvent;
-                    deleteUserProjectCompletedEventHandler deleteUserProjectCompletedEvent3 = (deleteUserProjectCompletedEventHandler)System.Delegate.Remove(deleteUserProjectCompletedEvent2, value);
+                    previous = current;
+                    deleteUserProjectCompletedEventHandler reduced = (deleteUserProjectCompletedEventHandler)System.Delegate.Remove(previous, value);
                     // A handler added twice stays subscribed after one removal.
-                    deleteUserProjectCompletedEvent = System.Threading.Interlocked.CompareExchange(ref this.deleteUserProjectCompletedEvent, deleteUserProjectCompletedEvent3, deleteUserProjectCompletedEvent2);
+                    current = System.Threading.Interlocked.CompareExchange(ref this.deleteUserProjectCompletedEvent, reduced, previous);
                 }
-                while ((object)deleteUserProjectCompletedEvent != deleteUserProjectCompletedEvent2);
+                while ((object)current != previous);
             }
         }
         
@@ -461,26 +461,26 @@ namespace com.renrofen.winclient.common.Services {
         /// </summary>
         public event getUserProjectRolesCompletedEventHandler getUserProjectRolesCompleted {
             add {
-                getUserProjectRolesCompletedEventHandler getUserProjectRolesCompletedEvent = this.getUserProjectRolesCompletedEvent;
-                getUserProjectRolesCompletedEventHandler getUserProjectRolesCompletedEvent2;
+                getUserProjectRolesCompletedEventHandler current = this.getUserProjectRolesCompletedEvent;
+                getUserProjectRolesCompletedEventHandler previous;
                 do {
-                    getUserProjectRolesCompletedEvent2 = getUserProjectRolesCompletedEvent;
-                    getUserProjectRolesCompletedEventHandler getUserProjectRolesCompletedEvent3 = (getUserProjectRolesCompletedEventHandler)System.Delegate.Combine(getUserProjectRolesCompletedEvent2, value);
+                    previous = current;
+                    getUserProjectRolesCompletedEventHandler combined = (getUserProjectRolesCompletedEventHandler)System.Delegate.Combine(previous, value);
                     // The new list is stored only over an unchanged snapshot.
-                    getUserProjectRolesCompletedEvent = System.Threading.Interlocked.CompareExchange(ref this.getUserProjectRolesCompletedEvent, getUserProjectRolesCompletedEvent3, getUserProjectRolesCompletedEvent2);
+                    current = System.Threading.Interlocked.CompareExchange(ref this.getUserProjectRolesCompletedEvent, combined, previous);
                 }
-                while ((object)getUserProjectRolesCompletedEvent != getUserProjectRolesCompletedEvent2);
+                while ((object)current != previous);
             }
             remove {
-                getUserProjectRolesCompletedEventHandler getUserProjectRolesCompletedEvent = this.getUserProjectRolesCompletedEvent;
-                getUserProjectRolesCompletedEventHandler getUserProjectRolesCompletedEvent2;
+                getUserProjectRolesCompletedEventHandler current = this.getUserProjectRolesCompletedEvent;
+                getUserProjectRolesCompletedEventHandler previous;
                 do {
-                    getUserProjectRolesCompletedEvent2 = getUserProjectRolesCompletedEvent;
-                    getUserProjectRolesCompletedEventHandler getUserProjectRolesCompletedEvent3 = (getUserProjectRolesCompletedEventHandler)System.Delegate.Remove(getUserProjectRolesCompletedEvent2, value);
+                    previous = current;
+                    getUserProjectRolesCompletedEventHandler reduced = (getUserProjectRolesCompletedEventHandler)System.Delegate.Remove(previous, value);
                     // A removal racing with an add retries, so both changes hold.
-                    getUserProjectRolesCompletedEvent = System.Threading.Interlocked.CompareExchange(ref this.getUserProjectRolesCompletedEvent, getUserProjectRolesCompletedEvent3, getUserProjectRolesCompletedEvent2);
+                    current = System.Threading.Interlocked.CompareExchange(ref this.getUserProjectRolesCompletedEvent, reduced, previous);
                 }
-                while ((object)getUserProjectRolesCompletedEvent != getUserProjectRolesCompletedEvent2);
+                while ((object)current != previous);
             }
         }
         
@@ -489,26 +489,26 @@ namespace com.renrofen.winclient.common.Services {
         /// </summary>
         public event getUserProjectsWithRolesCompletedEventHandler getUserProjectsWithRolesCompleted {
             add {
-                getUserProjectsWithRolesCompletedEventHandler getUserProjectsWithRolesCompletedEvent = this.getUserProjectsWithRolesCompletedEvent;
-                getUserProjectsWithRolesCompletedEventHandler getUserProjectsWithRolesCompletedEvent2;
+                getUserProjectsWithRolesCompletedEventHandler current = this.getUserProjectsWithRolesCompletedEvent;
+                getUserProjectsWithRolesCompletedEventHandler previous;
                 do {
-                    getUserProjectsWithRolesCompletedEvent2 = getUserProjectsWithRolesCompletedEvent;
-                    getUserProjectsWithRolesCompletedEventHandler getUserProjectsWithRolesCompletedEvent3 = (getUserProjectsWithRolesCompletedEventHandler)System.Delegate.Combine(getUserProjectsWithRolesCompletedEvent2, value);
+                    previous = current;
+                    getUserProjectsWithRolesCompletedEventHandler combined = (getUserProjectsWithRolesCompletedEventHandler)System.Delegate.Combine(previous, value);
                     // Concurrent adds are merged by retrying.
-                    getUserProjectsWithRolesCompletedEvent = System.Threading.Interlocked.CompareExchange(ref this.getUserProjectsWithRolesCompletedEvent, getUserProjectsWithRolesCompletedEvent3, getUserProjectsWithRolesCompletedEvent2);
+                    current = System.Threading.Interlocked.CompareExchange(ref this.getUserProjectsWithRolesCompletedEvent, combined, previous);
                 }
-                while ((object)getUserProjectsWithRolesCompletedEvent != getUserProjectsWithRolesCompletedEvent2);
+                while ((object)current != previous);
             }
             remove {
-                getUserProjectsWithRolesCompletedEventHandler getUserProjectsWithRolesCompletedEvent = this.getUserProjectsWithRolesCompletedEvent;
-                getUserProjectsWithRolesCompletedEventHandler getUserProjectsWithRolesCompletedEvent2;
+                getUserProjectsWithRolesCompletedEventHandler current = this.getUserProjectsWithRolesCompletedEvent;
+                getUserProjectsWithRolesCompletedEventHandler previous;
                 do {
-                    getUserProjectsWithRolesCompletedEvent2 = getUserProjectsWithRolesCompletedEvent;
-                    getUserProjectsWithRolesCompletedEventHandler getUserProjectsWithRolesCompletedEvent3 = (getUserProjectsWithRolesCompletedEventHandler)System.Delegate.Remove(getUserProjectsWithRolesCompletedEvent2, value);
+                    previous = current;
+                    getUserProjectsWithRolesCompletedEventHandler reduced = (getUserProjectsWithRolesCompletedEventHandler)System.Delegate.Remove(previous, value);
                     // Removing the sole handler leaves null.
-                    getUserProjectsWithRolesCompletedEvent = System.Threading.Interlocked.CompareExchange(ref this.getUserProjectsWithRolesCompletedEvent, getUserProjectsWithRolesCompletedEvent3, getUserProjectsWithRolesCompletedEvent2);
+                    current = System.Threading.Interlocked.CompareExchange(ref this.getUserProjectsWithRolesCompletedEvent, reduced, previous);
                 }
-                while ((object)getUserProjectsWithRolesCompletedEvent != getUserProjectsWithRolesCompletedEvent2);
+                while ((object)current != previous);
             }
         }
         
@@ -518,26 +518,26 @@ namespace com.renrofen.winclient.common.Services {
         /// </summary>
         public event getProjectRolesCompletedEventHandler getProjectRolesCompleted {
             add {
-                getProjectRolesCompletedEventHandler getProjectRolesCompletedEvent = this.getProjectRolesCompletedEvent;
-                getProjectRolesCompletedEventHandler getProjectRolesCompletedEvent2;
+                getProjectRolesCompletedEventHandler current = this.getProjectRolesCompletedEvent;
+                getProjectRolesCompletedEventHandler previous;
                 do {
-                    getProjectRolesCompletedEvent2 = getProjectRolesCompletedEvent;
-                    getProjectRolesCompletedEventHandler getProjectRolesCompletedEvent3 = (getProjectRolesCompletedEventHandler)System.Delegate.Combine(getProjectRolesCompletedEvent2, value);
+                    previous = current;
+                    getProjectRolesCompletedEventHandler combined = (getProjectRolesCompletedEventHandler)System.Delegate.Combine(previous, value);
                     // The exchange succeeds only if no other thread changed the list.
-                    getProjectRolesCompletedEvent = System.Threading.Interlocked.CompareExchange(ref this.getProjectRolesCompletedEvent, getProjectRolesCompletedEvent3, getProjectRolesCompletedEvent2);
+                    current = System.Threading.Interlocked.CompareExchange(ref this.getProjectRolesCompletedEvent, combined, previous);
                 }
-                while ((object)getProjectRolesCompletedEvent != getProjectRolesCompletedEvent2);
+                while ((object)current != previous);
             }
             remove {
-                getProjectRolesCompletedEventHandler getProjectRolesCompletedEvent = this.getProjectRolesCompletedEvent;
-                getProjectRolesCompletedEventHandler getProjectRolesCompletedEvent2;
+                getProjectRolesCompletedEventHandler current = this.getProjectRolesCompletedEvent;
+                getProjectRolesCompletedEventHandler previous;
                 do {
-                    getProjectRolesCompletedEvent2 = getProjectRolesCompletedEvent;
-                    getProjectRolesCompletedEventHandler getProjectRolesCompletedEvent3 = (getProjectRolesCompletedEventHandler)System.Delegate.Remove(getProjectRolesCompletedEvent2, value);
+                    previous = current;
+                    getProjectRolesCompletedEventHandler reduced = (getProjectRolesCompletedEventHandler)System.Delegate.Remove(previous, value);
                     // Only the last matching handler is removed.
-                    getProjectRolesCompletedEvent = System.Threading.Interlocked.CompareExchange(ref this.getProjectRolesCompletedEvent, getProjectRolesCompletedEvent3, getProjectRolesCompletedEvent2);
+                    current = System.Threading.Interlocked.CompareExchange(ref this.getProjectRolesCompletedEvent, reduced, previous);
                 }
-                while ((object)getProjectRolesCompletedEvent != getProjectRolesCompletedEvent2);
+                while ((object)current != previous);
             }
         }
         
@@ -547,26 +547,26 @@ namespace com.renrofen.winclient.common.Services {
         /// </summary>
         public event updateProjectStatusCompletedEventHandler updateProjectStatusCompleted {
             add {
-                updateProjectStatusCompletedEventHandler updateProjectStatusCompletedEvent = this.updateProjectStatusCompletedEvent;
-                updateProjectStatusCompletedEventHandler updateProjectStatusCompletedEvent2;
+                updateProjectStatusCompletedEventHandler current = this.updateProjectStatusCompletedEvent;
+                updateProjectStatusCompletedEventHandler previous;
                 do {
-                    updateProjectStatusCompletedEvent2 = updateProjectStatusCompletedEvent;
-                    updateProjectStatusCompletedEventHandler updateProjectStatusCompletedEvent3 = (updateProjectStatusCompletedEventHandler)System.Delegate.Combine(updateProjectStatusCompletedEvent2, value);
+                    previous = current;
+                    updateProjectStatusCompletedEventHandler combined = (updateProjectStatusCompletedEventHandler)System.Delegate.Combine(previous, value);
                     // A lost race retries from the stored list.
-                    updateProjectStatusCompletedEvent = System.Threading.Interlocked.CompareExchange(ref this.updateProjectStatusCompletedEvent, updateProjectStatusCompletedEvent3, updateProjectStatusCompletedEvent2);
+                    current = System.Threading.Interlocked.CompareExchange(ref this.updateProjectStatusCompletedEvent, combined, previous);
                 }
-                while ((object)updateProjectStatusCompletedEvent != updateProjectStatusCompletedEvent2);
+                while ((object)current != previous);
             }
             remove {
-                updateProjectStatusCompletedEventHandler updateProjectStatusCompletedEvent = this.updateProjectStatusCompletedEvent;
-                updateProjectStatusCompletedEventHandler updateProjectStatusCompletedEvent2;
+                updateProjectStatusCompletedEventHandler current = this.updateProjectStatusCompletedEvent;
+                updateProjectStatusCompletedEventHandler previous;
                 do {
-                    updateProjectStatusCompletedEvent2 = updateProjectStatusCompletedEvent;
-                    updateProjectStatusCompletedEventHandler updateProjectStatusCompletedEvent3 = (updateProjectStatusCompletedEventHandler)System.Delegate.Remove(updateProjectStatusCompletedEvent2, value);
+                    previous = current;
+                    updateProjectStatusCompletedEventHandler reduced = (updateProjectStatusCompletedEventHandler)System.Delegate.Remove(previous, value);
                     // Removing an absent handler leaves the list unchanged.
-                    updateProjectStatusCompletedEvent = System.Threading.Interlocked.CompareExchange(ref this.updateProjectStatusCompletedEvent, updateProjectStatusCompletedEvent3, updateProjectStatusCompletedEvent2);
+                    current = System.Threading.Interlocked.CompareExchange(ref this.updateProjectStatusCompletedEvent, reduced, previous);
                 }
-                while ((object)updateProjectStatusCompletedEvent != updateProjectStatusCompletedEvent2);
+                while ((object)current != previous);
             }
         }
         
@@ -575,26 +575,26 @@ namespace com.renrofen.winclient.common.Services {
         /// </summary>
         public event getProjectMembersWithRolesCompletedEventHandler getProjectMembersWithRolesCompleted {
             add {
-                getProjectMembersWithRolesCompletedEventHandler getProjectMembersWithRolesCompletedEvent = this.getProjectMembersWithRolesCompletedEvent;
-                getProjectMembersWithRolesCompletedEventHandler getProjectMembersWithRolesCompletedEvent2;
+                getProjectMembersWithRolesCompletedEventHandler current = this.getProjectMembersWithRolesCompletedEvent;
+                getProjectMembersWithRolesCompletedEventHandler previous;
                 do {
-                    getProjectMembersWithRolesCompletedEvent2 = getProjectMembersWithRolesCompletedEvent;
-                    getProjectMembersWithRolesCompletedEventHandler getProjectMembersWithRolesCompletedEvent3 = (getProjectMembersWithRolesCompletedEventHandler)System.Delegate.Combine(getProjectMembersWithRolesCompletedEvent2, value);
+                    previous = current;
+                    getProjectMembersWithRolesCompletedEventHandler combined = (getProjectMembersWithRolesCompletedEventHandler)System.Delegate.Combine(previous, value);
                     // The compare-and-swap keeps subscribers added in parallel.
-                    getProjectMembersWithRolesCompletedEvent = System.Threading.Interlocked.CompareExchange(ref this.getProjectMembersWithRolesCompletedEvent, getProjectMembersWithRolesCompletedEvent3, getProjectMembersWithRolesCompletedEvent2);
+                    current = System.Threading.Interlocked.CompareExchange(ref this.getProjectMembersWithRolesCompletedEvent, combined, previous);
                 }
-                while ((object)getProjectMembersWithRolesCompletedEvent != getProjectMembersWithRolesCompletedEvent2);
+                while ((object)current != previous);
             }
             remove {
-                getProjectMembersWithRolesCompletedEventHandler getProjectMembersWithRolesCompletedEvent = this.getProjectMembersWithRolesCompletedEvent;
-                getProjectMembersWithRolesCompletedEventHandler getProjectMembersWithRolesCompletedEvent2;
+                getProjectMembersWithRolesCompletedEventHandler current = this.getProjectMembersWithRolesCompletedEvent;
+                getProjectMembersWithRolesCompletedEventHandler previous;
                 do {
-                    getProjectMembersWithRolesCompletedEvent2 = getProjectMembersWithRolesCompletedEvent;
-                    getProjectMembersWithRolesCompletedEventHandler getProjectMembersWithRolesCompletedEvent3 = (getProjectMembersWithRolesCompletedEventHandler)System.Delegate.Remove(getProjectMembersWithRolesCompletedEvent2, value);
+                    previous = current;
+                    getProjectMembersWithRolesCompletedEventHandler reduced = (getProjectMembersWithRolesCompletedEventHandler)System.Delegate.Remove(previous, value);
                     // The list becomes null once its last handler is removed.
-                    getProjectMembersWithRolesCompletedEvent = System.Threading.Interlocked.CompareExchange(ref this.getProjectMembersWithRolesCompletedEvent, getProjectMembersWithRolesCompletedEvent3, getProjectMembersWithRolesCompletedEvent2);
+                    current = System.Threading.Interlocked.CompareExchange(ref this.getProjectMembersWithRolesCompletedEvent, reduced, previous);
                 }
-                while ((object)getProjectMembersWithRolesCompletedEvent != getProjectMembersWithRolesCompletedEvent2);
+                while ((object)current != previous);
             }
         }
         
@@ -603,26 +603,26 @@ namespace com.renrofen.winclient.common.Services {
         /// </summary>
         public event getAuditTrailsCompletedEventHandler getAuditTrailsCompleted {
             add {
-                getAuditTrailsCompletedEventHandler getAuditTrailsCompletedEvent = this.getAuditTrailsCompletedEvent;
-                getAuditTrailsCompletedEventHandler getAuditTrailsCompletedEvent2;
+                getAuditTrailsCompletedEventHandler current = this.getAuditTrailsCompletedEvent;
+                getAuditTrailsCompletedEventHandler previous;
                 do {
-                    getAuditTrailsCompletedEvent2 = getAuditTrailsCompletedEvent;
-                    getAuditTrailsCompletedEventHandler getAuditTrailsCompletedEvent3 = (getAuditTrailsCompletedEventHandler)System.Delegate.Combine(getAuditTrailsCompletedEvent2, value);
+                    previous = current;
+                    getAuditTrailsCompletedEventHandler combined = (getAuditTrailsCompletedEventHandler)System.Delegate.Combine(previous, value);
                     // The list is replaced only over an unchanged snapshot.
-                    getAuditTrailsCompletedEvent = System.Threading.Interlocked.CompareExchange(ref this.getAuditTrailsCompletedEvent, getAuditTrailsCompletedEvent3, getAuditTrailsCompletedEvent2);
+                    current = System.Threading.Interlocked.CompareExchange(ref this.getAuditTrailsCompletedEvent, combined, previous);
                 }
-                while ((object)getAuditTrailsCompletedEvent != getAuditTrailsCompletedEvent2);
+                while ((object)current != previous);
             }
             remove {
-                getAuditTrailsCompletedEventHandler getAuditTrailsCompletedEvent = this.getAuditTrailsCompletedEvent;
-                getAuditTrailsCompletedEventHandler getAuditTrailsCompletedEvent2;
+                getAuditTrailsCompletedEventHandler current = this.getAuditTrailsCompletedEvent;
+                getAuditTrailsCompletedEventHandler previous;
                 do {
-                    getAuditTrailsCompletedEvent2 = getAuditTrailsCompletedEvent;
-                    getAuditTrailsCompletedEventHandler getAuditTrailsCompletedEvent3 = (getAuditTrailsCompletedEventHandler)System.Delegate.Remove(getAuditTrailsCompletedEvent2, value);
+                    previous = current;
+                    getAuditTrailsCompletedEventHandler reduced = (getAuditTrailsCompletedEventHandler)System.Delegate.Remove(previous, value);
                     // A concurrent change forces a retry, so it is not lost.
-                    getAuditTrailsCompletedEvent = System.Threading.Interlocked.CompareExchange(ref this.getAuditTrailsCompletedEvent, getAuditTrailsCompletedEvent3, getAuditTrailsCompletedEvent2);
+                    current = System.Threading.Interlocked.CompareExchange(ref this.getAuditTrailsCompletedEvent, reduced, previous);
                 }
-                while ((object)getAuditTrailsCompletedEvent != getAuditTrailsCompletedEvent2);
+                while ((object)current != previous);
             }
         }
         
@@ -632,26 +632,26 @@ namespace com.renrofen.winclient.common.Services {
         /// </summary>
         public event getAuditTrailArrayCompletedEventHandler getAuditTrailArrayCompleted {
             add {
-                getAuditTrailArrayCompletedEventHandler getAuditTrailArrayCompletedEvent = this.getAuditTrailArrayCompletedEvent;
-                getAuditTrailArrayCompletedEventHandler getAuditTrailArrayCompletedEvent2;
+                getAuditTrailArrayCompletedEventHandler current = this.getAuditTrailArrayCompletedEvent;
+                getAuditTrailArrayCompletedEventHandler previous;
                 do {
-                    getAuditTrailArrayCompletedEvent2 = getAuditTrailArrayCompletedEvent;
-                    getAuditTrailArrayCompletedEventHandler getAuditTrailArrayCompletedEvent3 = (getAuditTrailArrayCompletedEventHandler)System.Delegate.Combine(getAuditTrailArrayCompletedEvent2, value);
+                    previous = current;
+                    getAuditTrailArrayCompletedEventHandler combined = (getAuditTrailArrayCompletedEventHandler)System.Delegate.Combine(previous, value);
                     // The exchange retries until no other thread has interfered.
-                    getAuditTrailArrayCompletedEvent = System.Threading.Interlocked.CompareExchange(ref this.getAuditTrailArrayCompletedEvent, getAuditTrailArrayCompletedEvent3, getAuditTrailArrayCompletedEvent2);
+                    current = System.Threading.Interlocked.CompareExchange(ref this.getAuditTrailArrayCompletedEvent, combined, previous);
                 }
-                while ((object)getAuditTrailArrayCompletedEvent != getAuditTrailArrayCompletedEvent2);
+                while ((object)current != previous);
             }
             remove {
-                getAuditTrailArrayCompletedEventHandler getAuditTrailArrayCompletedEvent = this.getAuditTrailArrayCompletedEvent;
-                getAuditTrailArrayCompletedEventHandler getAuditTrailArrayCompletedEvent2;
+                getAuditTrailArrayCompletedEventHandler current = this.getAuditTrailArrayCompletedEvent;
+                getAuditTrailArrayCompletedEventHandler previous;
                 do {
-                    getAuditTrailArrayCompletedEvent2 = getAuditTrailArrayCompletedEvent;
-                    getAuditTrailArrayCompletedEventHandler getAuditTrailArrayCompletedEvent3 = (getAuditTrailArrayCompletedEventHandler)System.Delegate.Remove(getAuditTrailArrayCompletedEvent2, value);
+                    previous = current;
+                    getAuditTrailArrayCompletedEventHandler reduced = (getAuditTrailArrayCompletedEventHandler)System.Delegate.Remove(previous, value);
                     // A handler added twice needs two removals.
-                    getAuditTrailArrayCompletedEvent = System.Threading.Interlocked.CompareExchange(ref this.getAuditTrailArrayCompletedEvent, getAuditTrailArrayCompletedEvent3, getAuditTrailArrayCompletedEvent2);
+                    current = System.Threading.Interlocked.CompareExchange(ref this.getAuditTrailArrayCompletedEvent, reduced, previous);
                 }
-                while ((object)getAuditTrailArrayCompletedEvent != getAuditTrailArrayCompletedEvent2);
+                while ((object)current != previous);
             }
         }
         
@@ -660,26 +660,26 @@ namespace com.renrofen.winclient.common.Services {
         /// </summary>
         public event getAuditTrailCompletedEventHandler getAuditTrailCompleted {
             add {
-                getAuditTrailCompletedEventHandler getAuditTrailCompletedEvent = this.getAuditTrailCompletedEvent;
-                getAuditTrailCompletedEventHandler getAuditTrailCompletedEvent2;
+                getAuditTrailCompletedEventHandler current = this.getAuditTrailCompletedEvent;
+                getAuditTrailCompletedEventHandler previous;
                 do {
-                    getAuditTrailCompletedEvent2 = getAuditTrailCompletedEvent;
-                    getAuditTrailCompletedEventHandler getAuditTrailCompletedEvent3 = (getAuditTrailCompletedEventHandler)System.Delegate.Combine(getAuditTrailCompletedEvent2, value);
+                    previous = current;
+                    getAuditTrailCompletedEventHandler combined = (getAuditTrailCompletedEventHandler)System.Delegate.Combine(previous, value);
                     // Concurrent subscribers all survive the retry loop.
-                    getAuditTrailCompletedEvent = System.Threading.Interlocked.CompareExchange(ref this.getAuditTrailCompletedEvent, getAuditTrailCompletedEvent3, getAuditTrailCompletedEvent2);
+                    current = System.Threading.Interlocked.CompareExchange(ref this.getAuditTrailCompletedEvent, combined, previous);
                 }
-                while ((object)getAuditTrailCompletedEvent != getAuditTrailCompletedEvent2);
+                while ((object)current != previous);
             }
             remove {
-                getAuditTrailCompletedEventHandler getAuditTrailCompletedEvent = this.getAuditTrailCompletedEvent;
-                getAuditTrailCompletedEventHandler getAuditTrailCompletedEvent2;
+                getAuditTrailCompletedEventHandler current = this.getAuditTrailCompletedEvent;
+                getAuditTrailCompletedEventHandler previous;
                 do {
-                    getAuditTrailCompletedEvent2 = getAuditTrailCompletedEvent;
-                    getAuditTrailCompletedEventHandler getAuditTrailCompletedEvent3 = (getAuditTrailCompletedEventHandler)System.Delegate.Remove(getAuditTrailCompletedEvent2, value);
+                    previous = current;
+                    getAuditTrailCompletedEventHandler reduced = (getAuditTrailCompletedEventHandler)System.Delegate.Remove(previous, value);
                     // Removing an absent handler has no effect.
-                    getAuditTrailCompletedEvent = System.Threading.Interlocked.CompareExchange(ref this.getAuditTrailCompletedEvent, getAuditTrailCompletedEvent3, getAuditTrailCompletedEvent2);
+                    current = System.Threading.Interlocked.CompareExchange(ref this.getAuditTrailCompletedEvent, reduced, previous);
                 }
-                while ((object)getAuditTrailCompletedEvent != getAuditTrailCompletedEvent2);
+                while ((object)current != previous);
             }
         }
         
@@ -688,26 +688,26 @@ namespace com.renrofen.winclient.common.Services {
         /// </summary>
         public event getFilesystemsCompletedEventHandler getFilesystemsCompleted {
             add {
-                getFilesystemsCompletedEventHandler getFilesystemsCompletedEvent = this.getFilesystemsCompletedEvent;
-                getFilesystemsCompletedEventHandler getFilesystemsCompletedEvent2;
+                getFilesystemsCompletedEventHandler current = this.getFilesystemsCompletedEvent;
+                getFilesystemsCompletedEventHandler previous;
                 do {
-                    getFilesystemsCompletedEvent2 = getFilesystemsCompletedEvent;
-                    getFilesystemsCompletedEventHandler getFilesystemsCompletedEvent3 = (getFilesystemsCompletedEventHandler)System.Delegate.Combine(getFilesystemsCompletedEvent2, value);
+                    previous = current;
+                    getFilesystemsCompletedEventHandler combined = (getFilesystemsCompletedEventHandler)System.Delegate.Combine(previous, value);
                     // The new list is written only if the snapshot is still current.
-                    getFilesystemsCompletedEvent = System.Threading.Interlocked.CompareExchange(ref this.getFilesystemsCompletedEvent, getFilesystemsCompletedEvent3, getFilesystemsCompletedEvent2);
+                    current = System.Threading.Interlocked.CompareExchange(ref this.getFilesystemsCompletedEvent, combined, previous);
                 }
-                while ((object)getFilesystemsCompletedEvent != getFilesystemsCompletedEvent2);
+                while ((object)current != previous);
             }
             remove {
-                getFilesystemsCompletedEventHandler getFilesystemsCompletedEvent = this.getFilesystemsCompletedEvent;
-                getFilesystemsCompletedEventHandler getFilesystemsCompletedEvent2;
+                getFilesystemsCompletedEventHandler current = this.getFilesystemsCompletedEvent;
+                getFilesystemsCompletedEventHandler previous;
                 do {
-                    getFilesystemsCompletedEvent2 = getFilesystemsCompletedEvent;
-                    getFilesystemsCompletedEventHandler getFilesystemsCompletedEvent3 = (getFilesystemsCompletedEventHandler)System.Delegate.Remove(getFilesystemsCompletedEvent2, value);
+                    previous = current;
+                    getFilesystemsCompletedEventHandler reduced = (getFilesystemsCompletedEventHandler)System.Delegate.Remove(previous, value);
                     // Removing the only handler leaves null.
-                    getFilesystemsCompletedEvent = System.Threading.Interlocked.CompareExchange(ref this.getFilesystemsCompletedEvent, getFilesystemsCompletedEvent3, getFilesystemsCompletedEvent2);
+                    current = System.Threading.Interlocked.CompareExchange(ref this.getFilesystemsCompletedEvent, reduced, previous);
                 }
-                while ((object)getFilesystemsCompletedEvent != getFilesystemsCompletedEvent2);
+                while ((object)current != previous);
             }
         }
         
@@ -717,26 +717,26 @@ namespace com.renrofen.winclient.common.Services {
         /// </summary>
         public event getFilesystemArrayCompletedEventHandler getFilesystemArrayCompleted {
             add {
-                getFilesystemArrayCompletedEventHandler getFilesystemArrayCompletedEvent = this.getFilesystemArrayCompletedEvent;
-                getFilesystemArrayCompletedEventHandler getFilesystemArrayCompletedEvent2;
+                getFilesystemArrayCompletedEventHandler current = this.getFilesystemArrayCompletedEvent;
+                getFilesystemArrayCompletedEventHandler previous;
                 do {
-                    getFilesystemArrayCompletedEvent2 = getFilesystemArrayCompletedEvent;
-                    getFilesystemArrayCompletedEventHandler getFilesystemArrayCompletedEvent3 = (getFilesystemArrayCompletedEventHandler)System.Delegate.Combine(getFilesystemArrayCompletedEvent2, value);
+                    previous = current;
+                    getFilesystemArrayCompletedEventHandler combined = (getFilesystemArrayCompletedEventHandler)System.Delegate.Combine(previous, value);
                     // A lost race retries with the newer list.
-                    getFilesystemArrayCompletedEvent = System.Threading.Interlocked.CompareExchange(ref this.getFilesystemArrayCompletedEvent, getFilesystemArrayCompletedEvent3, getFilesystemArrayCompletedEvent2);
+                    current = System.Threading.Interlocked.CompareExchange(ref this.getFilesystemArrayCompletedEvent, combined, previous);
                 }
-                while ((object)getFilesystemArrayCompletedEvent != getFilesystemArrayCompletedEvent2);
+                while ((object)current != previous);
             }
             remove {
-                getFilesystemArrayCompletedEventHandler getFilesystemArrayCompletedEvent = this.getFilesystemArrayCompletedEvent;
-                getFilesystemArrayCompletedEventHandler getFilesystemArrayCompletedEvent2;
+                getFilesystemArrayCompletedEventHandler current = this.getFilesystemArrayCompletedEvent;
+                getFilesystemArrayCompletedEventHandler previous;
                 do {
-                    getFilesystemArrayCompletedEvent2 = getFilesystemArrayCompletedEvent;
-                    getFilesystemArrayCompletedEventHandler getFilesystemArrayCompletedEvent3 = (getFilesystemArrayCompletedEventHandler)System.Delegate.Remove(getFilesystemArrayCompletedEvent2, value);
+                    previous = current;
+                    getFilesystemArrayCompletedEventHandler reduced = (getFilesystemArrayCompletedEventHandler)System.Delegate.Remove(previous, value);
                     // Only the last occurrence of the handler is removed.
-                    getFilesystemArrayCompletedEvent = System.Threading.Interlocked.CompareExchange(ref this.getFilesystemArrayCompletedEvent, getFilesystemArrayCompletedEvent3, getFilesystemArrayCompletedEvent2);
+                    current = System.Threading.Interlocked.CompareExchange(ref this.getFilesystemArrayCompletedEvent, reduced, previous);
                 }
-                while ((object)getFilesystemArrayCompletedEvent != getFilesystemArrayCompletedEvent2);
+                while ((object)current != previous);
             }
         }
         
@@ -746,26 +746,26 @@ namespace com.renrofen.winclient.common.Services {
         /// </summary>
         public event getFilesystemDataArrayCompletedEventHandler getFilesystemDataArrayCompleted {
             add {
-                getFilesystemDataArrayCompletedEventHandler getFilesystemDataArrayCompletedEvent = this.getFilesystemDataArrayCompletedEvent;
-                getFilesystemDataArrayCompletedEventHandler getFilesystemDataArrayCompletedEvent2;
+                getFilesystemDataArrayCompletedEventHandler current = this.getFilesystemDataArrayCompletedEvent;
+                getFilesystemDataArrayCompletedEventHandler previous;
                 do {
-                    getFilesystemDataArrayCompletedEvent2 = getFilesystemDataArrayCompletedEvent;
-                    getFilesystemDataArrayCompletedEventHandler getFilesystemDataArrayCompletedEvent3 = (getFilesystemDataArrayCompletedEventHandler)System.Delegate.Combine(getFilesystemDataArrayCompletedEvent2, value);
+                    previous = current;
+                    getFilesystemDataArrayCompletedEventHandler combined = (getFilesystemDataArrayCompletedEventHandler)System.Delegate.Combine(previous, value);
                     // The compare-and-swap keeps adds made in parallel.
-                    getFilesystemDataArrayCompletedEvent = System.Threading.Interlocked.CompareExchange(ref this.getFilesystemDataArrayCompletedEvent, getFilesystemDataArrayCompletedEvent3, getFilesystemDataArrayCompletedEvent2);
+                    current = System.Threading.Interlocked.CompareExchange(ref this.getFilesystemDataArrayCompletedEvent, combined, previous);
                 }
-                while ((object)getFilesystemDataArrayCompletedEvent != getFilesystemDataArrayCompletedEvent2);
+                while ((object)current != previous);
             }
             remove {
-                getFilesystemDataArrayCompletedEventHandler getFilesystemDataArrayCompletedEvent = this.getFilesystemDataArrayCompletedEvent;
-                getFilesystemDataArrayCompletedEventHandler getFilesystemDataArrayCompletedEvent2;
+                getFilesystemDataArrayCompletedEventHandler current = this.getFilesystemDataArrayCompletedEvent;
+                getFilesystemDataArrayCompletedEventHandler previous;
                 do {
-                    getFilesystemDataArrayCompletedEvent2 = getFilesystemDataArrayCompletedEvent;
-                    getFilesystemDataArrayCompletedEventHandler getFilesystemDataArrayCompletedEvent3 = (getFilesystemDataArrayCompletedEventHandler)System.Delegate.Remove(getFilesystemDataArrayCompletedEvent2, value);
+                    previous = current;
+                    getFilesystemDataArrayCompletedEventHandler reduced = (getFilesystemDataArrayCompletedEventHandler)System.Delegate.Remove(previous, value);
                     // A removal racing with an add retries, so both take effect.
-                    getFilesystemDataArrayCompletedEvent = System.Threading.Interlocked.CompareExchange(ref this.getFilesystemDataArrayCompletedEvent, getFilesystemDataArrayCompletedEvent3, getFilesystemDataArrayCompletedEvent2);
+                    current = System.Threading.Interlocked.CompareExchange(ref this.getFilesystemDataArrayCompletedEvent, reduced, previous);
                 }
-                while ((object)getFilesystemDataArrayCompletedEvent != getFilesystemDataArrayCompletedEvent2);
+                while ((object)current != previous);
             }
         }
         
@@ -774,26 +774,26 @@ namespace com.renrofen.winclient.common.Services {
         /// </summary>
         public event getFilesystemCompletedEventHandler getFilesystemCompleted {
             add {
-                getFilesystemCompletedEventHandler getFilesystemCompletedEvent = this.getFilesystemCompletedEvent;
-                getFilesystemCompletedEventHandler getFilesystemCompletedEvent2;
+                getFilesystemCompletedEventHandler current = this.getFilesystemCompletedEvent;
+                getFilesystemCompletedEventHandler previous;
                 do {
-                    getFilesystemCompletedEvent2 = getFilesystemCompletedEvent;
-                    getFilesystemCompletedEventHandler getFilesystemCompletedEvent3 = (getFilesystemCompletedEventHandler)System.Delegate.Combine(getFilesystemCompletedEvent2, value);
+                    previous = current;
+                    getFilesystemCompletedEventHandler combined = (getFilesystemCompletedEventHandler)System.Delegate.Combine(previous, value);
                     // The exchange succeeds only against an unchanged snapshot.
-                    getFilesystemCompletedEvent = System.Threading.Interlocked.CompareExchange(ref this.getFilesystemCompletedEvent, getFilesystemCompletedEvent3, getFilesystemCompletedEvent2);
+                    current = System.Threading.Interlocked.CompareExchange(ref this.getFilesystemCompletedEvent, combined, previous);
                 }
-                while ((object)getFilesystemCompletedEvent != getFilesystemCompletedEvent2);
+                while ((object)current != previous);
             }
             remove {
-                getFilesystemCompletedEventHandler getFilesystemCompletedEvent = this.getFilesystemCompletedEvent;
-                getFilesystemCompletedEventHandler getFilesystemCompletedEvent2;
+                getFilesystemCompletedEventHandler current = this.getFilesystemCompletedEvent;
+                getFilesystemCompletedEventHandler previous;
                 do {
-                    getFilesystemCompletedEvent2 = getFilesystemCompletedEvent;
-                    getFilesystemCompletedEventHandler getFilesystemCompletedEvent3 = (getFilesystemCompletedEventHandler)System.Delegate.Remove(getFilesystemCompletedEvent2, value);
+                    previous = current;
+                    getFilesystemCompletedEventHandler reduced = (getFilesystemCompletedEventHandler)System.Delegate.Remove(previous, value);
                     // Removing a handler that is not present leaves the list unchanged.
-                    getFilesystemCompletedEvent = System.Threading.Interlocked.CompareExchange(ref this.getFilesystemCompletedEvent, getFilesystemCompletedEvent3, getFilesystemCompletedEvent2);
+                    current = System.Threading.Interlocked.CompareExchange(ref this.getFilesystemCompletedEvent, reduced, previous);
                 }
-                while ((object)getFilesystemCompletedEvent != getFilesystemCompletedEvent2);
+                while ((object)current != previous);
             }
         }
     }

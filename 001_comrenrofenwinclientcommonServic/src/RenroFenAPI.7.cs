@@ -12,38 +12,38 @@ namespace com.renrofen.winclient.common.Services {
         /// </summary>
         public event getTrackerItemDuplicatesCompletedEventHandler getTrackerItemDuplicatesCompleted {
             add {
-                // Take one snapshot of the current list. On a retry, h0 already holds the value
+                // Take one snapshot of the current list. On a retry, current already holds the value
                 // CompareExchange saw, so the field is not read again.
-                getTrackerItemDuplicatesCompletedEventHandler h1, h0 = this.getTrackerItemDuplicatesCompletedEvent;
+                getTrackerItemDuplicatesCompletedEventHandler previous, current = this.getTrackerItemDuplicatesCompletedEvent;
                 // Lets add and remove race from several threads without losing a handler. Each
                 // pass retries against the newest list until the swap lands.
                 do {
-                    h1 = h0;
-                    // Combine returns a new delegate and leaves h1 untouched, so the list other
-                    // threads read stays intact. A null value returns h1 itself, which makes
+                    previous = current;
+                    // Combine returns a new delegate and leaves previous untouched, so the list other
+                    // threads read stays intact. A null value returns previous itself, which makes
                     // adding null a no-op that exits on the first pass. Adding the same handler
                     // twice makes it run twice.
-                    getTrackerItemDuplicatesCompletedEventHandler h2 = (getTrackerItemDuplicatesCompletedEventHandler)System.Delegate.Combine(h1, value);
-                    // The swap happens only if the field still holds h1. The return value is
+                    getTrackerItemDuplicatesCompletedEventHandler combined = (getTrackerItemDuplicatesCompletedEventHandler)System.Delegate.Combine(previous, value);
+                    // The swap happens only if the field still holds previous. The return value is
                     // whatever was there, so a mismatch means another thread won and the loop goes
                     // round with that newer list.
-                    h0 = System.Threading.Interlocked.CompareExchange(ref this.getTrackerItemDuplicatesCompletedEvent, h2, h1);
-                } while (h0 != h1);
+                    current = System.Threading.Interlocked.CompareExchange(ref this.getTrackerItemDuplicatesCompletedEvent, combined, previous);
+                } while (current != previous);
             }
             // Mirrors add. A handler that was never added, or a null value, leaves the list
             // unchanged, so no exception is thrown.
             remove {
-                getTrackerItemDuplicatesCompletedEventHandler h1, h0 = this.getTrackerItemDuplicatesCompletedEvent;
+                getTrackerItemDuplicatesCompletedEventHandler previous, current = this.getTrackerItemDuplicatesCompletedEvent;
                 do {
-                    h1 = h0;
+                    previous = current;
                     // Remove drops only the last matching occurrence. With a handler added twice,
                     // one removal still leaves one call. Removing the only handler yields null, so
                     // the field goes back to having no subscribers.
-                    getTrackerItemDuplicatesCompletedEventHandler h2 = (getTrackerItemDuplicatesCompletedEventHandler)System.Delegate.Remove(h1, value);
+                    getTrackerItemDuplicatesCompletedEventHandler reduced = (getTrackerItemDuplicatesCompletedEventHandler)System.Delegate.Remove(previous, value);
                     // Publishing through the same compare-and-swap keeps a concurrent add from
                     // being lost when a remove lands at the same moment.
-                    h0 = System.Threading.Interlocked.CompareExchange(ref this.getTrackerItemDuplicatesCompletedEvent, h2, h1);
-                } while (h0 != h1);
+                    current = System.Threading.Interlocked.CompareExchange(ref this.getTrackerItemDuplicatesCompletedEvent, reduced, previous);
+                } while (current != previous);
             }
         }
 
@@ -53,24 +53,24 @@ namespace com.renrofen.winclient.common.Services {
         public event addTrackerItemDuplicateCompletedEventHandler addTrackerItemDuplicateCompleted {
             add {
                 // Fresh snapshot; a retry reuses the value CompareExchange returned.
-                addTrackerItemDuplicateCompletedEventHandler h1, h0 = this.addTrackerItemDuplicateCompletedEvent;
+                addTrackerItemDuplicateCompletedEventHandler previous, current = this.addTrackerItemDuplicateCompletedEvent;
                 do {
-                    h1 = h0;
+                    previous = current;
                     // The cast is needed because Combine returns the base Delegate type.
-                    addTrackerItemDuplicateCompletedEventHandler h2 = (addTrackerItemDuplicateCompletedEventHandler)System.Delegate.Combine(h1, value);
-                    // Published only while the field still equals h1, otherwise retried.
-                    h0 = System.Threading.Interlocked.CompareExchange(ref this.addTrackerItemDuplicateCompletedEvent, h2, h1);
-                } while (h0 != h1);
+                    addTrackerItemDuplicateCompletedEventHandler combined = (addTrackerItemDuplicateCompletedEventHandler)System.Delegate.Combine(previous, value);
+                    // Published only while the field still equals previous, otherwise retried.
+                    current = System.Threading.Interlocked.CompareExchange(ref this.addTrackerItemDuplicateCompletedEvent, combined, previous);
+                } while (current != previous);
             }
             // Removing an absent or null handler is a no-op on the first pass.
             remove {
-                addTrackerItemDuplicateCompletedEventHandler h1, h0 = this.addTrackerItemDuplicateCompletedEvent;
+                addTrackerItemDuplicateCompletedEventHandler previous, current = this.addTrackerItemDuplicateCompletedEvent;
                 do {
-                    h1 = h0;
+                    previous = current;
                     // Only the last occurrence goes; the last handler leaves null.
-                    addTrackerItemDuplicateCompletedEventHandler h2 = (addTrackerItemDuplicateCompletedEventHandler)System.Delegate.Remove(h1, value);
-                    h0 = System.Threading.Interlocked.CompareExchange(ref this.addTrackerItemDuplicateCompletedEvent, h2, h1);
-                } while (h0 != h1);
+                    addTrackerItemDuplicateCompletedEventHandler reduced = (addTrackerItemDuplicateCompletedEventHandler)System.Delegate.Remove(previous, value);
+                    current = System.Threading.Interlocked.CompareExchange(ref this.addTrackerItemDuplicateCompletedEvent, reduced, previous);
+                } while (current != previous);
             }
         }
 
@@ -79,23 +79,23 @@ namespace com.renrofen.winclient.common.Services {
         /// </summary>
         public event deleteTrackerItemDuplicateCompletedEventHandler deleteTrackerItemDuplicateCompleted {
             add {
-                deleteTrackerItemDuplicateCompletedEventHandler h1, h0 = this.deleteTrackerItemDuplicateCompletedEvent;
+                deleteTrackerItemDuplicateCompletedEventHandler previous, current = this.deleteTrackerItemDuplicateCompletedEvent;
                 do {
-                    h1 = h0;
+                    previous = current;
                     // A new combined list; the old one stays valid for readers mid-call.
-                    deleteTrackerItemDuplicateCompletedEventHandler h2 = (deleteTrackerItemDuplicateCompletedEventHandler)System.Delegate.Combine(h1, value);
+                    deleteTrackerItemDuplicateCompletedEventHandler combined = (deleteTrackerItemDuplicateCompletedEventHandler)System.Delegate.Combine(previous, value);
                     // A lost race returns the newer list, and the loop retries with it.
-                    h0 = System.Threading.Interlocked.CompareExchange(ref this.deleteTrackerItemDuplicateCompletedEvent, h2, h1);
-                } while (h0 != h1);
+                    current = System.Threading.Interlocked.CompareExchange(ref this.deleteTrackerItemDuplicateCompletedEvent, combined, previous);
+                } while (current != previous);
             }
             remove {
-                deleteTrackerItemDuplicateCompletedEventHandler h1, h0 = this.deleteTrackerItemDuplicateCompletedEvent;
+                deleteTrackerItemDuplicateCompletedEventHandler previous, current = this.deleteTrackerItemDuplicateCompletedEvent;
                 do {
-                    h1 = h0;
+                    previous = current;
                     // Remove may return null once nothing is left subscribed.
-                    deleteTrackerItemDuplicateCompletedEventHandler h2 = (deleteTrackerItemDuplicateCompletedEventHandler)System.Delegate.Remove(h1, value);
-                    h0 = System.Threading.Interlocked.CompareExchange(ref this.deleteTrackerItemDuplicateCompletedEvent, h2, h1);
-                } while (h0 != h1);
+                    deleteTrackerItemDuplicateCompletedEventHandler reduced = (deleteTrackerItemDuplicateCompletedEventHandler)System.Delegate.Remove(previous, value);
+                    current = System.Threading.Interlocked.CompareExchange(ref this.deleteTrackerItemDuplicateCompletedEvent, reduced, previous);
+                } while (current != previous);
             }
         }
 
@@ -104,23 +104,23 @@ namespace com.renrofen.winclient.common.Services {
         /// </summary>
         public event getTrackerItemRelationsCompletedEventHandler getTrackerItemRelationsCompleted {
             add {
-                getTrackerItemRelationsCompletedEventHandler h1, h0 = this.getTrackerItemRelationsCompletedEvent;
+                getTrackerItemRelationsCompletedEventHandler previous, current = this.getTrackerItemRelationsCompletedEvent;
                 do {
-                    h1 = h0;
+                    previous = current;
                     // Adding the same handler again duplicates it in the list.
-                    getTrackerItemRelationsCompletedEventHandler h2 = (getTrackerItemRelationsCompletedEventHandler)System.Delegate.Combine(h1, value);
+                    getTrackerItemRelationsCompletedEventHandler combined = (getTrackerItemRelationsCompletedEventHandler)System.Delegate.Combine(previous, value);
                     // Retries until no concurrent change slipped in between read and swap.
-                    h0 = System.Threading.Interlocked.CompareExchange(ref this.getTrackerItemRelationsCompletedEvent, h2, h1);
-                } while (h0 != h1);
+                    current = System.Threading.Interlocked.CompareExchange(ref this.getTrackerItemRelationsCompletedEvent, combined, previous);
+                } while (current != previous);
             }
             remove {
-                getTrackerItemRelationsCompletedEventHandler h1, h0 = this.getTrackerItemRelationsCompletedEvent;
+                getTrackerItemRelationsCompletedEventHandler previous, current = this.getTrackerItemRelationsCompletedEvent;
                 do {
-                    h1 = h0;
+                    previous = current;
                     // A null result means no subscribers remain.
-                    getTrackerItemRelationsCompletedEventHandler h2 = (getTrackerItemRelationsCompletedEventHandler)System.Delegate.Remove(h1, value);
-                    h0 = System.Threading.Interlocked.CompareExchange(ref this.getTrackerItemRelationsCompletedEvent, h2, h1);
-                } while (h0 != h1);
+                    getTrackerItemRelationsCompletedEventHandler reduced = (getTrackerItemRelationsCompletedEventHandler)System.Delegate.Remove(previous, value);
+                    current = System.Threading.Interlocked.CompareExchange(ref this.getTrackerItemRelationsCompletedEvent, reduced, previous);
+                } while (current != previous);
             }
         }
 
@@ -129,23 +129,23 @@ namespace com.renrofen.winclient.common.Services {
         /// </summary>
         public event deleteTrackerItemRelationCompletedEventHandler deleteTrackerItemRelationCompleted {
             add {
-                deleteTrackerItemRelationCompletedEventHandler h1, h0 = this.deleteTrackerItemRelationCompletedEvent;
+                deleteTrackerItemRelationCompletedEventHandler previous, current = this.deleteTrackerItemRelationCompletedEvent;
                 do {
-                    h1 = h0;
-                    // Combine never mutates h1, so a failed swap leaves nothing to undo.
-                    deleteTrackerItemRelationCompletedEventHandler h2 = (deleteTrackerItemRelationCompletedEventHandler)System.Delegate.Combine(h1, value);
+                    previous = current;
+                    // Combine never mutates previous, so a failed swap leaves nothing to undo.
+                    deleteTrackerItemRelationCompletedEventHandler combined = (deleteTrackerItemRelationCompletedEventHandler)System.Delegate.Combine(previous, value);
                     // Compare against the snapshot, retry on mismatch.
-                    h0 = System.Threading.Interlocked.CompareExchange(ref this.deleteTrackerItemRelationCompletedEvent, h2, h1);
-                } while (h0 != h1);
+                    current = System.Threading.Interlocked.CompareExchange(ref this.deleteTrackerItemRelationCompletedEvent, combined, previous);
+                } while (current != previous);
             }
             remove {
-                deleteTrackerItemRelationCompletedEventHandler h1, h0 = this.deleteTrackerItemRelationCompletedEvent;
+                deleteTrackerItemRelationCompletedEventHandler previous, current = this.deleteTrackerItemRelationCompletedEvent;
                 do {
-                    h1 = h0;
-                    // Unknown handlers leave h1 as is and the loop exits at once.
-                    deleteTrackerItemRelationCompletedEventHandler h2 = (deleteTrackerItemRelationCompletedEventHandler)System.Delegate.Remove(h1, value);
-                    h0 = System.Threading.Interlocked.CompareExchange(ref this.deleteTrackerItemRelationCompletedEvent, h2, h1);
-                } while (h0 != h1);
+                    previous = current;
+                    // Unknown handlers leave previous as is and the loop exits at once.
+                    deleteTrackerItemRelationCompletedEventHandler reduced = (deleteTrackerItemRelationCompletedEventHandler)System.Delegate.Remove(previous, value);
+                    current = System.Threading.Interlocked.CompareExchange(ref this.deleteTrackerItemRelationCompletedEvent, reduced, previous);
+                } while (current != previous);
             }
         }
 
@@ -154,23 +154,23 @@ namespace com.renrofen.winclient.common.Services {
         /// </summary>
         public event addTrackerItemRelationCompletedEventHandler addTrackerItemRelationCompleted {
             add {
-                addTrackerItemRelationCompletedEventHandler h1, h0 = this.addTrackerItemRelationCompletedEvent;
+                addTrackerItemRelationCompletedEventHandler previous, current = this.addTrackerItemRelationCompletedEvent;
                 do {
-                    h1 = h0;
-                    // A null value returns h1, so nothing changes.
-                    addTrackerItemRelationCompletedEventHandler h2 = (addTrackerItemRelationCompletedEventHandler)System.Delegate.Combine(h1, value);
+                    previous = current;
+                    // A null value returns previous, so nothing changes.
+                    addTrackerItemRelationCompletedEventHandler combined = (addTrackerItemRelationCompletedEventHandler)System.Delegate.Combine(previous, value);
                     // Publish only over an unchanged field.
-                    h0 = System.Threading.Interlocked.CompareExchange(ref this.addTrackerItemRelationCompletedEvent, h2, h1);
-                } while (h0 != h1);
+                    current = System.Threading.Interlocked.CompareExchange(ref this.addTrackerItemRelationCompletedEvent, combined, previous);
+                } while (current != previous);
             }
             remove {
-                addTrackerItemRelationCompletedEventHandler h1, h0 = this.addTrackerItemRelationCompletedEvent;
+                addTrackerItemRelationCompletedEventHandler previous, current = this.addTrackerItemRelationCompletedEvent;
                 do {
-                    h1 = h0;
+                    previous = current;
                     // The last occurrence is removed; duplicates need one removal each.
-                    addTrackerItemRelationCompletedEventHandler h2 = (addTrackerItemRelationCompletedEventHandler)System.Delegate.Remove(h1, value);
-                    h0 = System.Threading.Interlocked.CompareExchange(ref this.addTrackerItemRelationCompletedEvent, h2, h1);
-                } while (h0 != h1);
+                    addTrackerItemRelationCompletedEventHandler reduced = (addTrackerItemRelationCompletedEventHandler)System.Delegate.Remove(previous, value);
+                    current = System.Threading.Interlocked.CompareExchange(ref this.addTrackerItemRelationCompletedEvent, reduced, previous);
+                } while (current != previous);
             }
         }
 
@@ -179,23 +179,23 @@ namespace com.renrofen.winclient.common.Services {
         /// </summary>
         public event getTrackerItemsCompletedEventHandler getTrackerItemsCompleted {
             add {
-                getTrackerItemsCompletedEventHandler h1, h0 = this.getTrackerItemsCompletedEvent;
+                getTrackerItemsCompletedEventHandler previous, current = this.getTrackerItemsCompletedEvent;
                 do {
-                    h1 = h0;
+                    previous = current;
                     // Builds a new list rather than editing the shared one.
-                    getTrackerItemsCompletedEventHandler h2 = (getTrackerItemsCompletedEventHandler)System.Delegate.Combine(h1, value);
+                    getTrackerItemsCompletedEventHandler combined = (getTrackerItemsCompletedEventHandler)System.Delegate.Combine(previous, value);
                     // A mismatch means another thread changed the list first; retry.
-                    h0 = System.Threading.Interlocked.CompareExchange(ref this.getTrackerItemsCompletedEvent, h2, h1);
-                } while (h0 != h1);
+                    current = System.Threading.Interlocked.CompareExchange(ref this.getTrackerItemsCompletedEvent, combined, previous);
+                } while (current != previous);
             }
             remove {
-                getTrackerItemsCompletedEventHandler h1, h0 = this.getTrackerItemsCompletedEvent;
+                getTrackerItemsCompletedEventHandler previous, current = this.getTrackerItemsCompletedEvent;
                 do {
-                    h1 = h0;
+                    previous = current;
                     // May yield null when the last handler leaves.
-                    getTrackerItemsCompletedEventHandler h2 = (getTrackerItemsCompletedEventHandler)System.Delegate.Remove(h1, value);
-                    h0 = System.Threading.Interlocked.CompareExchange(ref this.getTrackerItemsCompletedEvent, h2, h1);
-                } while (h0 != h1);
+                    getTrackerItemsCompletedEventHandler reduced = (getTrackerItemsCompletedEventHandler)System.Delegate.Remove(previous, value);
+                    current = System.Threading.Interlocked.CompareExchange(ref this.getTrackerItemsCompletedEvent, reduced, previous);
+                } while (current != previous);
             }
         }
 
@@ -204,23 +204,23 @@ namespace com.renrofen.winclient.common.Services {
         /// </summary>
         public event getTrackerItemsFullCompletedEventHandler getTrackerItemsFullCompleted {
             add {
-                getTrackerItemsFullCompletedEventHandler h1, h0 = this.getTrackerItemsFullCompletedEvent;
+                getTrackerItemsFullCompletedEventHandler previous, current = this.getTrackerItemsFullCompletedEvent;
                 do {
-                    h1 = h0;
+                    previous = current;
                     // The cast back from Delegate is needed for the typed field.
-                    getTrackerItemsFullCompletedEventHandler h2 = (getTrackerItemsFullCompletedEventHandler)System.Delegate.Combine(h1, value);
+                    getTrackerItemsFullCompletedEventHandler combined = (getTrackerItemsFullCompletedEventHandler)System.Delegate.Combine(previous, value);
                     // Retry until the swap sees the snapshot still in place.
-                    h0 = System.Threading.Interlocked.CompareExchange(ref this.getTrackerItemsFullCompletedEvent, h2, h1);
-                } while (h0 != h1);
+                    current = System.Threading.Interlocked.CompareExchange(ref this.getTrackerItemsFullCompletedEvent, combined, previous);
+                } while (current != previous);
             }
             remove {
-                getTrackerItemsFullCompletedEventHandler h1, h0 = this.getTrackerItemsFullCompletedEvent;
+                getTrackerItemsFullCompletedEventHandler previous, current = this.getTrackerItemsFullCompletedEvent;
                 do {
-                    h1 = h0;
+                    previous = current;
                     // Removing a handler that was never added does not throw.
-                    getTrackerItemsFullCompletedEventHandler h2 = (getTrackerItemsFullCompletedEventHandler)System.Delegate.Remove(h1, value);
-                    h0 = System.Threading.Interlocked.CompareExchange(ref this.getTrackerItemsFullCompletedEvent, h2, h1);
-                } while (h0 != h1);
+                    getTrackerItemsFullCompletedEventHandler reduced = (getTrackerItemsFullCompletedEventHandler)System.Delegate.Remove(previous, value);
+                    current = System.Threading.Interlocked.CompareExchange(ref this.getTrackerItemsFullCompletedEvent, reduced, previous);
+                } while (current != previous);
             }
         }
 
@@ -229,24 +229,24 @@ namespace com.renrofen.winclient.common.Services {
         /// </summary>
         public event getTrackerItemArrayCompletedEventHandler getTrackerItemArrayCompleted {
             add {
-                getTrackerItemArrayCompletedEventHandler h1, h0 = this.getTrackerItemArrayCompletedEvent;
+                getTrackerItemArrayCompletedEventHandler previous, current = this.getTrackerItemArrayCompletedEvent;
                 do {
-                    h1 = h0;
+                    previous = current;
                     // The earlier list stays intact for any thread already invoking it.
-                    getTrackerItemArrayCompletedEventHandler h2 = (getTrackerItemArrayCompletedEventHandler)System.Delegate.Combine(h1, value);
+                    getTrackerItemArrayCompletedEventHandler combined = (getTrackerItemArrayCompletedEventHandler)System.Delegate.Combine(previous, value);
                     // Loops on contention; it cannot exit without publishing or finding nothing to
                     // change.
-                    h0 = System.Threading.Interlocked.CompareExchange(ref this.getTrackerItemArrayCompletedEvent, h2, h1);
-                } while (h0 != h1);
+                    current = System.Threading.Interlocked.CompareExchange(ref this.getTrackerItemArrayCompletedEvent, combined, previous);
+                } while (current != previous);
             }
             remove {
-                getTrackerItemArrayCompletedEventHandler h1, h0 = this.getTrackerItemArrayCompletedEvent;
+                getTrackerItemArrayCompletedEventHandler previous, current = this.getTrackerItemArrayCompletedEvent;
                 do {
-                    h1 = h0;
+                    previous = current;
                     // Only one occurrence is removed per call.
-                    getTrackerItemArrayCompletedEventHandler h2 = (getTrackerItemArrayCompletedEventHandler)System.Delegate.Remove(h1, value);
-                    h0 = System.Threading.Interlocked.CompareExchange(ref this.getTrackerItemArrayCompletedEvent, h2, h1);
-                } while (h0 != h1);
+                    getTrackerItemArrayCompletedEventHandler reduced = (getTrackerItemArrayCompletedEventHandler)System.Delegate.Remove(previous, value);
+                    current = System.Threading.Interlocked.CompareExchange(ref this.getTrackerItemArrayCompletedEvent, reduced, previous);
+                } while (current != previous);
             }
         }
 
@@ -255,23 +255,23 @@ namespace com.renrofen.winclient.common.Services {
         /// </summary>
         public event getTrackerItemCompletedEventHandler getTrackerItemCompleted {
             add {
-                getTrackerItemCompletedEventHandler h1, h0 = this.getTrackerItemCompletedEvent;
+                getTrackerItemCompletedEventHandler previous, current = this.getTrackerItemCompletedEvent;
                 do {
-                    h1 = h0;
+                    previous = current;
                     // Duplicates are allowed; each added copy runs.
-                    getTrackerItemCompletedEventHandler h2 = (getTrackerItemCompletedEventHandler)System.Delegate.Combine(h1, value);
+                    getTrackerItemCompletedEventHandler combined = (getTrackerItemCompletedEventHandler)System.Delegate.Combine(previous, value);
                     // Publish only if unchanged since the snapshot.
-                    h0 = System.Threading.Interlocked.CompareExchange(ref this.getTrackerItemCompletedEvent, h2, h1);
-                } while (h0 != h1);
+                    current = System.Threading.Interlocked.CompareExchange(ref this.getTrackerItemCompletedEvent, combined, previous);
+                } while (current != previous);
             }
             remove {
-                getTrackerItemCompletedEventHandler h1, h0 = this.getTrackerItemCompletedEvent;
+                getTrackerItemCompletedEventHandler previous, current = this.getTrackerItemCompletedEvent;
                 do {
-                    h1 = h0;
+                    previous = current;
                     // Null once the final handler is removed.
-                    getTrackerItemCompletedEventHandler h2 = (getTrackerItemCompletedEventHandler)System.Delegate.Remove(h1, value);
-                    h0 = System.Threading.Interlocked.CompareExchange(ref this.getTrackerItemCompletedEvent, h2, h1);
-                } while (h0 != h1);
+                    getTrackerItemCompletedEventHandler reduced = (getTrackerItemCompletedEventHandler)System.Delegate.Remove(previous, value);
+                    current = System.Threading.Interlocked.CompareExchange(ref this.getTrackerItemCompletedEvent, reduced, previous);
+                } while (current != previous);
             }
         }
 
@@ -280,23 +280,23 @@ namespace com.renrofen.winclient.common.Services {
         /// </summary>
         public event getTrackerItemFullCompletedEventHandler getTrackerItemFullCompleted {
             add {
-                getTrackerItemFullCompletedEventHandler h1, h0 = this.getTrackerItemFullCompletedEvent;
+                getTrackerItemFullCompletedEventHandler previous, current = this.getTrackerItemFullCompletedEvent;
                 do {
-                    h1 = h0;
-                    // New delegate instance; h1 is not modified.
-                    getTrackerItemFullCompletedEventHandler h2 = (getTrackerItemFullCompletedEventHandler)System.Delegate.Combine(h1, value);
+                    previous = current;
+                    // New delegate instance; previous is not modified.
+                    getTrackerItemFullCompletedEventHandler combined = (getTrackerItemFullCompletedEventHandler)System.Delegate.Combine(previous, value);
                     // A failed swap hands back the current list for the next pass.
-                    h0 = System.Threading.Interlocked.CompareExchange(ref this.getTrackerItemFullCompletedEvent, h2, h1);
-                } while (h0 != h1);
+                    current = System.Threading.Interlocked.CompareExchange(ref this.getTrackerItemFullCompletedEvent, combined, previous);
+                } while (current != previous);
             }
             remove {
-                getTrackerItemFullCompletedEventHandler h1, h0 = this.getTrackerItemFullCompletedEvent;
+                getTrackerItemFullCompletedEventHandler previous, current = this.getTrackerItemFullCompletedEvent;
                 do {
-                    h1 = h0;
+                    previous = current;
                     // An absent handler leaves the list as it was.
-                    getTrackerItemFullCompletedEventHandler h2 = (getTrackerItemFullCompletedEventHandler)System.Delegate.Remove(h1, value);
-                    h0 = System.Threading.Interlocked.CompareExchange(ref this.getTrackerItemFullCompletedEvent, h2, h1);
-                } while (h0 != h1);
+                    getTrackerItemFullCompletedEventHandler reduced = (getTrackerItemFullCompletedEventHandler)System.Delegate.Remove(previous, value);
+                    current = System.Threading.Interlocked.CompareExchange(ref this.getTrackerItemFullCompletedEvent, reduced, previous);
+                } while (current != previous);
             }
         }
 
@@ -305,23 +305,23 @@ namespace com.renrofen.winclient.common.Services {
         /// </summary>
         public event deleteTrackerItemCompletedEventHandler deleteTrackerItemCompleted {
             add {
-                deleteTrackerItemCompletedEventHandler h1, h0 = this.deleteTrackerItemCompletedEvent;
+                deleteTrackerItemCompletedEventHandler previous, current = this.deleteTrackerItemCompletedEvent;
                 do {
-                    h1 = h0;
+                    previous = current;
                     // Adding null changes nothing.
-                    deleteTrackerItemCompletedEventHandler h2 = (deleteTrackerItemCompletedEventHandler)System.Delegate.Combine(h1, value);
+                    deleteTrackerItemCompletedEventHandler combined = (deleteTrackerItemCompletedEventHandler)System.Delegate.Combine(previous, value);
                     // Retries while other threads win the race.
-                    h0 = System.Threading.Interlocked.CompareExchange(ref this.deleteTrackerItemCompletedEvent, h2, h1);
-                } while (h0 != h1);
+                    current = System.Threading.Interlocked.CompareExchange(ref this.deleteTrackerItemCompletedEvent, combined, previous);
+                } while (current != previous);
             }
             remove {
-                deleteTrackerItemCompletedEventHandler h1, h0 = this.deleteTrackerItemCompletedEvent;
+                deleteTrackerItemCompletedEventHandler previous, current = this.deleteTrackerItemCompletedEvent;
                 do {
-                    h1 = h0;
+                    previous = current;
                     // The last matching occurrence goes; the rest stay.
-                    deleteTrackerItemCompletedEventHandler h2 = (deleteTrackerItemCompletedEventHandler)System.Delegate.Remove(h1, value);
-                    h0 = System.Threading.Interlocked.CompareExchange(ref this.deleteTrackerItemCompletedEvent, h2, h1);
-                } while (h0 != h1);
+                    deleteTrackerItemCompletedEventHandler reduced = (deleteTrackerItemCompletedEventHandler)System.Delegate.Remove(previous, value);
+                    current = System.Threading.Interlocked.CompareExchange(ref this.deleteTrackerItemCompletedEvent, reduced, previous);
+                } while (current != previous);
             }
         }
 
@@ -330,23 +330,23 @@ namespace com.renrofen.winclient.common.Services {
         /// </summary>
         public event updateTrackerItemFullCompletedEventHandler updateTrackerItemFullCompleted {
             add {
-                updateTrackerItemFullCompletedEventHandler h1, h0 = this.updateTrackerItemFullCompletedEvent;
+                updateTrackerItemFullCompletedEventHandler previous, current = this.updateTrackerItemFullCompletedEvent;
                 do {
-                    h1 = h0;
+                    previous = current;
                     // The combined list is built off to the side, then swapped in.
-                    updateTrackerItemFullCompletedEventHandler h2 = (updateTrackerItemFullCompletedEventHandler)System.Delegate.Combine(h1, value);
-                    // Compare against h1, the last value seen.
-                    h0 = System.Threading.Interlocked.CompareExchange(ref this.updateTrackerItemFullCompletedEvent, h2, h1);
-                } while (h0 != h1);
+                    updateTrackerItemFullCompletedEventHandler combined = (updateTrackerItemFullCompletedEventHandler)System.Delegate.Combine(previous, value);
+                    // Compare against previous, the last value seen.
+                    current = System.Threading.Interlocked.CompareExchange(ref this.updateTrackerItemFullCompletedEvent, combined, previous);
+                } while (current != previous);
             }
             remove {
-                updateTrackerItemFullCompletedEventHandler h1, h0 = this.updateTrackerItemFullCompletedEvent;
+                updateTrackerItemFullCompletedEventHandler previous, current = this.updateTrackerItemFullCompletedEvent;
                 do {
-                    h1 = h0;
+                    previous = current;
                     // The result is null when nothing is left.
-                    updateTrackerItemFullCompletedEventHandler h2 = (updateTrackerItemFullCompletedEventHandler)System.Delegate.Remove(h1, value);
-                    h0 = System.Threading.Interlocked.CompareExchange(ref this.updateTrackerItemFullCompletedEvent, h2, h1);
-                } while (h0 != h1);
+                    updateTrackerItemFullCompletedEventHandler reduced = (updateTrackerItemFullCompletedEventHandler)System.Delegate.Remove(previous, value);
+                    current = System.Threading.Interlocked.CompareExchange(ref this.updateTrackerItemFullCompletedEvent, reduced, previous);
+                } while (current != previous);
             }
         }
 
@@ -355,23 +355,23 @@ namespace com.renrofen.winclient.common.Services {
         /// </summary>
         public event addTrackerItemCompletedEventHandler addTrackerItemCompleted {
             add {
-                addTrackerItemCompletedEventHandler h1, h0 = this.addTrackerItemCompletedEvent;
+                addTrackerItemCompletedEventHandler previous, current = this.addTrackerItemCompletedEvent;
                 do {
-                    h1 = h0;
+                    previous = current;
                     // The cast restores the event's own delegate type.
-                    addTrackerItemCompletedEventHandler h2 = (addTrackerItemCompletedEventHandler)System.Delegate.Combine(h1, value);
+                    addTrackerItemCompletedEventHandler combined = (addTrackerItemCompletedEventHandler)System.Delegate.Combine(previous, value);
                     // No lock; correctness rests on this swap succeeding once.
-                    h0 = System.Threading.Interlocked.CompareExchange(ref this.addTrackerItemCompletedEvent, h2, h1);
-                } while (h0 != h1);
+                    current = System.Threading.Interlocked.CompareExchange(ref this.addTrackerItemCompletedEvent, combined, previous);
+                } while (current != previous);
             }
             remove {
-                addTrackerItemCompletedEventHandler h1, h0 = this.addTrackerItemCompletedEvent;
+                addTrackerItemCompletedEventHandler previous, current = this.addTrackerItemCompletedEvent;
                 do {
-                    h1 = h0;
+                    previous = current;
                     // Removing an unknown handler is harmless.
-                    addTrackerItemCompletedEventHandler h2 = (addTrackerItemCompletedEventHandler)System.Delegate.Remove(h1, value);
-                    h0 = System.Threading.Interlocked.CompareExchange(ref this.addTrackerItemCompletedEvent, h2, h1);
-                } while (h0 != h1);
+                    addTrackerItemCompletedEventHandler reduced = (addTrackerItemCompletedEventHandler)System.Delegate.Remove(previous, value);
+                    current = System.Threading.Interlocked.CompareExchange(ref this.addTrackerItemCompletedEvent, reduced, previous);
+                } while (current != previous);
             }
         }
 
@@ -380,23 +380,23 @@ namespace com.renrofen.winclient.common.Services {
         /// </summary>
         public event addTrackerItemFullCompletedEventHandler addTrackerItemFullCompleted {
             add {
-                addTrackerItemFullCompletedEventHandler h1, h0 = this.addTrackerItemFullCompletedEvent;
+                addTrackerItemFullCompletedEventHandler previous, current = this.addTrackerItemFullCompletedEvent;
                 do {
-                    h1 = h0;
+                    previous = current;
                     // Duplicates accumulate if the same handler is added twice.
-                    addTrackerItemFullCompletedEventHandler h2 = (addTrackerItemFullCompletedEventHandler)System.Delegate.Combine(h1, value);
+                    addTrackerItemFullCompletedEventHandler combined = (addTrackerItemFullCompletedEventHandler)System.Delegate.Combine(previous, value);
                     // Retry on a concurrent change.
-                    h0 = System.Threading.Interlocked.CompareExchange(ref this.addTrackerItemFullCompletedEvent, h2, h1);
-                } while (h0 != h1);
+                    current = System.Threading.Interlocked.CompareExchange(ref this.addTrackerItemFullCompletedEvent, combined, previous);
+                } while (current != previous);
             }
             remove {
-                addTrackerItemFullCompletedEventHandler h1, h0 = this.addTrackerItemFullCompletedEvent;
+                addTrackerItemFullCompletedEventHandler previous, current = this.addTrackerItemFullCompletedEvent;
                 do {
-                    h1 = h0;
+                    previous = current;
                     // One removal per call, last occurrence first.
-                    addTrackerItemFullCompletedEventHandler h2 = (addTrackerItemFullCompletedEventHandler)System.Delegate.Remove(h1, value);
-                    h0 = System.Threading.Interlocked.CompareExchange(ref this.addTrackerItemFullCompletedEvent, h2, h1);
-                } while (h0 != h1);
+                    addTrackerItemFullCompletedEventHandler reduced = (addTrackerItemFullCompletedEventHandler)System.Delegate.Remove(previous, value);
+                    current = System.Threading.Interlocked.CompareExchange(ref this.addTrackerItemFullCompletedEvent, reduced, previous);
+                } while (current != previous);
             }
         }
 
@@ -405,23 +405,23 @@ namespace com.renrofen.winclient.common.Services {
         /// </summary>
         public event getTrackerItemsShortCompletedEventHandler getTrackerItemsShortCompleted {
             add {
-                getTrackerItemsShortCompletedEventHandler h1, h0 = this.getTrackerItemsShortCompletedEvent;
+                getTrackerItemsShortCompletedEventHandler previous, current = this.getTrackerItemsShortCompletedEvent;
                 do {
-                    h1 = h0;
-                    // h1 is never mutated.
-                    getTrackerItemsShortCompletedEventHandler h2 = (getTrackerItemsShortCompletedEventHandler)System.Delegate.Combine(h1, value);
+                    previous = current;
+                    // previous is never mutated.
+                    getTrackerItemsShortCompletedEventHandler combined = (getTrackerItemsShortCompletedEventHandler)System.Delegate.Combine(previous, value);
                     // Publish only over an unchanged field.
-                    h0 = System.Threading.Interlocked.CompareExchange(ref this.getTrackerItemsShortCompletedEvent, h2, h1);
-                } while (h0 != h1);
+                    current = System.Threading.Interlocked.CompareExchange(ref this.getTrackerItemsShortCompletedEvent, combined, previous);
+                } while (current != previous);
             }
             remove {
-                getTrackerItemsShortCompletedEventHandler h1, h0 = this.getTrackerItemsShortCompletedEvent;
+                getTrackerItemsShortCompletedEventHandler previous, current = this.getTrackerItemsShortCompletedEvent;
                 do {
-                    h1 = h0;
+                    previous = current;
                     // May leave the field null.
-                    getTrackerItemsShortCompletedEventHandler h2 = (getTrackerItemsShortCompletedEventHandler)System.Delegate.Remove(h1, value);
-                    h0 = System.Threading.Interlocked.CompareExchange(ref this.getTrackerItemsShortCompletedEvent, h2, h1);
-                } while (h0 != h1);
+                    getTrackerItemsShortCompletedEventHandler reduced = (getTrackerItemsShortCompletedEventHandler)System.Delegate.Remove(previous, value);
+                    current = System.Threading.Interlocked.CompareExchange(ref this.getTrackerItemsShortCompletedEvent, reduced, previous);
+                } while (current != previous);
             }
         }
 
@@ -430,23 +430,23 @@ namespace com.renrofen.winclient.common.Services {
         /// </summary>
         public event getTrackerQuerysCompletedEventHandler getTrackerQuerysCompleted {
             add {
-                getTrackerQuerysCompletedEventHandler h1, h0 = this.getTrackerQuerysCompletedEvent;
+                getTrackerQuerysCompletedEventHandler previous, current = this.getTrackerQuerysCompletedEvent;
                 do {
-                    h1 = h0;
+                    previous = current;
                     // Adding null is a no-op.
-                    getTrackerQuerysCompletedEventHandler h2 = (getTrackerQuerysCompletedEventHandler)System.Delegate.Combine(h1, value);
+                    getTrackerQuerysCompletedEventHandler combined = (getTrackerQuerysCompletedEventHandler)System.Delegate.Combine(previous, value);
                     // Loops until the swap lands or nothing changed.
-                    h0 = System.Threading.Interlocked.CompareExchange(ref this.getTrackerQuerysCompletedEvent, h2, h1);
-                } while (h0 != h1);
+                    current = System.Threading.Interlocked.CompareExchange(ref this.getTrackerQuerysCompletedEvent, combined, previous);
+                } while (current != previous);
             }
             remove {
-                getTrackerQuerysCompletedEventHandler h1, h0 = this.getTrackerQuerysCompletedEvent;
+                getTrackerQuerysCompletedEventHandler previous, current = this.getTrackerQuerysCompletedEvent;
                 do {
-                    h1 = h0;
+                    previous = current;
                     // An absent handler leaves the list untouched.
-                    getTrackerQuerysCompletedEventHandler h2 = (getTrackerQuerysCompletedEventHandler)System.Delegate.Remove(h1, value);
-                    h0 = System.Threading.Interlocked.CompareExchange(ref this.getTrackerQuerysCompletedEvent, h2, h1);
-                } while (h0 != h1);
+                    getTrackerQuerysCompletedEventHandler reduced = (getTrackerQuerysCompletedEventHandler)System.Delegate.Remove(previous, value);
+                    current = System.Threading.Interlocked.CompareExchange(ref this.getTrackerQuerysCompletedEvent, reduced, previous);
+                } while (current != previous);
             }
         }
 
@@ -455,23 +455,23 @@ namespace com.renrofen.winclient.common.Services {
         /// </summary>
         public event getTrackerQueryArrayCompletedEventHandler getTrackerQueryArrayCompleted {
             add {
-                getTrackerQueryArrayCompletedEventHandler h1, h0 = this.getTrackerQueryArrayCompletedEvent;
+                getTrackerQueryArrayCompletedEventHandler previous, current = this.getTrackerQueryArrayCompletedEvent;
                 do {
-                    h1 = h0;
+                    previous = current;
                     // A new list; readers of the old one are unaffected.
-                    getTrackerQueryArrayCompletedEventHandler h2 = (getTrackerQueryArrayCompletedEventHandler)System.Delegate.Combine(h1, value);
+                    getTrackerQueryArrayCompletedEventHandler combined = (getTrackerQueryArrayCompletedEventHandler)System.Delegate.Combine(previous, value);
                     // A mismatch returns the newer list to retry with.
-                    h0 = System.Threading.Interlocked.CompareExchange(ref this.getTrackerQueryArrayCompletedEvent, h2, h1);
-                } while (h0 != h1);
+                    current = System.Threading.Interlocked.CompareExchange(ref this.getTrackerQueryArrayCompletedEvent, combined, previous);
+                } while (current != previous);
             }
             remove {
-                getTrackerQueryArrayCompletedEventHandler h1, h0 = this.getTrackerQueryArrayCompletedEvent;
+                getTrackerQueryArrayCompletedEventHandler previous, current = this.getTrackerQueryArrayCompletedEvent;
                 do {
-                    h1 = h0;
+                    previous = current;
                     // Null when the last subscriber leaves.
-                    getTrackerQueryArrayCompletedEventHandler h2 = (getTrackerQueryArrayCompletedEventHandler)System.Delegate.Remove(h1, value);
-                    h0 = System.Threading.Interlocked.CompareExchange(ref this.getTrackerQueryArrayCompletedEvent, h2, h1);
-                } while (h0 != h1);
+                    getTrackerQueryArrayCompletedEventHandler reduced = (getTrackerQueryArrayCompletedEventHandler)System.Delegate.Remove(previous, value);
+                    current = System.Threading.Interlocked.CompareExchange(ref this.getTrackerQueryArrayCompletedEvent, reduced, previous);
+                } while (current != previous);
             }
         }
 
@@ -480,23 +480,23 @@ namespace com.renrofen.winclient.common.Services {
         /// </summary>
         public event getTrackerQueryCompletedEventHandler getTrackerQueryCompleted {
             add {
-                getTrackerQueryCompletedEventHandler h1, h0 = this.getTrackerQueryCompletedEvent;
+                getTrackerQueryCompletedEventHandler previous, current = this.getTrackerQueryCompletedEvent;
                 do {
-                    h1 = h0;
+                    previous = current;
                     // Duplicates are kept, each invoked.
-                    getTrackerQueryCompletedEventHandler h2 = (getTrackerQueryCompletedEventHandler)System.Delegate.Combine(h1, value);
+                    getTrackerQueryCompletedEventHandler combined = (getTrackerQueryCompletedEventHandler)System.Delegate.Combine(previous, value);
                     // Compare against the snapshot, retry on change.
-                    h0 = System.Threading.Interlocked.CompareExchange(ref this.getTrackerQueryCompletedEvent, h2, h1);
-                } while (h0 != h1);
+                    current = System.Threading.Interlocked.CompareExchange(ref this.getTrackerQueryCompletedEvent, combined, previous);
+                } while (current != previous);
             }
             remove {
-                getTrackerQueryCompletedEventHandler h1, h0 = this.getTrackerQueryCompletedEvent;
+                getTrackerQueryCompletedEventHandler previous, current = this.getTrackerQueryCompletedEvent;
                 do {
-                    h1 = h0;
+                    previous = current;
                     // Only the last matching occurrence is removed.
-                    getTrackerQueryCompletedEventHandler h2 = (getTrackerQueryCompletedEventHandler)System.Delegate.Remove(h1, value);
-                    h0 = System.Threading.Interlocked.CompareExchange(ref this.getTrackerQueryCompletedEvent, h2, h1);
-                } while (h0 != h1);
+                    getTrackerQueryCompletedEventHandler reduced = (getTrackerQueryCompletedEventHandler)System.Delegate.Remove(previous, value);
+                    current = System.Threading.Interlocked.CompareExchange(ref this.getTrackerQueryCompletedEvent, reduced, previous);
+                } while (current != previous);
             }
         }
 
@@ -505,23 +505,23 @@ namespace com.renrofen.winclient.common.Services {
         /// </summary>
         public event getTrackerItemsByQueryIdCompletedEventHandler getTrackerItemsByQueryIdCompleted {
             add {
-                getTrackerItemsByQueryIdCompletedEventHandler h1, h0 = this.getTrackerItemsByQueryIdCompletedEvent;
+                getTrackerItemsByQueryIdCompletedEventHandler previous, current = this.getTrackerItemsByQueryIdCompletedEvent;
                 do {
-                    h1 = h0;
+                    previous = current;
                     // The cast back from the base Delegate type.
-                    getTrackerItemsByQueryIdCompletedEventHandler h2 = (getTrackerItemsByQueryIdCompletedEventHandler)System.Delegate.Combine(h1, value);
+                    getTrackerItemsByQueryIdCompletedEventHandler combined = (getTrackerItemsByQueryIdCompletedEventHandler)System.Delegate.Combine(previous, value);
                     // Publish only if no other thread changed the field.
-                    h0 = System.Threading.Interlocked.CompareExchange(ref this.getTrackerItemsByQueryIdCompletedEvent, h2, h1);
-                } while (h0 != h1);
+                    current = System.Threading.Interlocked.CompareExchange(ref this.getTrackerItemsByQueryIdCompletedEvent, combined, previous);
+                } while (current != previous);
             }
             remove {
-                getTrackerItemsByQueryIdCompletedEventHandler h1, h0 = this.getTrackerItemsByQueryIdCompletedEvent;
+                getTrackerItemsByQueryIdCompletedEventHandler previous, current = this.getTrackerItemsByQueryIdCompletedEvent;
                 do {
-                    h1 = h0;
+                    previous = current;
                     // Removing an unknown handler does not throw.
-                    getTrackerItemsByQueryIdCompletedEventHandler h2 = (getTrackerItemsByQueryIdCompletedEventHandler)System.Delegate.Remove(h1, value);
-                    h0 = System.Threading.Interlocked.CompareExchange(ref this.getTrackerItemsByQueryIdCompletedEvent, h2, h1);
-                } while (h0 != h1);
+                    getTrackerItemsByQueryIdCompletedEventHandler reduced = (getTrackerItemsByQueryIdCompletedEventHandler)System.Delegate.Remove(previous, value);
+                    current = System.Threading.Interlocked.CompareExchange(ref this.getTrackerItemsByQueryIdCompletedEvent, reduced, previous);
+                } while (current != previous);
             }
         }
 
@@ -530,23 +530,23 @@ namespace com.renrofen.winclient.common.Services {
         /// </summary>
         public event getTrackerItemsFullByQueryIdCompletedEventHandler getTrackerItemsFullByQueryIdCompleted {
             add {
-                getTrackerItemsFullByQueryIdCompletedEventHandler h1, h0 = this.getTrackerItemsFullByQueryIdCompletedEvent;
+                getTrackerItemsFullByQueryIdCompletedEventHandler previous, current = this.getTrackerItemsFullByQueryIdCompletedEvent;
                 do {
-                    h1 = h0;
-                    // Builds the combined list without touching h1.
-                    getTrackerItemsFullByQueryIdCompletedEventHandler h2 = (getTrackerItemsFullByQueryIdCompletedEventHandler)System.Delegate.Combine(h1, value);
+                    previous = current;
+                    // Builds the combined list without touching previous.
+                    getTrackerItemsFullByQueryIdCompletedEventHandler combined = (getTrackerItemsFullByQueryIdCompletedEventHandler)System.Delegate.Combine(previous, value);
                     // Retry with the value CompareExchange returned.
-                    h0 = System.Threading.Interlocked.CompareExchange(ref this.getTrackerItemsFullByQueryIdCompletedEvent, h2, h1);
-                } while (h0 != h1);
+                    current = System.Threading.Interlocked.CompareExchange(ref this.getTrackerItemsFullByQueryIdCompletedEvent, combined, previous);
+                } while (current != previous);
             }
             remove {
-                getTrackerItemsFullByQueryIdCompletedEventHandler h1, h0 = this.getTrackerItemsFullByQueryIdCompletedEvent;
+                getTrackerItemsFullByQueryIdCompletedEventHandler previous, current = this.getTrackerItemsFullByQueryIdCompletedEvent;
                 do {
-                    h1 = h0;
+                    previous = current;
                     // May yield null.
-                    getTrackerItemsFullByQueryIdCompletedEventHandler h2 = (getTrackerItemsFullByQueryIdCompletedEventHandler)System.Delegate.Remove(h1, value);
-                    h0 = System.Threading.Interlocked.CompareExchange(ref this.getTrackerItemsFullByQueryIdCompletedEvent, h2, h1);
-                } while (h0 != h1);
+                    getTrackerItemsFullByQueryIdCompletedEventHandler reduced = (getTrackerItemsFullByQueryIdCompletedEventHandler)System.Delegate.Remove(previous, value);
+                    current = System.Threading.Interlocked.CompareExchange(ref this.getTrackerItemsFullByQueryIdCompletedEvent, reduced, previous);
+                } while (current != previous);
             }
         }
 
@@ -555,23 +555,23 @@ namespace com.renrofen.winclient.common.Services {
         /// </summary>
         public event deleteTrackerQueryCompletedEventHandler deleteTrackerQueryCompleted {
             add {
-                deleteTrackerQueryCompletedEventHandler h1, h0 = this.deleteTrackerQueryCompletedEvent;
+                deleteTrackerQueryCompletedEventHandler previous, current = this.deleteTrackerQueryCompletedEvent;
                 do {
-                    h1 = h0;
+                    previous = current;
                     // Adding null changes nothing.
-                    deleteTrackerQueryCompletedEventHandler h2 = (deleteTrackerQueryCompletedEventHandler)System.Delegate.Combine(h1, value);
+                    deleteTrackerQueryCompletedEventHandler combined = (deleteTrackerQueryCompletedEventHandler)System.Delegate.Combine(previous, value);
                     // Swap only over the unchanged snapshot.
-                    h0 = System.Threading.Interlocked.CompareExchange(ref this.deleteTrackerQueryCompletedEvent, h2, h1);
-                } while (h0 != h1);
+                    current = System.Threading.Interlocked.CompareExchange(ref this.deleteTrackerQueryCompletedEvent, combined, previous);
+                } while (current != previous);
             }
             remove {
-                deleteTrackerQueryCompletedEventHandler h1, h0 = this.deleteTrackerQueryCompletedEvent;
+                deleteTrackerQueryCompletedEventHandler previous, current = this.deleteTrackerQueryCompletedEvent;
                 do {
-                    h1 = h0;
+                    previous = current;
                     // One occurrence removed per call.
-                    deleteTrackerQueryCompletedEventHandler h2 = (deleteTrackerQueryCompletedEventHandler)System.Delegate.Remove(h1, value);
-                    h0 = System.Threading.Interlocked.CompareExchange(ref this.deleteTrackerQueryCompletedEvent, h2, h1);
-                } while (h0 != h1);
+                    deleteTrackerQueryCompletedEventHandler reduced = (deleteTrackerQueryCompletedEventHandler)System.Delegate.Remove(previous, value);
+                    current = System.Threading.Interlocked.CompareExchange(ref this.deleteTrackerQueryCompletedEvent, reduced, previous);
+                } while (current != previous);
             }
         }
 
@@ -580,23 +580,23 @@ namespace com.renrofen.winclient.common.Services {
         /// </summary>
         public event updateTrackerQueryCompletedEventHandler updateTrackerQueryCompleted {
             add {
-                updateTrackerQueryCompletedEventHandler h1, h0 = this.updateTrackerQueryCompletedEvent;
+                updateTrackerQueryCompletedEventHandler previous, current = this.updateTrackerQueryCompletedEvent;
                 do {
-                    h1 = h0;
+                    previous = current;
                     // A new delegate; the old list stays valid.
-                    updateTrackerQueryCompletedEventHandler h2 = (updateTrackerQueryCompletedEventHandler)System.Delegate.Combine(h1, value);
+                    updateTrackerQueryCompletedEventHandler combined = (updateTrackerQueryCompletedEventHandler)System.Delegate.Combine(previous, value);
                     // Retry on contention.
-                    h0 = System.Threading.Interlocked.CompareExchange(ref this.updateTrackerQueryCompletedEvent, h2, h1);
-                } while (h0 != h1);
+                    current = System.Threading.Interlocked.CompareExchange(ref this.updateTrackerQueryCompletedEvent, combined, previous);
+                } while (current != previous);
             }
             remove {
-                updateTrackerQueryCompletedEventHandler h1, h0 = this.updateTrackerQueryCompletedEvent;
+                updateTrackerQueryCompletedEventHandler previous, current = this.updateTrackerQueryCompletedEvent;
                 do {
-                    h1 = h0;
+                    previous = current;
                     // Null once empty.
-                    updateTrackerQueryCompletedEventHandler h2 = (updateTrackerQueryCompletedEventHandler)System.Delegate.Remove(h1, value);
-                    h0 = System.Threading.Interlocked.CompareExchange(ref this.updateTrackerQueryCompletedEvent, h2, h1);
-                } while (h0 != h1);
+                    updateTrackerQueryCompletedEventHandler reduced = (updateTrackerQueryCompletedEventHandler)System.Delegate.Remove(previous, value);
+                    current = System.Threading.Interlocked.CompareExchange(ref this.updateTrackerQueryCompletedEvent, reduced, previous);
+                } while (current != previous);
             }
         }
 
@@ -605,23 +605,23 @@ namespace com.renrofen.winclient.common.Services {
         /// </summary>
         public event addTrackerQueryCompletedEventHandler addTrackerQueryCompleted {
             add {
-                addTrackerQueryCompletedEventHandler h1, h0 = this.addTrackerQueryCompletedEvent;
+                addTrackerQueryCompletedEventHandler previous, current = this.addTrackerQueryCompletedEvent;
                 do {
-                    h1 = h0;
+                    previous = current;
                     // Duplicates run once per add.
-                    addTrackerQueryCompletedEventHandler h2 = (addTrackerQueryCompletedEventHandler)System.Delegate.Combine(h1, value);
+                    addTrackerQueryCompletedEventHandler combined = (addTrackerQueryCompletedEventHandler)System.Delegate.Combine(previous, value);
                     // Publish only if unchanged.
-                    h0 = System.Threading.Interlocked.CompareExchange(ref this.addTrackerQueryCompletedEvent, h2, h1);
-                } while (h0 != h1);
+                    current = System.Threading.Interlocked.CompareExchange(ref this.addTrackerQueryCompletedEvent, combined, previous);
+                } while (current != previous);
             }
             remove {
-                addTrackerQueryCompletedEventHandler h1, h0 = this.addTrackerQueryCompletedEvent;
+                addTrackerQueryCompletedEventHandler previous, current = this.addTrackerQueryCompletedEvent;
                 do {
-                    h1 = h0;
+                    previous = current;
                     // An absent handler is a no-op.
-                    addTrackerQueryCompletedEventHandler h2 = (addTrackerQueryCompletedEventHandler)System.Delegate.Remove(h1, value);
-                    h0 = System.Threading.Interlocked.CompareExchange(ref this.addTrackerQueryCompletedEvent, h2, h1);
-                } while (h0 != h1);
+                    addTrackerQueryCompletedEventHandler reduced = (addTrackerQueryCompletedEventHandler)System.Delegate.Remove(previous, value);
+                    current = System.Threading.Interlocked.CompareExchange(ref this.addTrackerQueryCompletedEvent, reduced, previous);
+                } while (current != previous);
             }
         }
 
@@ -630,23 +630,23 @@ namespace com.renrofen.winclient.common.Services {
         /// </summary>
         public event getTrackerQueryFieldsCompletedEventHandler getTrackerQueryFieldsCompleted {
             add {
-                getTrackerQueryFieldsCompletedEventHandler h1, h0 = this.getTrackerQueryFieldsCompletedEvent;
+                getTrackerQueryFieldsCompletedEventHandler previous, current = this.getTrackerQueryFieldsCompletedEvent;
                 do {
-                    h1 = h0;
+                    previous = current;
                     // The cast from the base Delegate type.
-                    getTrackerQueryFieldsCompletedEventHandler h2 = (getTrackerQueryFieldsCompletedEventHandler)System.Delegate.Combine(h1, value);
+                    getTrackerQueryFieldsCompletedEventHandler combined = (getTrackerQueryFieldsCompletedEventHandler)System.Delegate.Combine(previous, value);
                     // Retry with the newer list on mismatch.
-                    h0 = System.Threading.Interlocked.CompareExchange(ref this.getTrackerQueryFieldsCompletedEvent, h2, h1);
-                } while (h0 != h1);
+                    current = System.Threading.Interlocked.CompareExchange(ref this.getTrackerQueryFieldsCompletedEvent, combined, previous);
+                } while (current != previous);
             }
             remove {
-                getTrackerQueryFieldsCompletedEventHandler h1, h0 = this.getTrackerQueryFieldsCompletedEvent;
+                getTrackerQueryFieldsCompletedEventHandler previous, current = this.getTrackerQueryFieldsCompletedEvent;
                 do {
-                    h1 = h0;
+                    previous = current;
                     // The last occurrence goes first.
-                    getTrackerQueryFieldsCompletedEventHandler h2 = (getTrackerQueryFieldsCompletedEventHandler)System.Delegate.Remove(h1, value);
-                    h0 = System.Threading.Interlocked.CompareExchange(ref this.getTrackerQueryFieldsCompletedEvent, h2, h1);
-                } while (h0 != h1);
+                    getTrackerQueryFieldsCompletedEventHandler reduced = (getTrackerQueryFieldsCompletedEventHandler)System.Delegate.Remove(previous, value);
+                    current = System.Threading.Interlocked.CompareExchange(ref this.getTrackerQueryFieldsCompletedEvent, reduced, previous);
+                } while (current != previous);
             }
         }
 
@@ -655,23 +655,23 @@ namespace com.renrofen.winclient.common.Services {
         /// </summary>
         public event deleteTrackerQueryFieldCompletedEventHandler deleteTrackerQueryFieldCompleted {
             add {
-                deleteTrackerQueryFieldCompletedEventHandler h1, h0 = this.deleteTrackerQueryFieldCompletedEvent;
+                deleteTrackerQueryFieldCompletedEventHandler previous, current = this.deleteTrackerQueryFieldCompletedEvent;
                 do {
-                    h1 = h0;
-                    // h1 is left intact for concurrent readers.
-                    deleteTrackerQueryFieldCompletedEventHandler h2 = (deleteTrackerQueryFieldCompletedEventHandler)System.Delegate.Combine(h1, value);
+                    previous = current;
+                    // previous is left intact for concurrent readers.
+                    deleteTrackerQueryFieldCompletedEventHandler combined = (deleteTrackerQueryFieldCompletedEventHandler)System.Delegate.Combine(previous, value);
                     // The swap must see the snapshot still in place.
-                    h0 = System.Threading.Interlocked.CompareExchange(ref this.deleteTrackerQueryFieldCompletedEvent, h2, h1);
-                } while (h0 != h1);
+                    current = System.Threading.Interlocked.CompareExchange(ref this.deleteTrackerQueryFieldCompletedEvent, combined, previous);
+                } while (current != previous);
             }
             remove {
-                deleteTrackerQueryFieldCompletedEventHandler h1, h0 = this.deleteTrackerQueryFieldCompletedEvent;
+                deleteTrackerQueryFieldCompletedEventHandler previous, current = this.deleteTrackerQueryFieldCompletedEvent;
                 do {
-                    h1 = h0;
+                    previous = current;
                     // The field may become null when the last handler leaves.
-                    deleteTrackerQueryFieldCompletedEventHandler h2 = (deleteTrackerQueryFieldCompletedEventHandler)System.Delegate.Remove(h1, value);
-                    h0 = System.Threading.Interlocked.CompareExchange(ref this.deleteTrackerQueryFieldCompletedEvent, h2, h1);
-                } while (h0 != h1);
+                    deleteTrackerQueryFieldCompletedEventHandler reduced = (deleteTrackerQueryFieldCompletedEventHandler)System.Delegate.Remove(previous, value);
+                    current = System.Threading.Interlocked.CompareExchange(ref this.deleteTrackerQueryFieldCompletedEvent, reduced, previous);
+                } while (current != previous);
             }
         }
     }
