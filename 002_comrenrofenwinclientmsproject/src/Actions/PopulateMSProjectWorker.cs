@@ -68,7 +68,6 @@ namespace com.renrofen.winclient.msproject.Actions
         {
             Int32 iTotal = RenroFenTasks.Count;
             Int32 i = 1;
-            String project_id = "";
 
             if (!CheckProgress("Importing Tracker items into MS Project...")) return;
 
@@ -79,7 +78,6 @@ namespace com.renrofen.winclient.msproject.Actions
             {
                 if (!CheckProgress("Importing Tracker item {0} of {1} into MS Project...", i, iTotal)) return;
 
-                project_id = t.project_id;
                 // The "u" format, for example "2000-01-02 03:04:05Z", sorts by string in the same
                 // order as by time. This lets SyncToMSProject compare timestamps with CompareTo.
                 SyncToMSProject(Project, taskIndexByGFID, taskIndexByMSID, t, DateTime.UtcNow.ToString("u"));
@@ -162,7 +160,7 @@ namespace com.renrofen.winclient.msproject.Actions
                 if (taskIndexByGFID.ContainsKey(gfTask.parent_task_id))
                 {
                     MSProjectInterop.Task parentTask = taskIndexByGFID[gfTask.parent_task_id];
-                    short level = (Int16)parentTask.OutlineLevel;
+                    short level = parentTask.OutlineLevel;
                     level++;
 
                     msTask.SetField(MSProjectInterop.PjField.pjTaskOutlineLevel, level.ToString());
@@ -205,13 +203,13 @@ namespace com.renrofen.winclient.msproject.Actions
                     msTask.Priority = RenroFenTaskUtility.GetMSPriority(gfTask.priority);
                     // The server gives plain numbers, so unit suffixes are added. A duration of 5
                     // becomes "5d" and work of 8 becomes "8h".
-                    msTask.SetField(((MSProjectInterop._MSProject)Project.Application).FieldNameToFieldConstant("Duration", MSProjectInterop.PjFieldType.pjTask), gfTask.duration + "d");
-                    msTask.SetField(((MSProjectInterop._MSProject)Project.Application).FieldNameToFieldConstant("Start", MSProjectInterop.PjFieldType.pjTask), MSProjectTaskUtility.FormatDateString(gfTask.start_date));
-                    msTask.SetField(((MSProjectInterop._MSProject)Project.Application).FieldNameToFieldConstant("Work", MSProjectInterop.PjFieldType.pjTask), gfTask.work + "h");
+                    msTask.SetField(Project.Application.FieldNameToFieldConstant("Duration", MSProjectInterop.PjFieldType.pjTask), gfTask.duration + "d");
+                    msTask.SetField(Project.Application.FieldNameToFieldConstant("Start", MSProjectInterop.PjFieldType.pjTask), MSProjectTaskUtility.FormatDateString(gfTask.start_date));
+                    msTask.SetField(Project.Application.FieldNameToFieldConstant("Work", MSProjectInterop.PjFieldType.pjTask), gfTask.work + "h");
 
                 }
 
-                msTask.SetField(((MSProjectInterop._MSProject)Project.Application).FieldNameToFieldConstant("% Complete", MSProjectInterop.PjFieldType.pjTask), gfTask.percent_complete);
+                msTask.SetField(Project.Application.FieldNameToFieldConstant("% Complete", MSProjectInterop.PjFieldType.pjTask), gfTask.percent_complete);
             }
 
             MSProjectTaskUtility.SetAssociatedRenroFenTrackerLastUpdated(msTask, RenroFenLastUpdated);

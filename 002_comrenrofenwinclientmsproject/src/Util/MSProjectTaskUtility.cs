@@ -249,8 +249,7 @@ namespace com.renrofen.winclient.msproject.Util
             // plan.
             request.subproject = new MSProjectCheckinRequest.requestSubproject() { id = tracker.tracker_id.ToString(), Value = tracker.tracker_name };
 
-            var tasks = CreateTasks(project);
-            request.tasks = tasks.ToArray();
+            request.tasks = CreateTasks(project).ToArray();
             return request;
         }
 
@@ -264,8 +263,7 @@ namespace com.renrofen.winclient.msproject.Util
             foreach (Microsoft.Office.Interop.MSProject.Task task in project.Tasks)
             {
                 if (task == null) continue;
-                var t = CreateTask(task);
-                tasks.Add(t);
+                tasks.Add(CreateTask(task));
             }
             return tasks;
         }
@@ -325,11 +323,9 @@ namespace com.renrofen.winclient.msproject.Util
             reqTask.notes = msTask.Notes;
             reqTask.percent_complete = Convert.ToString(msTask.PercentComplete);
 
-            var resources = CreateResources(msTask);
-            reqTask.resources = resources.ToArray();
+            reqTask.resources = CreateResources(msTask).ToArray();
 
-            var deps = CreateDependencies(msTask);
-            reqTask.dependenton = deps.ToArray();
+            reqTask.dependenton = CreateDependencies(msTask).ToArray();
 
             return reqTask;
         }
@@ -343,8 +339,7 @@ namespace com.renrofen.winclient.msproject.Util
             {
                 if (ShouldAddDependency(msTask, dep))
                 {
-                    var d = CreateDependency(dep);
-                    reqDependencies.Add(d);
+                    reqDependencies.Add(CreateDependency(dep));
                 }
             }
             return reqDependencies;
@@ -355,14 +350,12 @@ namespace com.renrofen.winclient.msproject.Util
             Microsoft.Office.Interop.MSProject.TaskDependency dep
         )
         {
-            MSProjectCheckinRequest.requestTasksTaskDependentonRelatedtask reqDep = new MSProjectCheckinRequest.requestTasksTaskDependentonRelatedtask()
+            return new MSProjectCheckinRequest.requestTasksTaskDependentonRelatedtask()
             {
                 id = GetAssociatedRenroFenID(dep.From),
                 projectid = dep.From.ID.ToString(),
                 linktype = LinkType(dep)
             };
-
-            return reqDep;
         }
 
         internal static bool ShouldAddDependency(Microsoft.Office.Interop.MSProject.Task t, Microsoft.Office.Interop.MSProject.TaskDependency dep)
@@ -396,13 +389,12 @@ namespace com.renrofen.winclient.msproject.Util
             Microsoft.Office.Interop.MSProject.Task msTask
         )
         {
-            IList<MSProjectCheckinRequest.requestTasksTaskResourcesResourcename> tasks = new List<MSProjectCheckinRequest.requestTasksTaskResourcesResourcename>();
+            IList<MSProjectCheckinRequest.requestTasksTaskResourcesResourcename> resources = new List<MSProjectCheckinRequest.requestTasksTaskResourcesResourcename>();
             foreach (Microsoft.Office.Interop.MSProject.Assignment assn in msTask.Assignments)
             {
-                var t = CreateResource(assn);
-                tasks.Add(t);
+                resources.Add(CreateResource(assn));
             }
-            return tasks;
+            return resources;
         }
 
         internal static MSProjectCheckinRequest.requestTasksTaskResourcesResourcename CreateResource(
@@ -410,8 +402,7 @@ namespace com.renrofen.winclient.msproject.Util
         )
         {
             // Units is a fraction where 1.0 means full time, so 0.5 becomes effort "50".
-            var resource = new MSProjectCheckinRequest.requestTasksTaskResourcesResourcename() { effort = Convert.ToString(Math.Round(assn.Units * 100, 0)), Value = assn.ResourceName };
-            return resource;
+            return new MSProjectCheckinRequest.requestTasksTaskResourcesResourcename() { effort = Convert.ToString(Math.Round(assn.Units * 100, 0)), Value = assn.ResourceName };
         }
     }
 }
