@@ -12,44 +12,44 @@ namespace com.renrofen.winclient.common.Services {
                 // The snapshot is taken once before the loop. Later passes reuse the value
                 // returned by CompareExchange instead of reading again, which saves a read on each
                 // retry.
-                activateUserCompletedEventHandler current = this.activateUserCompletedEvent;
-                activateUserCompletedEventHandler previous;
+                activateUserCompletedEventHandler activateUserCompletedEvent = this.activateUserCompletedEvent;
+                activateUserCompletedEventHandler activateUserCompletedEvent2;
                 // This is a retry loop, not a single attempt. For example, if threads A and B both
                 // read a list holding one handler, and B swaps first, then A's exchange returns
                 // B's two-handler list. That does not match A's snapshot, so A rebuilds from two
                 // handlers and stores three.
                 do {
-                    previous = current;
+                    activateUserCompletedEvent2 = activateUserCompletedEvent;
                     // Delegate lists are immutable, so Combine builds a new list and leaves the
                     // snapshot untouched. This is why a failed exchange can simply retry from a
                     // fresh snapshot. If the stored list is null, the result is just the new
                     // handler. A null handler leaves the list unchanged.
-                    activateUserCompletedEventHandler combined = (activateUserCompletedEventHandler)System.Delegate.Combine(previous, value);
+                    activateUserCompletedEventHandler activateUserCompletedEvent3 = (activateUserCompletedEventHandler)System.Delegate.Combine(activateUserCompletedEvent2, value);
                     // CompareExchange writes the combined list only if the stored list is still
                     // the snapshot taken on this pass, and it returns whatever was stored at the
                     // moment of the call. Every subscriber therefore gets in without a lock, and a
                     // subscriber added by another thread is never overwritten.
-                    current = System.Threading.Interlocked.CompareExchange(ref this.activateUserCompletedEvent, combined, previous);
+                    activateUserCompletedEvent = System.Threading.Interlocked.CompareExchange(ref this.activateUserCompletedEvent, activateUserCompletedEvent3, activateUserCompletedEvent2);
                 }
-                while ((object)current != previous);
+                while ((object)activateUserCompletedEvent != activateUserCompletedEvent2);
             }
             remove {
                 // Unsubscribing starts from a snapshot of the current list, like subscribing does.
-                activateUserCompletedEventHandler current = this.activateUserCompletedEvent;
-                activateUserCompletedEventHandler previous;
+                activateUserCompletedEventHandler activateUserCompletedEvent = this.activateUserCompletedEvent;
+                activateUserCompletedEventHandler activateUserCompletedEvent2;
                 do {
-                    previous = current;
+                    activateUserCompletedEvent2 = activateUserCompletedEvent;
                     // Remove drops only the last occurrence of the handler. A handler added twice
                     // is still invoked once after a single removal. Removing a handler that was
                     // never added returns the same list, so the exchange succeeds without any
                     // change. Removing the only handler leaves null.
-                    activateUserCompletedEventHandler reduced = (activateUserCompletedEventHandler)System.Delegate.Remove(previous, value);
+                    activateUserCompletedEventHandler activateUserCompletedEvent3 = (activateUserCompletedEventHandler)System.Delegate.Remove(activateUserCompletedEvent2, value);
                     // This uses the same compare-and-swap as the add path. A removal racing with
                     // an add on another thread retries against the newer list, so neither change
                     // is lost.
-                    current = System.Threading.Interlocked.CompareExchange(ref this.activateUserCompletedEvent, reduced, previous);
+                    activateUserCompletedEvent = System.Threading.Interlocked.CompareExchange(ref this.activateUserCompletedEvent, activateUserCompletedEvent3, activateUserCompletedEvent2);
                 }
-                while ((object)current != previous);
+                while ((object)activateUserCompletedEvent != activateUserCompletedEvent2);
             }
         }
         
@@ -59,28 +59,28 @@ namespace com.renrofen.winclient.common.Services {
         /// </summary>
         public event getProjectTemplatesCompletedEventHandler getProjectTemplatesCompleted {
             add {
-                getProjectTemplatesCompletedEventHandler current = this.getProjectTemplatesCompletedEvent;
-                getProjectTemplatesCompletedEventHandler previous;
+                getProjectTemplatesCompletedEventHandler getProjectTemplatesCompletedEvent = this.getProjectTemplatesCompletedEvent;
+                getProjectTemplatesCompletedEventHandler getProjectTemplatesCompletedEvent2;
                 do {
-                    previous = current;
-                    getProjectTemplatesCompletedEventHandler combined = (getProjectTemplatesCompletedEventHandler)System.Delegate.Combine(previous, value);
+                    getProjectTemplatesCompletedEvent2 = getProjectTemplatesCompletedEvent;
+                    getProjectTemplatesCompletedEventHandler getProjectTemplatesCompletedEvent3 = (getProjectTemplatesCompletedEventHandler)System.Delegate.Combine(getProjectTemplatesCompletedEvent2, value);
                     // The exchange only takes effect if no other thread changed the list since the
                     // snapshot. Otherwise the loop retries.
-                    current = System.Threading.Interlocked.CompareExchange(ref this.getProjectTemplatesCompletedEvent, combined, previous);
+                    getProjectTemplatesCompletedEvent = System.Threading.Interlocked.CompareExchange(ref this.getProjectTemplatesCompletedEvent, getProjectTemplatesCompletedEvent3, getProjectTemplatesCompletedEvent2);
                 }
-                while ((object)current != previous);
+                while ((object)getProjectTemplatesCompletedEvent != getProjectTemplatesCompletedEvent2);
             }
             remove {
-                getProjectTemplatesCompletedEventHandler current = this.getProjectTemplatesCompletedEvent;
-                getProjectTemplatesCompletedEventHandler previous;
+                getProjectTemplatesCompletedEventHandler getProjectTemplatesCompletedEvent = this.getProjectTemplatesCompletedEvent;
+                getProjectTemplatesCompletedEventHandler getProjectTemplatesCompletedEvent2;
                 do {
-                    previous = current;
-                    getProjectTemplatesCompletedEventHandler reduced = (getProjectTemplatesCompletedEventHandler)System.Delegate.Remove(previous, value);
+                    getProjectTemplatesCompletedEvent2 = getProjectTemplatesCompletedEvent;
+                    getProjectTemplatesCompletedEventHandler getProjectTemplatesCompletedEvent3 = (getProjectTemplatesCompletedEventHandler)System.Delegate.Remove(getProjectTemplatesCompletedEvent2, value);
                     // A removal that loses a race retries against the newer list, so a concurrent
                     // add is kept.
-                    current = System.Threading.Interlocked.CompareExchange(ref this.getProjectTemplatesCompletedEvent, reduced, previous);
+                    getProjectTemplatesCompletedEvent = System.Threading.Interlocked.CompareExchange(ref this.getProjectTemplatesCompletedEvent, getProjectTemplatesCompletedEvent3, getProjectTemplatesCompletedEvent2);
                 }
-                while ((object)current != previous);
+                while ((object)getProjectTemplatesCompletedEvent != getProjectTemplatesCompletedEvent2);
             }
         }
         
@@ -90,27 +90,27 @@ namespace com.renrofen.winclient.common.Services {
         /// </summary>
         public event getProjectsCompletedEventHandler getProjectsCompleted {
             add {
-                getProjectsCompletedEventHandler current = this.getProjectsCompletedEvent;
-                getProjectsCompletedEventHandler previous;
+                getProjectsCompletedEventHandler getProjectsCompletedEvent = this.getProjectsCompletedEvent;
+                getProjectsCompletedEventHandler getProjectsCompletedEvent2;
                 do {
-                    previous = current;
+                    getProjectsCompletedEvent2 = getProjectsCompletedEvent;
                     // Adding the same handler twice means it is invoked twice per completion.
-                    getProjectsCompletedEventHandler combined = (getProjectsCompletedEventHandler)System.Delegate.Combine(previous, value);
-                    current = System.Threading.Interlocked.CompareExchange(ref this.getProjectsCompletedEvent, combined, previous);
+                    getProjectsCompletedEventHandler getProjectsCompletedEvent3 = (getProjectsCompletedEventHandler)System.Delegate.Combine(getProjectsCompletedEvent2, value);
+                    getProjectsCompletedEvent = System.Threading.Interlocked.CompareExchange(ref this.getProjectsCompletedEvent, getProjectsCompletedEvent3, getProjectsCompletedEvent2);
                 }
-                while ((object)current != previous);
+                while ((object)getProjectsCompletedEvent != getProjectsCompletedEvent2);
             }
             remove {
-                getProjectsCompletedEventHandler current = this.getProjectsCompletedEvent;
-                getProjectsCompletedEventHandler previous;
+                getProjectsCompletedEventHandler getProjectsCompletedEvent = this.getProjectsCompletedEvent;
+                getProjectsCompletedEventHandler getProjectsCompletedEvent2;
                 do {
-                    previous = current;
+                    getProjectsCompletedEvent2 = getProjectsCompletedEvent;
                     // If the handler was never added, the list comes back unchanged and the loop
                     // exits on its first pass.
-                    getProjectsCompletedEventHandler reduced = (getProjectsCompletedEventHandler)System.Delegate.Remove(previous, value);
-                    current = System.Threading.Interlocked.CompareExchange(ref this.getProjectsCompletedEvent, reduced, previous);
+                    getProjectsCompletedEventHandler getProjectsCompletedEvent3 = (getProjectsCompletedEventHandler)System.Delegate.Remove(getProjectsCompletedEvent2, value);
+                    getProjectsCompletedEvent = System.Threading.Interlocked.CompareExchange(ref this.getProjectsCompletedEvent, getProjectsCompletedEvent3, getProjectsCompletedEvent2);
                 }
-                while ((object)current != previous);
+                while ((object)getProjectsCompletedEvent != getProjectsCompletedEvent2);
             }
         }
         
@@ -120,26 +120,26 @@ namespace com.renrofen.winclient.common.Services {
         /// </summary>
         public event getProjectArrayCompletedEventHandler getProjectArrayCompleted {
             add {
-                getProjectArrayCompletedEventHandler current = this.getProjectArrayCompletedEvent;
-                getProjectArrayCompletedEventHandler previous;
+                getProjectArrayCompletedEventHandler getProjectArrayCompletedEvent = this.getProjectArrayCompletedEvent;
+                getProjectArrayCompletedEventHandler getProjectArrayCompletedEvent2;
                 do {
-                    previous = current;
-                    getProjectArrayCompletedEventHandler combined = (getProjectArrayCompletedEventHandler)System.Delegate.Combine(previous, value);
+                    getProjectArrayCompletedEvent2 = getProjectArrayCompletedEvent;
+                    getProjectArrayCompletedEventHandler getProjectArrayCompletedEvent3 = (getProjectArrayCompletedEventHandler)System.Delegate.Combine(getProjectArrayCompletedEvent2, value);
                     // The stored list is replaced only if it still matches the snapshot.
-                    current = System.Threading.Interlocked.CompareExchange(ref this.getProjectArrayCompletedEvent, combined, previous);
+                    getProjectArrayCompletedEvent = System.Threading.Interlocked.CompareExchange(ref this.getProjectArrayCompletedEvent, getProjectArrayCompletedEvent3, getProjectArrayCompletedEvent2);
                 }
-                while ((object)current != previous);
+                while ((object)getProjectArrayCompletedEvent != getProjectArrayCompletedEvent2);
             }
             remove {
-                getProjectArrayCompletedEventHandler current = this.getProjectArrayCompletedEvent;
-                getProjectArrayCompletedEventHandler previous;
+                getProjectArrayCompletedEventHandler getProjectArrayCompletedEvent = this.getProjectArrayCompletedEvent;
+                getProjectArrayCompletedEventHandler getProjectArrayCompletedEvent2;
                 do {
-                    previous = current;
-                    getProjectArrayCompletedEventHandler reduced = (getProjectArrayCompletedEventHandler)System.Delegate.Remove(previous, value);
+                    getProjectArrayCompletedEvent2 = getProjectArrayCompletedEvent;
+                    getProjectArrayCompletedEventHandler getProjectArrayCompletedEvent3 = (getProjectArrayCompletedEventHandler)System.Delegate.Remove(getProjectArrayCompletedEvent2, value);
                     // Removing the last handler stores null, which means there are no subscribers.
-                    current = System.Threading.Interlocked.CompareExchange(ref this.getProjectArrayCompletedEvent, reduced, previous);
+                    getProjectArrayCompletedEvent = System.Threading.Interlocked.CompareExchange(ref this.getProjectArrayCompletedEvent, getProjectArrayCompletedEvent3, getProjectArrayCompletedEvent2);
                 }
-                while ((object)current != previous);
+                while ((object)getProjectArrayCompletedEvent != getProjectArrayCompletedEvent2);
             }
         }
         
@@ -149,26 +149,26 @@ namespace com.renrofen.winclient.common.Services {
         /// </summary>
         public event getProjectArrayByUnixNameCompletedEventHandler getProjectArrayByUnixNameCompleted {
             add {
-                getProjectArrayByUnixNameCompletedEventHandler current = this.getProjectArrayByUnixNameCompletedEvent;
-                getProjectArrayByUnixNameCompletedEventHandler previous;
+                getProjectArrayByUnixNameCompletedEventHandler getProjectArrayByUnixNameCompletedEvent = this.getProjectArrayByUnixNameCompletedEvent;
+                getProjectArrayByUnixNameCompletedEventHandler getProjectArrayByUnixNameCompletedEvent2;
                 do {
-                    previous = current;
-                    getProjectArrayByUnixNameCompletedEventHandler combined = (getProjectArrayByUnixNameCompletedEventHandler)System.Delegate.Combine(previous, value);
+                    getProjectArrayByUnixNameCompletedEvent2 = getProjectArrayByUnixNameCompletedEvent;
+                    getProjectArrayByUnixNameCompletedEventHandler getProjectArrayByUnixNameCompletedEvent3 = (getProjectArrayByUnixNameCompletedEventHandler)System.Delegate.Combine(getProjectArrayByUnixNameCompletedEvent2, value);
                     // The exchange retries until no other thread has changed the list in between.
-                    current = System.Threading.Interlocked.CompareExchange(ref this.getProjectArrayByUnixNameCompletedEvent, combined, previous);
+                    getProjectArrayByUnixNameCompletedEvent = System.Threading.Interlocked.CompareExchange(ref this.getProjectArrayByUnixNameCompletedEvent, getProjectArrayByUnixNameCompletedEvent3, getProjectArrayByUnixNameCompletedEvent2);
                 }
-                while ((object)current != previous);
+                while ((object)getProjectArrayByUnixNameCompletedEvent != getProjectArrayByUnixNameCompletedEvent2);
             }
             remove {
-                getProjectArrayByUnixNameCompletedEventHandler current = this.getProjectArrayByUnixNameCompletedEvent;
-                getProjectArrayByUnixNameCompletedEventHandler previous;
+                getProjectArrayByUnixNameCompletedEventHandler getProjectArrayByUnixNameCompletedEvent = this.getProjectArrayByUnixNameCompletedEvent;
+                getProjectArrayByUnixNameCompletedEventHandler getProjectArrayByUnixNameCompletedEvent2;
                 do {
-                    previous = current;
-                    getProjectArrayByUnixNameCompletedEventHandler reduced = (getProjectArrayByUnixNameCompletedEventHandler)System.Delegate.Remove(previous, value);
+                    getProjectArrayByUnixNameCompletedEvent2 = getProjectArrayByUnixNameCompletedEvent;
+                    getProjectArrayByUnixNameCompletedEventHandler getProjectArrayByUnixNameCompletedEvent3 = (getProjectArrayByUnixNameCompletedEventHandler)System.Delegate.Remove(getProjectArrayByUnixNameCompletedEvent2, value);
                     // Only the last occurrence of the handler is removed.
-                    current = System.Threading.Interlocked.CompareExchange(ref this.getProjectArrayByUnixNameCompletedEvent, reduced, previous);
+                    getProjectArrayByUnixNameCompletedEvent = System.Threading.Interlocked.CompareExchange(ref this.getProjectArrayByUnixNameCompletedEvent, getProjectArrayByUnixNameCompletedEvent3, getProjectArrayByUnixNameCompletedEvent2);
                 }
-                while ((object)current != previous);
+                while ((object)getProjectArrayByUnixNameCompletedEvent != getProjectArrayByUnixNameCompletedEvent2);
             }
         }
         
@@ -177,27 +177,27 @@ namespace com.renrofen.winclient.common.Services {
         /// </summary>
         public event getProjectCompletedEventHandler getProjectCompleted {
             add {
-                getProjectCompletedEventHandler current = this.getProjectCompletedEvent;
-                getProjectCompletedEventHandler previous;
+                getProjectCompletedEventHandler getProjectCompletedEvent = this.getProjectCompletedEvent;
+                getProjectCompletedEventHandler getProjectCompletedEvent2;
                 do {
-                    previous = current;
-                    getProjectCompletedEventHandler combined = (getProjectCompletedEventHandler)System.Delegate.Combine(previous, value);
+                    getProjectCompletedEvent2 = getProjectCompletedEvent;
+                    getProjectCompletedEventHandler getProjectCompletedEvent3 = (getProjectCompletedEventHandler)System.Delegate.Combine(getProjectCompletedEvent2, value);
                     // The compare-and-swap keeps subscribers added concurrently from other
                     // threads.
-                    current = System.Threading.Interlocked.CompareExchange(ref this.getProjectCompletedEvent, combined, previous);
+                    getProjectCompletedEvent = System.Threading.Interlocked.CompareExchange(ref this.getProjectCompletedEvent, getProjectCompletedEvent3, getProjectCompletedEvent2);
                 }
-                while ((object)current != previous);
+                while ((object)getProjectCompletedEvent != getProjectCompletedEvent2);
             }
             remove {
-                getProjectCompletedEventHandler current = this.getProjectCompletedEvent;
-                getProjectCompletedEventHandler previous;
+                getProjectCompletedEventHandler getProjectCompletedEvent = this.getProjectCompletedEvent;
+                getProjectCompletedEventHandler getProjectCompletedEvent2;
                 do {
-                    previous = current;
-                    getProjectCompletedEventHandler reduced = (getProjectCompletedEventHandler)System.Delegate.Remove(previous, value);
+                    getProjectCompletedEvent2 = getProjectCompletedEvent;
+                    getProjectCompletedEventHandler getProjectCompletedEvent3 = (getProjectCompletedEventHandler)System.Delegate.Remove(getProjectCompletedEvent2, value);
                     // A removal racing with another change retries from the list actually stored.
-                    current = System.Threading.Interlocked.CompareExchange(ref this.getProjectCompletedEvent, reduced, previous);
+                    getProjectCompletedEvent = System.Threading.Interlocked.CompareExchange(ref this.getProjectCompletedEvent, getProjectCompletedEvent3, getProjectCompletedEvent2);
                 }
-                while ((object)current != previous);
+                while ((object)getProjectCompletedEvent != getProjectCompletedEvent2);
             }
         }
         
@@ -207,26 +207,26 @@ namespace com.renrofen.winclient.common.Services {
         /// </summary>
         public event getProjectByUnixNameCompletedEventHandler getProjectByUnixNameCompleted {
             add {
-                getProjectByUnixNameCompletedEventHandler current = this.getProjectByUnixNameCompletedEvent;
-                getProjectByUnixNameCompletedEventHandler previous;
+                getProjectByUnixNameCompletedEventHandler getProjectByUnixNameCompletedEvent = this.getProjectByUnixNameCompletedEvent;
+                getProjectByUnixNameCompletedEventHandler getProjectByUnixNameCompletedEvent2;
                 do {
-                    previous = current;
-                    getProjectByUnixNameCompletedEventHandler combined = (getProjectByUnixNameCompletedEventHandler)System.Delegate.Combine(previous, value);
+                    getProjectByUnixNameCompletedEvent2 = getProjectByUnixNameCompletedEvent;
+                    getProjectByUnixNameCompletedEventHandler getProjectByUnixNameCompletedEvent3 = (getProjectByUnixNameCompletedEventHandler)System.Delegate.Combine(getProjectByUnixNameCompletedEvent2, value);
                     // The new list is written only if the snapshot is still current.
-                    current = System.Threading.Interlocked.CompareExchange(ref this.getProjectByUnixNameCompletedEvent, combined, previous);
+                    getProjectByUnixNameCompletedEvent = System.Threading.Interlocked.CompareExchange(ref this.getProjectByUnixNameCompletedEvent, getProjectByUnixNameCompletedEvent3, getProjectByUnixNameCompletedEvent2);
                 }
-                while ((object)current != previous);
+                while ((object)getProjectByUnixNameCompletedEvent != getProjectByUnixNameCompletedEvent2);
             }
             remove {
-                getProjectByUnixNameCompletedEventHandler current = this.getProjectByUnixNameCompletedEvent;
-                getProjectByUnixNameCompletedEventHandler previous;
+                getProjectByUnixNameCompletedEventHandler getProjectByUnixNameCompletedEvent = this.getProjectByUnixNameCompletedEvent;
+                getProjectByUnixNameCompletedEventHandler getProjectByUnixNameCompletedEvent2;
                 do {
-                    previous = current;
-                    getProjectByUnixNameCompletedEventHandler reduced = (getProjectByUnixNameCompletedEventHandler)System.Delegate.Remove(previous, value);
+                    getProjectByUnixNameCompletedEvent2 = getProjectByUnixNameCompletedEvent;
+                    getProjectByUnixNameCompletedEventHandler getProjectByUnixNameCompletedEvent3 = (getProjectByUnixNameCompletedEventHandler)System.Delegate.Remove(getProjectByUnixNameCompletedEvent2, value);
                     // Removing an absent handler has no effect.
-                    current = System.Threading.Interlocked.CompareExchange(ref this.getProjectByUnixNameCompletedEvent, reduced, previous);
+                    getProjectByUnixNameCompletedEvent = System.Threading.Interlocked.CompareExchange(ref this.getProjectByUnixNameCompletedEvent, getProjectByUnixNameCompletedEvent3, getProjectByUnixNameCompletedEvent2);
                 }
-                while ((object)current != previous);
+                while ((object)getProjectByUnixNameCompletedEvent != getProjectByUnixNameCompletedEvent2);
             }
         }
         
@@ -235,26 +235,26 @@ namespace com.renrofen.winclient.common.Services {
         /// </summary>
         public event deleteProjectCompletedEventHandler deleteProjectCompleted {
             add {
-                deleteProjectCompletedEventHandler current = this.deleteProjectCompletedEvent;
-                deleteProjectCompletedEventHandler previous;
+                deleteProjectCompletedEventHandler deleteProjectCompletedEvent = this.deleteProjectCompletedEvent;
+                deleteProjectCompletedEventHandler deleteProjectCompletedEvent2;
                 do {
-                    previous = current;
-                    deleteProjectCompletedEventHandler combined = (deleteProjectCompletedEventHandler)System.Delegate.Combine(previous, value);
+                    deleteProjectCompletedEvent2 = deleteProjectCompletedEvent;
+                    deleteProjectCompletedEventHandler deleteProjectCompletedEvent3 = (deleteProjectCompletedEventHandler)System.Delegate.Combine(deleteProjectCompletedEvent2, value);
                     // Concurrent adds are retried, not lost.
-                    current = System.Threading.Interlocked.CompareExchange(ref this.deleteProjectCompletedEvent, combined, previous);
+                    deleteProjectCompletedEvent = System.Threading.Interlocked.CompareExchange(ref this.deleteProjectCompletedEvent, deleteProjectCompletedEvent3, deleteProjectCompletedEvent2);
                 }
-                while ((object)current != previous);
+                while ((object)deleteProjectCompletedEvent != deleteProjectCompletedEvent2);
             }
             remove {
-                deleteProjectCompletedEventHandler current = this.deleteProjectCompletedEvent;
-                deleteProjectCompletedEventHandler previous;
+                deleteProjectCompletedEventHandler deleteProjectCompletedEvent = this.deleteProjectCompletedEvent;
+                deleteProjectCompletedEventHandler deleteProjectCompletedEvent2;
                 do {
-                    previous = current;
-                    deleteProjectCompletedEventHandler reduced = (deleteProjectCompletedEventHandler)System.Delegate.Remove(previous, value);
+                    deleteProjectCompletedEvent2 = deleteProjectCompletedEvent;
+                    deleteProjectCompletedEventHandler deleteProjectCompletedEvent3 = (deleteProjectCompletedEventHandler)System.Delegate.Remove(deleteProjectCompletedEvent2, value);
                     // Unsubscribing the only handler leaves the list null.
-                    current = System.Threading.Interlocked.CompareExchange(ref this.deleteProjectCompletedEvent, reduced, previous);
+                    deleteProjectCompletedEvent = System.Threading.Interlocked.CompareExchange(ref this.deleteProjectCompletedEvent, deleteProjectCompletedEvent3, deleteProjectCompletedEvent2);
                 }
-                while ((object)current != previous);
+                while ((object)deleteProjectCompletedEvent != deleteProjectCompletedEvent2);
             }
         }
         
@@ -264,26 +264,26 @@ namespace com.renrofen.winclient.common.Services {
         /// </summary>
         public event deleteProjectByUnixNameCompletedEventHandler deleteProjectByUnixNameCompleted {
             add {
-                deleteProjectByUnixNameCompletedEventHandler current = this.deleteProjectByUnixNameCompletedEvent;
-                deleteProjectByUnixNameCompletedEventHandler previous;
+                deleteProjectByUnixNameCompletedEventHandler deleteProjectByUnixNameCompletedEvent = this.deleteProjectByUnixNameCompletedEvent;
+                deleteProjectByUnixNameCompletedEventHandler deleteProjectByUnixNameCompletedEvent2;
                 do {
-                    previous = current;
-                    deleteProjectByUnixNameCompletedEventHandler combined = (deleteProjectByUnixNameCompletedEventHandler)System.Delegate.Combine(previous, value);
+                    deleteProjectByUnixNameCompletedEvent2 = deleteProjectByUnixNameCompletedEvent;
+                    deleteProjectByUnixNameCompletedEventHandler deleteProjectByUnixNameCompletedEvent3 = (deleteProjectByUnixNameCompletedEventHandler)System.Delegate.Combine(deleteProjectByUnixNameCompletedEvent2, value);
                     // The compare-and-swap retries whenever another thread got in first.
-                    current = System.Threading.Interlocked.CompareExchange(ref this.deleteProjectByUnixNameCompletedEvent, combined, previous);
+                    deleteProjectByUnixNameCompletedEvent = System.Threading.Interlocked.CompareExchange(ref this.deleteProjectByUnixNameCompletedEvent, deleteProjectByUnixNameCompletedEvent3, deleteProjectByUnixNameCompletedEvent2);
                 }
-                while ((object)current != previous);
+                while ((object)deleteProjectByUnixNameCompletedEvent != deleteProjectByUnixNameCompletedEvent2);
             }
             remove {
-                deleteProjectByUnixNameCompletedEventHandler current = this.deleteProjectByUnixNameCompletedEvent;
-                deleteProjectByUnixNameCompletedEventHandler previous;
+                deleteProjectByUnixNameCompletedEventHandler deleteProjectByUnixNameCompletedEvent = this.deleteProjectByUnixNameCompletedEvent;
+                deleteProjectByUnixNameCompletedEventHandler deleteProjectByUnixNameCompletedEvent2;
                 do {
-                    previous = current;
-                    deleteProjectByUnixNameCompletedEventHandler reduced = (deleteProjectByUnixNameCompletedEventHandler)System.Delegate.Remove(previous, value);
+                    deleteProjectByUnixNameCompletedEvent2 = deleteProjectByUnixNameCompletedEvent;
+                    deleteProjectByUnixNameCompletedEventHandler deleteProjectByUnixNameCompletedEvent3 = (deleteProjectByUnixNameCompletedEventHandler)System.Delegate.Remove(deleteProjectByUnixNameCompletedEvent2, value);
                     // A handler added twice needs two removals.
-                    current = System.Threading.Interlocked.CompareExchange(ref this.deleteProjectByUnixNameCompletedEvent, reduced, previous);
+                    deleteProjectByUnixNameCompletedEvent = System.Threading.Interlocked.CompareExchange(ref this.deleteProjectByUnixNameCompletedEvent, deleteProjectByUnixNameCompletedEvent3, deleteProjectByUnixNameCompletedEvent2);
                 }
-                while ((object)current != previous);
+                while ((object)deleteProjectByUnixNameCompletedEvent != deleteProjectByUnixNameCompletedEvent2);
             }
         }
         
@@ -292,26 +292,26 @@ namespace com.renrofen.winclient.common.Services {
         /// </summary>
         public event updateProjectCompletedEventHandler updateProjectCompleted {
             add {
-                updateProjectCompletedEventHandler current = this.updateProjectCompletedEvent;
-                updateProjectCompletedEventHandler previous;
+                updateProjectCompletedEventHandler updateProjectCompletedEvent = this.updateProjectCompletedEvent;
+                updateProjectCompletedEventHandler updateProjectCompletedEvent2;
                 do {
-                    previous = current;
-                    updateProjectCompletedEventHandler combined = (updateProjectCompletedEventHandler)System.Delegate.Combine(previous, value);
+                    updateProjectCompletedEvent2 = updateProjectCompletedEvent;
+                    updateProjectCompletedEventHandler updateProjectCompletedEvent3 = (updateProjectCompletedEventHandler)System.Delegate.Combine(updateProjectCompletedEvent2, value);
                     // The exchange succeeds only against an unchanged snapshot.
-                    current = System.Threading.Interlocked.CompareExchange(ref this.updateProjectCompletedEvent, combined, previous);
+                    updateProjectCompletedEvent = System.Threading.Interlocked.CompareExchange(ref this.updateProjectCompletedEvent, updateProjectCompletedEvent3, updateProjectCompletedEvent2);
                 }
-                while ((object)current != previous);
+                while ((object)updateProjectCompletedEvent != updateProjectCompletedEvent2);
             }
             remove {
-                updateProjectCompletedEventHandler current = this.updateProjectCompletedEvent;
-                updateProjectCompletedEventHandler previous;
+                updateProjectCompletedEventHandler updateProjectCompletedEvent = this.updateProjectCompletedEvent;
+                updateProjectCompletedEventHandler updateProjectCompletedEvent2;
                 do {
-                    previous = current;
-                    updateProjectCompletedEventHandler reduced = (updateProjectCompletedEventHandler)System.Delegate.Remove(previous, value);
+                    updateProjectCompletedEvent2 = updateProjectCompletedEvent;
+                    updateProjectCompletedEventHandler updateProjectCompletedEvent3 = (updateProjectCompletedEventHandler)System.Delegate.Remove(updateProjectCompletedEvent2, value);
                     // A removal retries if the list changed in the meantime.
-                    current = System.Threading.Interlocked.CompareExchange(ref this.updateProjectCompletedEvent, reduced, previous);
+                    updateProjectCompletedEvent = System.Threading.Interlocked.CompareExchange(ref this.updateProjectCompletedEvent, updateProjectCompletedEvent3, updateProjectCompletedEvent2);
                 }
-                while ((object)current != previous);
+                while ((object)updateProjectCompletedEvent != updateProjectCompletedEvent2);
             }
         }
         
@@ -320,26 +320,26 @@ namespace com.renrofen.winclient.common.Services {
         /// </summary>
         public event addProjectCompletedEventHandler addProjectCompleted {
             add {
-                addProjectCompletedEventHandler current = this.addProjectCompletedEvent;
-                addProjectCompletedEventHandler previous;
+                addProjectCompletedEventHandler addProjectCompletedEvent = this.addProjectCompletedEvent;
+                addProjectCompletedEventHandler addProjectCompletedEvent2;
                 do {
-                    previous = current;
-                    addProjectCompletedEventHandler combined = (addProjectCompletedEventHandler)System.Delegate.Combine(previous, value);
+                    addProjectCompletedEvent2 = addProjectCompletedEvent;
+                    addProjectCompletedEventHandler addProjectCompletedEvent3 = (addProjectCompletedEventHandler)System.Delegate.Combine(addProjectCompletedEvent2, value);
                     // Subscribers added in parallel are all kept, because of the retry.
-                    current = System.Threading.Interlocked.CompareExchange(ref this.addProjectCompletedEvent, combined, previous);
+                    addProjectCompletedEvent = System.Threading.Interlocked.CompareExchange(ref this.addProjectCompletedEvent, addProjectCompletedEvent3, addProjectCompletedEvent2);
                 }
-                while ((object)current != previous);
+                while ((object)addProjectCompletedEvent != addProjectCompletedEvent2);
             }
             remove {
-                addProjectCompletedEventHandler current = this.addProjectCompletedEvent;
-                addProjectCompletedEventHandler previous;
+                addProjectCompletedEventHandler addProjectCompletedEvent = this.addProjectCompletedEvent;
+                addProjectCompletedEventHandler addProjectCompletedEvent2;
                 do {
-                    previous = current;
-                    addProjectCompletedEventHandler reduced = (addProjectCompletedEventHandler)System.Delegate.Remove(previous, value);
+                    addProjectCompletedEvent2 = addProjectCompletedEvent;
+                    addProjectCompletedEventHandler addProjectCompletedEvent3 = (addProjectCompletedEventHandler)System.Delegate.Remove(addProjectCompletedEvent2, value);
                     // Removing a handler that is not present leaves the list as it was.
-                    current = System.Threading.Interlocked.CompareExchange(ref this.addProjectCompletedEvent, reduced, previous);
+                    addProjectCompletedEvent = System.Threading.Interlocked.CompareExchange(ref this.addProjectCompletedEvent, addProjectCompletedEvent3, addProjectCompletedEvent2);
                 }
-                while ((object)current != previous);
+                while ((object)addProjectCompletedEvent != addProjectCompletedEvent2);
             }
         }
         
@@ -348,26 +348,26 @@ namespace com.renrofen.winclient.common.Services {
         /// </summary>
         public event approveProjectCompletedEventHandler approveProjectCompleted {
             add {
-                approveProjectCompletedEventHandler current = this.approveProjectCompletedEvent;
-                approveProjectCompletedEventHandler previous;
+                approveProjectCompletedEventHandler approveProjectCompletedEvent = this.approveProjectCompletedEvent;
+                approveProjectCompletedEventHandler approveProjectCompletedEvent2;
                 do {
-                    previous = current;
-                    approveProjectCompletedEventHandler combined = (approveProjectCompletedEventHandler)System.Delegate.Combine(previous, value);
+                    approveProjectCompletedEvent2 = approveProjectCompletedEvent;
+                    approveProjectCompletedEventHandler approveProjectCompletedEvent3 = (approveProjectCompletedEventHandler)System.Delegate.Combine(approveProjectCompletedEvent2, value);
                     // The list is replaced only if it still matches the snapshot.
-                    current = System.Threading.Interlocked.CompareExchange(ref this.approveProjectCompletedEvent, combined, previous);
+                    approveProjectCompletedEvent = System.Threading.Interlocked.CompareExchange(ref this.approveProjectCompletedEvent, approveProjectCompletedEvent3, approveProjectCompletedEvent2);
                 }
-                while ((object)current != previous);
+                while ((object)approveProjectCompletedEvent != approveProjectCompletedEvent2);
             }
             remove {
-                approveProjectCompletedEventHandler current = this.approveProjectCompletedEvent;
-                approveProjectCompletedEventHandler previous;
+                approveProjectCompletedEventHandler approveProjectCompletedEvent = this.approveProjectCompletedEvent;
+                approveProjectCompletedEventHandler approveProjectCompletedEvent2;
                 do {
-                    previous = current;
-                    approveProjectCompletedEventHandler reduced = (approveProjectCompletedEventHandler)System.Delegate.Remove(previous, value);
+                    approveProjectCompletedEvent2 = approveProjectCompletedEvent;
+                    approveProjectCompletedEventHandler approveProjectCompletedEvent3 = (approveProjectCompletedEventHandler)System.Delegate.Remove(approveProjectCompletedEvent2, value);
                     // Only the last occurrence of the handler is removed.
-                    current = System.Threading.Interlocked.CompareExchange(ref this.approveProjectCompletedEvent, reduced, previous);
+                    approveProjectCompletedEvent = System.Threading.Interlocked.CompareExchange(ref this.approveProjectCompletedEvent, approveProjectCompletedEvent3, approveProjectCompletedEvent2);
                 }
-                while ((object)current != previous);
+                while ((object)approveProjectCompletedEvent != approveProjectCompletedEvent2);
             }
         }
         
@@ -377,26 +377,26 @@ namespace com.renrofen.winclient.common.Services {
         /// </summary>
         public event getProjectMembersCompletedEventHandler getProjectMembersCompleted {
             add {
-                getProjectMembersCompletedEventHandler current = this.getProjectMembersCompletedEvent;
-                getProjectMembersCompletedEventHandler previous;
+                getProjectMembersCompletedEventHandler getProjectMembersCompletedEvent = this.getProjectMembersCompletedEvent;
+                getProjectMembersCompletedEventHandler getProjectMembersCompletedEvent2;
                 do {
-                    previous = current;
-                    getProjectMembersCompletedEventHandler combined = (getProjectMembersCompletedEventHandler)System.Delegate.Combine(previous, value);
+                    getProjectMembersCompletedEvent2 = getProjectMembersCompletedEvent;
+                    getProjectMembersCompletedEventHandler getProjectMembersCompletedEvent3 = (getProjectMembersCompletedEventHandler)System.Delegate.Combine(getProjectMembersCompletedEvent2, value);
                     // A lost race retries with the newer list.
-                    current = System.Threading.Interlocked.CompareExchange(ref this.getProjectMembersCompletedEvent, combined, previous);
+                    getProjectMembersCompletedEvent = System.Threading.Interlocked.CompareExchange(ref this.getProjectMembersCompletedEvent, getProjectMembersCompletedEvent3, getProjectMembersCompletedEvent2);
                 }
-                while ((object)current != previous);
+                while ((object)getProjectMembersCompletedEvent != getProjectMembersCompletedEvent2);
             }
             remove {
-                getProjectMembersCompletedEventHandler current = this.getProjectMembersCompletedEvent;
-                getProjectMembersCompletedEventHandler previous;
+                getProjectMembersCompletedEventHandler getProjectMembersCompletedEvent = this.getProjectMembersCompletedEvent;
+                getProjectMembersCompletedEventHandler getProjectMembersCompletedEvent2;
                 do {
-                    previous = current;
-                    getProjectMembersCompletedEventHandler reduced = (getProjectMembersCompletedEventHandler)System.Delegate.Remove(previous, value);
+                    getProjectMembersCompletedEvent2 = getProjectMembersCompletedEvent;
+                    getProjectMembersCompletedEventHandler getProjectMembersCompletedEvent3 = (getProjectMembersCompletedEventHandler)System.Delegate.Remove(getProjectMembersCompletedEvent2, value);
                     // The list becomes null when its only handler is removed.
-                    current = System.Threading.Interlocked.CompareExchange(ref this.getProjectMembersCompletedEvent, reduced, previous);
+                    getProjectMembersCompletedEvent = System.Threading.Interlocked.CompareExchange(ref this.getProjectMembersCompletedEvent, getProjectMembersCompletedEvent3, getProjectMembersCompletedEvent2);
                 }
-                while ((object)current != previous);
+                while ((object)getProjectMembersCompletedEvent != getProjectMembersCompletedEvent2);
             }
         }
         
@@ -405,26 +405,26 @@ namespace com.renrofen.winclient.common.Services {
         /// </summary>
         public event addUserProjectCompletedEventHandler addUserProjectCompleted {
             add {
-                addUserProjectCompletedEventHandler current = this.addUserProjectCompletedEvent;
-                addUserProjectCompletedEventHandler previous;
+                addUserProjectCompletedEventHandler addUserProjectCompletedEvent = this.addUserProjectCompletedEvent;
+                addUserProjectCompletedEventHandler addUserProjectCompletedEvent2;
                 do {
-                    previous = current;
-                    addUserProjectCompletedEventHandler combined = (addUserProjectCompletedEventHandler)System.Delegate.Combine(previous, value);
+                    addUserProjectCompletedEvent2 = addUserProjectCompletedEvent;
+                    addUserProjectCompletedEventHandler addUserProjectCompletedEvent3 = (addUserProjectCompletedEventHandler)System.Delegate.Combine(addUserProjectCompletedEvent2, value);
                     // The compare-and-swap keeps concurrent subscribers.
-                    current = System.Threading.Interlocked.CompareExchange(ref this.addUserProjectCompletedEvent, combined, previous);
+                    addUserProjectCompletedEvent = System.Threading.Interlocked.CompareExchange(ref this.addUserProjectCompletedEvent, addUserProjectCompletedEvent3, addUserProjectCompletedEvent2);
                 }
-                while ((object)current != previous);
+                while ((object)addUserProjectCompletedEvent != addUserProjectCompletedEvent2);
             }
             remove {
-                addUserProjectCompletedEventHandler current = this.addUserProjectCompletedEvent;
-                addUserProjectCompletedEventHandler previous;
+                addUserProjectCompletedEventHandler addUserProjectCompletedEvent = this.addUserProjectCompletedEvent;
+                addUserProjectCompletedEventHandler addUserProjectCompletedEvent2;
                 do {
-                    previous = current;
-                    addUserProjectCompletedEventHandler reduced = (addUserProjectCompletedEventHandler)System.Delegate.Remove(previous, value);
+                    addUserProjectCompletedEvent2 = addUserProjectCompletedEvent;
+                    addUserProjectCompletedEventHandler addUserProjectCompletedEvent3 = (addUserProjectCompletedEventHandler)System.Delegate.Remove(addUserProjectCompletedEvent2, value);
                     // Removing an absent handler does not change the list.
-                    current = System.Threading.Interlocked.CompareExchange(ref this.addUserProjectCompletedEvent, reduced, previous);
+                    addUserProjectCompletedEvent = System.Threading.Interlocked.CompareExchange(ref this.addUserProjectCompletedEvent, addUserProjectCompletedEvent3, addUserProjectCompletedEvent2);
                 }
-                while ((object)current != previous);
+                while ((object)addUserProjectCompletedEvent != addUserProjectCompletedEvent2);
             }
         }
         
@@ -433,26 +433,26 @@ namespace com.renrofen.winclient.common.Services {
         /// </summary>
         public event deleteUserProjectCompletedEventHandler deleteUserProjectCompleted {
             add {
-                deleteUserProjectCompletedEventHandler current = this.deleteUserProjectCompletedEvent;
-                deleteUserProjectCompletedEventHandler previous;
+                deleteUserProjectCompletedEventHandler deleteUserProjectCompletedEvent = this.deleteUserProjectCompletedEvent;
+                deleteUserProjectCompletedEventHandler deleteUserProjectCompletedEvent2;
                 do {
-                    previous = current;
-                    deleteUserProjectCompletedEventHandler combined = (deleteUserProjectCompletedEventHandler)System.Delegate.Combine(previous, value);
+                    deleteUserProjectCompletedEvent2 = deleteUserProjectCompletedEvent;
+                    deleteUserProjectCompletedEventHandler deleteUserProjectCompletedEvent3 = (deleteUserProjectCompletedEventHandler)System.Delegate.Combine(deleteUserProjectCompletedEvent2, value);
                     // The exchange retries until the snapshot is current.
-                    current = System.Threading.Interlocked.CompareExchange(ref this.deleteUserProjectCompletedEvent, combined, previous);
+                    deleteUserProjectCompletedEvent = System.Threading.Interlocked.CompareExchange(ref this.deleteUserProjectCompletedEvent, deleteUserProjectCompletedEvent3, deleteUserProjectCompletedEvent2);
                 }
-                while ((object)current != previous);
+                while ((object)deleteUserProjectCompletedEvent != deleteUserProjectCompletedEvent2);
             }
             remove {
-                deleteUserProjectCompletedEventHandler current = this.deleteUserProjectCompletedEvent;
-                deleteUserProjectCompletedEventHandler previous;
+                deleteUserProjectCompletedEventHandler deleteUserProjectCompletedEvent = this.deleteUserProjectCompletedEvent;
+                deleteUserProjectCompletedEventHandler deleteUserProjectCompletedEvent2;
                 do {
-                    previous = current;
-                    deleteUserProjectCompletedEventHandler reduced = (deleteUserProjectCompletedEventHandler)System.Delegate.Remove(previous, value);
+                    deleteUserProjectCompletedEvent2 = deleteUserProjectCompletedEvent;
+                    deleteUserProjectCompletedEventHandler deleteUserProjectCompletedEvent3 = (deleteUserProjectCompletedEventHandler)System.Delegate.Remove(deleteUserProjectCompletedEvent2, value);
                     // A handler added twice stays subscribed after one removal.
-                    current = System.Threading.Interlocked.CompareExchange(ref this.deleteUserProjectCompletedEvent, reduced, previous);
+                    deleteUserProjectCompletedEvent = System.Threading.Interlocked.CompareExchange(ref this.deleteUserProjectCompletedEvent, deleteUserProjectCompletedEvent3, deleteUserProjectCompletedEvent2);
                 }
-                while ((object)current != previous);
+                while ((object)deleteUserProjectCompletedEvent != deleteUserProjectCompletedEvent2);
             }
         }
         
@@ -461,26 +461,26 @@ namespace com.renrofen.winclient.common.Services {
         /// </summary>
         public event getUserProjectRolesCompletedEventHandler getUserProjectRolesCompleted {
             add {
-                getUserProjectRolesCompletedEventHandler current = this.getUserProjectRolesCompletedEvent;
-                getUserProjectRolesCompletedEventHandler previous;
+                getUserProjectRolesCompletedEventHandler getUserProjectRolesCompletedEvent = this.getUserProjectRolesCompletedEvent;
+                getUserProjectRolesCompletedEventHandler getUserProjectRolesCompletedEvent2;
                 do {
-                    previous = current;
-                    getUserProjectRolesCompletedEventHandler combined = (getUserProjectRolesCompletedEventHandler)System.Delegate.Combine(previous, value);
+                    getUserProjectRolesCompletedEvent2 = getUserProjectRolesCompletedEvent;
+                    getUserProjectRolesCompletedEventHandler getUserProjectRolesCompletedEvent3 = (getUserProjectRolesCompletedEventHandler)System.Delegate.Combine(getUserProjectRolesCompletedEvent2, value);
                     // The new list is stored only over an unchanged snapshot.
-                    current = System.Threading.Interlocked.CompareExchange(ref this.getUserProjectRolesCompletedEvent, combined, previous);
+                    getUserProjectRolesCompletedEvent = System.Threading.Interlocked.CompareExchange(ref this.getUserProjectRolesCompletedEvent, getUserProjectRolesCompletedEvent3, getUserProjectRolesCompletedEvent2);
                 }
-                while ((object)current != previous);
+                while ((object)getUserProjectRolesCompletedEvent != getUserProjectRolesCompletedEvent2);
             }
             remove {
-                getUserProjectRolesCompletedEventHandler current = this.getUserProjectRolesCompletedEvent;
-                getUserProjectRolesCompletedEventHandler previous;
+                getUserProjectRolesCompletedEventHandler getUserProjectRolesCompletedEvent = this.getUserProjectRolesCompletedEvent;
+                getUserProjectRolesCompletedEventHandler getUserProjectRolesCompletedEvent2;
                 do {
-                    previous = current;
-                    getUserProjectRolesCompletedEventHandler reduced = (getUserProjectRolesCompletedEventHandler)System.Delegate.Remove(previous, value);
+                    getUserProjectRolesCompletedEvent2 = getUserProjectRolesCompletedEvent;
+                    getUserProjectRolesCompletedEventHandler getUserProjectRolesCompletedEvent3 = (getUserProjectRolesCompletedEventHandler)System.Delegate.Remove(getUserProjectRolesCompletedEvent2, value);
                     // A removal racing with an add retries, so both changes hold.
-                    current = System.Threading.Interlocked.CompareExchange(ref this.getUserProjectRolesCompletedEvent, reduced, previous);
+                    getUserProjectRolesCompletedEvent = System.Threading.Interlocked.CompareExchange(ref this.getUserProjectRolesCompletedEvent, getUserProjectRolesCompletedEvent3, getUserProjectRolesCompletedEvent2);
                 }
-                while ((object)current != previous);
+                while ((object)getUserProjectRolesCompletedEvent != getUserProjectRolesCompletedEvent2);
             }
         }
         
@@ -489,26 +489,26 @@ namespace com.renrofen.winclient.common.Services {
         /// </summary>
         public event getUserProjectsWithRolesCompletedEventHandler getUserProjectsWithRolesCompleted {
             add {
-                getUserProjectsWithRolesCompletedEventHandler current = this.getUserProjectsWithRolesCompletedEvent;
-                getUserProjectsWithRolesCompletedEventHandler previous;
+                getUserProjectsWithRolesCompletedEventHandler getUserProjectsWithRolesCompletedEvent = this.getUserProjectsWithRolesCompletedEvent;
+                getUserProjectsWithRolesCompletedEventHandler getUserProjectsWithRolesCompletedEvent2;
                 do {
-                    previous = current;
-                    getUserProjectsWithRolesCompletedEventHandler combined = (getUserProjectsWithRolesCompletedEventHandler)System.Delegate.Combine(previous, value);
+                    getUserProjectsWithRolesCompletedEvent2 = getUserProjectsWithRolesCompletedEvent;
+                    getUserProjectsWithRolesCompletedEventHandler getUserProjectsWithRolesCompletedEvent3 = (getUserProjectsWithRolesCompletedEventHandler)System.Delegate.Combine(getUserProjectsWithRolesCompletedEvent2, value);
                     // Concurrent adds are merged by retrying.
-                    current = System.Threading.Interlocked.CompareExchange(ref this.getUserProjectsWithRolesCompletedEvent, combined, previous);
+                    getUserProjectsWithRolesCompletedEvent = System.Threading.Interlocked.CompareExchange(ref this.getUserProjectsWithRolesCompletedEvent, getUserProjectsWithRolesCompletedEvent3, getUserProjectsWithRolesCompletedEvent2);
                 }
-                while ((object)current != previous);
+                while ((object)getUserProjectsWithRolesCompletedEvent != getUserProjectsWithRolesCompletedEvent2);
             }
             remove {
-                getUserProjectsWithRolesCompletedEventHandler current = this.getUserProjectsWithRolesCompletedEvent;
-                getUserProjectsWithRolesCompletedEventHandler previous;
+                getUserProjectsWithRolesCompletedEventHandler getUserProjectsWithRolesCompletedEvent = this.getUserProjectsWithRolesCompletedEvent;
+                getUserProjectsWithRolesCompletedEventHandler getUserProjectsWithRolesCompletedEvent2;
                 do {
-                    previous = current;
-                    getUserProjectsWithRolesCompletedEventHandler reduced = (getUserProjectsWithRolesCompletedEventHandler)System.Delegate.Remove(previous, value);
+                    getUserProjectsWithRolesCompletedEvent2 = getUserProjectsWithRolesCompletedEvent;
+                    getUserProjectsWithRolesCompletedEventHandler getUserProjectsWithRolesCompletedEvent3 = (getUserProjectsWithRolesCompletedEventHandler)System.Delegate.Remove(getUserProjectsWithRolesCompletedEvent2, value);
                     // Removing the sole handler leaves null.
-                    current = System.Threading.Interlocked.CompareExchange(ref this.getUserProjectsWithRolesCompletedEvent, reduced, previous);
+                    getUserProjectsWithRolesCompletedEvent = System.Threading.Interlocked.CompareExchange(ref this.getUserProjectsWithRolesCompletedEvent, getUserProjectsWithRolesCompletedEvent3, getUserProjectsWithRolesCompletedEvent2);
                 }
-                while ((object)current != previous);
+                while ((object)getUserProjectsWithRolesCompletedEvent != getUserProjectsWithRolesCompletedEvent2);
             }
         }
         
@@ -518,26 +518,26 @@ namespace com.renrofen.winclient.common.Services {
         /// </summary>
         public event getProjectRolesCompletedEventHandler getProjectRolesCompleted {
             add {
-                getProjectRolesCompletedEventHandler current = this.getProjectRolesCompletedEvent;
-                getProjectRolesCompletedEventHandler previous;
+                getProjectRolesCompletedEventHandler getProjectRolesCompletedEvent = this.getProjectRolesCompletedEvent;
+                getProjectRolesCompletedEventHandler getProjectRolesCompletedEvent2;
                 do {
-                    previous = current;
-                    getProjectRolesCompletedEventHandler combined = (getProjectRolesCompletedEventHandler)System.Delegate.Combine(previous, value);
+                    getProjectRolesCompletedEvent2 = getProjectRolesCompletedEvent;
+                    getProjectRolesCompletedEventHandler getProjectRolesCompletedEvent3 = (getProjectRolesCompletedEventHandler)System.Delegate.Combine(getProjectRolesCompletedEvent2, value);
                     // The exchange succeeds only if no other thread changed the list.
-                    current = System.Threading.Interlocked.CompareExchange(ref this.getProjectRolesCompletedEvent, combined, previous);
+                    getProjectRolesCompletedEvent = System.Threading.Interlocked.CompareExchange(ref this.getProjectRolesCompletedEvent, getProjectRolesCompletedEvent3, getProjectRolesCompletedEvent2);
                 }
-                while ((object)current != previous);
+                while ((object)getProjectRolesCompletedEvent != getProjectRolesCompletedEvent2);
             }
             remove {
-                getProjectRolesCompletedEventHandler current = this.getProjectRolesCompletedEvent;
-                getProjectRolesCompletedEventHandler previous;
+                getProjectRolesCompletedEventHandler getProjectRolesCompletedEvent = this.getProjectRolesCompletedEvent;
+                getProjectRolesCompletedEventHandler getProjectRolesCompletedEvent2;
                 do {
-                    previous = current;
-                    getProjectRolesCompletedEventHandler reduced = (getProjectRolesCompletedEventHandler)System.Delegate.Remove(previous, value);
+                    getProjectRolesCompletedEvent2 = getProjectRolesCompletedEvent;
+                    getProjectRolesCompletedEventHandler getProjectRolesCompletedEvent3 = (getProjectRolesCompletedEventHandler)System.Delegate.Remove(getProjectRolesCompletedEvent2, value);
                     // Only the last matching handler is removed.
-                    current = System.Threading.Interlocked.CompareExchange(ref this.getProjectRolesCompletedEvent, reduced, previous);
+                    getProjectRolesCompletedEvent = System.Threading.Interlocked.CompareExchange(ref this.getProjectRolesCompletedEvent, getProjectRolesCompletedEvent3, getProjectRolesCompletedEvent2);
                 }
-                while ((object)current != previous);
+                while ((object)getProjectRolesCompletedEvent != getProjectRolesCompletedEvent2);
             }
         }
         
@@ -547,26 +547,26 @@ namespace com.renrofen.winclient.common.Services {
         /// </summary>
         public event updateProjectStatusCompletedEventHandler updateProjectStatusCompleted {
             add {
-                updateProjectStatusCompletedEventHandler current = this.updateProjectStatusCompletedEvent;
-                updateProjectStatusCompletedEventHandler previous;
+                updateProjectStatusCompletedEventHandler updateProjectStatusCompletedEvent = this.updateProjectStatusCompletedEvent;
+                updateProjectStatusCompletedEventHandler updateProjectStatusCompletedEvent2;
                 do {
-                    previous = current;
-                    updateProjectStatusCompletedEventHandler combined = (updateProjectStatusCompletedEventHandler)System.Delegate.Combine(previous, value);
+                    updateProjectStatusCompletedEvent2 = updateProjectStatusCompletedEvent;
+                    updateProjectStatusCompletedEventHandler updateProjectStatusCompletedEvent3 = (updateProjectStatusCompletedEventHandler)System.Delegate.Combine(updateProjectStatusCompletedEvent2, value);
                     // A lost race retries from the stored list.
-                    current = System.Threading.Interlocked.CompareExchange(ref this.updateProjectStatusCompletedEvent, combined, previous);
+                    updateProjectStatusCompletedEvent = System.Threading.Interlocked.CompareExchange(ref this.updateProjectStatusCompletedEvent, updateProjectStatusCompletedEvent3, updateProjectStatusCompletedEvent2);
                 }
-                while ((object)current != previous);
+                while ((object)updateProjectStatusCompletedEvent != updateProjectStatusCompletedEvent2);
             }
             remove {
-                updateProjectStatusCompletedEventHandler current = this.updateProjectStatusCompletedEvent;
-                updateProjectStatusCompletedEventHandler previous;
+                updateProjectStatusCompletedEventHandler updateProjectStatusCompletedEvent = this.updateProjectStatusCompletedEvent;
+                updateProjectStatusCompletedEventHandler updateProjectStatusCompletedEvent2;
                 do {
-                    previous = current;
-                    updateProjectStatusCompletedEventHandler reduced = (updateProjectStatusCompletedEventHandler)System.Delegate.Remove(previous, value);
+                    updateProjectStatusCompletedEvent2 = updateProjectStatusCompletedEvent;
+                    updateProjectStatusCompletedEventHandler updateProjectStatusCompletedEvent3 = (updateProjectStatusCompletedEventHandler)System.Delegate.Remove(updateProjectStatusCompletedEvent2, value);
                     // Removing an absent handler leaves the list unchanged.
-                    current = System.Threading.Interlocked.CompareExchange(ref this.updateProjectStatusCompletedEvent, reduced, previous);
+                    updateProjectStatusCompletedEvent = System.Threading.Interlocked.CompareExchange(ref this.updateProjectStatusCompletedEvent, updateProjectStatusCompletedEvent3, updateProjectStatusCompletedEvent2);
                 }
-                while ((object)current != previous);
+                while ((object)updateProjectStatusCompletedEvent != updateProjectStatusCompletedEvent2);
             }
         }
         
@@ -575,26 +575,26 @@ namespace com.renrofen.winclient.common.Services {
         /// </summary>
         public event getProjectMembersWithRolesCompletedEventHandler getProjectMembersWithRolesCompleted {
             add {
-                getProjectMembersWithRolesCompletedEventHandler current = this.getProjectMembersWithRolesCompletedEvent;
-                getProjectMembersWithRolesCompletedEventHandler previous;
+                getProjectMembersWithRolesCompletedEventHandler getProjectMembersWithRolesCompletedEvent = this.getProjectMembersWithRolesCompletedEvent;
+                getProjectMembersWithRolesCompletedEventHandler getProjectMembersWithRolesCompletedEvent2;
                 do {
-                    previous = current;
-                    getProjectMembersWithRolesCompletedEventHandler combined = (getProjectMembersWithRolesCompletedEventHandler)System.Delegate.Combine(previous, value);
+                    getProjectMembersWithRolesCompletedEvent2 = getProjectMembersWithRolesCompletedEvent;
+                    getProjectMembersWithRolesCompletedEventHandler getProjectMembersWithRolesCompletedEvent3 = (getProjectMembersWithRolesCompletedEventHandler)System.Delegate.Combine(getProjectMembersWithRolesCompletedEvent2, value);
                     // The compare-and-swap keeps subscribers added in parallel.
-                    current = System.Threading.Interlocked.CompareExchange(ref this.getProjectMembersWithRolesCompletedEvent, combined, previous);
+                    getProjectMembersWithRolesCompletedEvent = System.Threading.Interlocked.CompareExchange(ref this.getProjectMembersWithRolesCompletedEvent, getProjectMembersWithRolesCompletedEvent3, getProjectMembersWithRolesCompletedEvent2);
                 }
-                while ((object)current != previous);
+                while ((object)getProjectMembersWithRolesCompletedEvent != getProjectMembersWithRolesCompletedEvent2);
             }
             remove {
-                getProjectMembersWithRolesCompletedEventHandler current = this.getProjectMembersWithRolesCompletedEvent;
-                getProjectMembersWithRolesCompletedEventHandler previous;
+                getProjectMembersWithRolesCompletedEventHandler getProjectMembersWithRolesCompletedEvent = this.getProjectMembersWithRolesCompletedEvent;
+                getProjectMembersWithRolesCompletedEventHandler getProjectMembersWithRolesCompletedEvent2;
                 do {
-                    previous = current;
-                    getProjectMembersWithRolesCompletedEventHandler reduced = (getProjectMembersWithRolesCompletedEventHandler)System.Delegate.Remove(previous, value);
+                    getProjectMembersWithRolesCompletedEvent2 = getProjectMembersWithRolesCompletedEvent;
+                    getProjectMembersWithRolesCompletedEventHandler getProjectMembersWithRolesCompletedEvent3 = (getProjectMembersWithRolesCompletedEventHandler)System.Delegate.Remove(getProjectMembersWithRolesCompletedEvent2, value);
                     // The list becomes null once its last handler is removed.
-                    current = System.Threading.Interlocked.CompareExchange(ref this.getProjectMembersWithRolesCompletedEvent, reduced, previous);
+                    getProjectMembersWithRolesCompletedEvent = System.Threading.Interlocked.CompareExchange(ref this.getProjectMembersWithRolesCompletedEvent, getProjectMembersWithRolesCompletedEvent3, getProjectMembersWithRolesCompletedEvent2);
                 }
-                while ((object)current != previous);
+                while ((object)getProjectMembersWithRolesCompletedEvent != getProjectMembersWithRolesCompletedEvent2);
             }
         }
         
@@ -603,26 +603,26 @@ namespace com.renrofen.winclient.common.Services {
         /// </summary>
         public event getAuditTrailsCompletedEventHandler getAuditTrailsCompleted {
             add {
-                getAuditTrailsCompletedEventHandler current = this.getAuditTrailsCompletedEvent;
-                getAuditTrailsCompletedEventHandler previous;
+                getAuditTrailsCompletedEventHandler getAuditTrailsCompletedEvent = this.getAuditTrailsCompletedEvent;
+                getAuditTrailsCompletedEventHandler getAuditTrailsCompletedEvent2;
                 do {
-                    previous = current;
-                    getAuditTrailsCompletedEventHandler combined = (getAuditTrailsCompletedEventHandler)System.Delegate.Combine(previous, value);
+                    getAuditTrailsCompletedEvent2 = getAuditTrailsCompletedEvent;
+                    getAuditTrailsCompletedEventHandler getAuditTrailsCompletedEvent3 = (getAuditTrailsCompletedEventHandler)System.Delegate.Combine(getAuditTrailsCompletedEvent2, value);
                     // The list is replaced only over an unchanged snapshot.
-                    current = System.Threading.Interlocked.CompareExchange(ref this.getAuditTrailsCompletedEvent, combined, previous);
+                    getAuditTrailsCompletedEvent = System.Threading.Interlocked.CompareExchange(ref this.getAuditTrailsCompletedEvent, getAuditTrailsCompletedEvent3, getAuditTrailsCompletedEvent2);
                 }
-                while ((object)current != previous);
+                while ((object)getAuditTrailsCompletedEvent != getAuditTrailsCompletedEvent2);
             }
             remove {
-                getAuditTrailsCompletedEventHandler current = this.getAuditTrailsCompletedEvent;
-                getAuditTrailsCompletedEventHandler previous;
+                getAuditTrailsCompletedEventHandler getAuditTrailsCompletedEvent = this.getAuditTrailsCompletedEvent;
+                getAuditTrailsCompletedEventHandler getAuditTrailsCompletedEvent2;
                 do {
-                    previous = current;
-                    getAuditTrailsCompletedEventHandler reduced = (getAuditTrailsCompletedEventHandler)System.Delegate.Remove(previous, value);
+                    getAuditTrailsCompletedEvent2 = getAuditTrailsCompletedEvent;
+                    getAuditTrailsCompletedEventHandler getAuditTrailsCompletedEvent3 = (getAuditTrailsCompletedEventHandler)System.Delegate.Remove(getAuditTrailsCompletedEvent2, value);
                     // A concurrent change forces a retry, so it is not lost.
-                    current = System.Threading.Interlocked.CompareExchange(ref this.getAuditTrailsCompletedEvent, reduced, previous);
+                    getAuditTrailsCompletedEvent = System.Threading.Interlocked.CompareExchange(ref this.getAuditTrailsCompletedEvent, getAuditTrailsCompletedEvent3, getAuditTrailsCompletedEvent2);
                 }
-                while ((object)current != previous);
+                while ((object)getAuditTrailsCompletedEvent != getAuditTrailsCompletedEvent2);
             }
         }
         
@@ -632,26 +632,26 @@ namespace com.renrofen.winclient.common.Services {
         /// </summary>
         public event getAuditTrailArrayCompletedEventHandler getAuditTrailArrayCompleted {
             add {
-                getAuditTrailArrayCompletedEventHandler current = this.getAuditTrailArrayCompletedEvent;
-                getAuditTrailArrayCompletedEventHandler previous;
+                getAuditTrailArrayCompletedEventHandler getAuditTrailArrayCompletedEvent = this.getAuditTrailArrayCompletedEvent;
+                getAuditTrailArrayCompletedEventHandler getAuditTrailArrayCompletedEvent2;
                 do {
-                    previous = current;
-                    getAuditTrailArrayCompletedEventHandler combined = (getAuditTrailArrayCompletedEventHandler)System.Delegate.Combine(previous, value);
+                    getAuditTrailArrayCompletedEvent2 = getAuditTrailArrayCompletedEvent;
+                    getAuditTrailArrayCompletedEventHandler getAuditTrailArrayCompletedEvent3 = (getAuditTrailArrayCompletedEventHandler)System.Delegate.Combine(getAuditTrailArrayCompletedEvent2, value);
                     // The exchange retries until no other thread has interfered.
-                    current = System.Threading.Interlocked.CompareExchange(ref this.getAuditTrailArrayCompletedEvent, combined, previous);
+                    getAuditTrailArrayCompletedEvent = System.Threading.Interlocked.CompareExchange(ref this.getAuditTrailArrayCompletedEvent, getAuditTrailArrayCompletedEvent3, getAuditTrailArrayCompletedEvent2);
                 }
-                while ((object)current != previous);
+                while ((object)getAuditTrailArrayCompletedEvent != getAuditTrailArrayCompletedEvent2);
             }
             remove {
-                getAuditTrailArrayCompletedEventHandler current = this.getAuditTrailArrayCompletedEvent;
-                getAuditTrailArrayCompletedEventHandler previous;
+                getAuditTrailArrayCompletedEventHandler getAuditTrailArrayCompletedEvent = this.getAuditTrailArrayCompletedEvent;
+                getAuditTrailArrayCompletedEventHandler getAuditTrailArrayCompletedEvent2;
                 do {
-                    previous = current;
-                    getAuditTrailArrayCompletedEventHandler reduced = (getAuditTrailArrayCompletedEventHandler)System.Delegate.Remove(previous, value);
+                    getAuditTrailArrayCompletedEvent2 = getAuditTrailArrayCompletedEvent;
+                    getAuditTrailArrayCompletedEventHandler getAuditTrailArrayCompletedEvent3 = (getAuditTrailArrayCompletedEventHandler)System.Delegate.Remove(getAuditTrailArrayCompletedEvent2, value);
                     // A handler added twice needs two removals.
-                    current = System.Threading.Interlocked.CompareExchange(ref this.getAuditTrailArrayCompletedEvent, reduced, previous);
+                    getAuditTrailArrayCompletedEvent = System.Threading.Interlocked.CompareExchange(ref this.getAuditTrailArrayCompletedEvent, getAuditTrailArrayCompletedEvent3, getAuditTrailArrayCompletedEvent2);
                 }
-                while ((object)current != previous);
+                while ((object)getAuditTrailArrayCompletedEvent != getAuditTrailArrayCompletedEvent2);
             }
         }
         
@@ -660,26 +660,26 @@ namespace com.renrofen.winclient.common.Services {
         /// </summary>
         public event getAuditTrailCompletedEventHandler getAuditTrailCompleted {
             add {
-                getAuditTrailCompletedEventHandler current = this.getAuditTrailCompletedEvent;
-                getAuditTrailCompletedEventHandler previous;
+                getAuditTrailCompletedEventHandler getAuditTrailCompletedEvent = this.getAuditTrailCompletedEvent;
+                getAuditTrailCompletedEventHandler getAuditTrailCompletedEvent2;
                 do {
-                    previous = current;
-                    getAuditTrailCompletedEventHandler combined = (getAuditTrailCompletedEventHandler)System.Delegate.Combine(previous, value);
+                    getAuditTrailCompletedEvent2 = getAuditTrailCompletedEvent;
+                    getAuditTrailCompletedEventHandler getAuditTrailCompletedEvent3 = (getAuditTrailCompletedEventHandler)System.Delegate.Combine(getAuditTrailCompletedEvent2, value);
                     // Concurrent subscribers all survive the retry loop.
-                    current = System.Threading.Interlocked.CompareExchange(ref this.getAuditTrailCompletedEvent, combined, previous);
+                    getAuditTrailCompletedEvent = System.Threading.Interlocked.CompareExchange(ref this.getAuditTrailCompletedEvent, getAuditTrailCompletedEvent3, getAuditTrailCompletedEvent2);
                 }
-                while ((object)current != previous);
+                while ((object)getAuditTrailCompletedEvent != getAuditTrailCompletedEvent2);
             }
             remove {
-                getAuditTrailCompletedEventHandler current = this.getAuditTrailCompletedEvent;
-                getAuditTrailCompletedEventHandler previous;
+                getAuditTrailCompletedEventHandler getAuditTrailCompletedEvent = this.getAuditTrailCompletedEvent;
+                getAuditTrailCompletedEventHandler getAuditTrailCompletedEvent2;
                 do {
-                    previous = current;
-                    getAuditTrailCompletedEventHandler reduced = (getAuditTrailCompletedEventHandler)System.Delegate.Remove(previous, value);
+                    getAuditTrailCompletedEvent2 = getAuditTrailCompletedEvent;
+                    getAuditTrailCompletedEventHandler getAuditTrailCompletedEvent3 = (getAuditTrailCompletedEventHandler)System.Delegate.Remove(getAuditTrailCompletedEvent2, value);
                     // Removing an absent handler has no effect.
-                    current = System.Threading.Interlocked.CompareExchange(ref this.getAuditTrailCompletedEvent, reduced, previous);
+                    getAuditTrailCompletedEvent = System.Threading.Interlocked.CompareExchange(ref this.getAuditTrailCompletedEvent, getAuditTrailCompletedEvent3, getAuditTrailCompletedEvent2);
                 }
-                while ((object)current != previous);
+                while ((object)getAuditTrailCompletedEvent != getAuditTrailCompletedEvent2);
             }
         }
         
@@ -688,26 +688,26 @@ namespace com.renrofen.winclient.common.Services {
         /// </summary>
         public event getFilesystemsCompletedEventHandler getFilesystemsCompleted {
             add {
-                getFilesystemsCompletedEventHandler current = this.getFilesystemsCompletedEvent;
-                getFilesystemsCompletedEventHandler previous;
+                getFilesystemsCompletedEventHandler getFilesystemsCompletedEvent = this.getFilesystemsCompletedEvent;
+                getFilesystemsCompletedEventHandler getFilesystemsCompletedEvent2;
                 do {
-                    previous = current;
-                    getFilesystemsCompletedEventHandler combined = (getFilesystemsCompletedEventHandler)System.Delegate.Combine(previous, value);
+                    getFilesystemsCompletedEvent2 = getFilesystemsCompletedEvent;
+                    getFilesystemsCompletedEventHandler getFilesystemsCompletedEvent3 = (getFilesystemsCompletedEventHandler)System.Delegate.Combine(getFilesystemsCompletedEvent2, value);
                     // The new list is written only if the snapshot is still current.
-                    current = System.Threading.Interlocked.CompareExchange(ref this.getFilesystemsCompletedEvent, combined, previous);
+                    getFilesystemsCompletedEvent = System.Threading.Interlocked.CompareExchange(ref this.getFilesystemsCompletedEvent, getFilesystemsCompletedEvent3, getFilesystemsCompletedEvent2);
                 }
-                while ((object)current != previous);
+                while ((object)getFilesystemsCompletedEvent != getFilesystemsCompletedEvent2);
             }
             remove {
-                getFilesystemsCompletedEventHandler current = this.getFilesystemsCompletedEvent;
-                getFilesystemsCompletedEventHandler previous;
+                getFilesystemsCompletedEventHandler getFilesystemsCompletedEvent = this.getFilesystemsCompletedEvent;
+                getFilesystemsCompletedEventHandler getFilesystemsCompletedEvent2;
                 do {
-                    previous = current;
-                    getFilesystemsCompletedEventHandler reduced = (getFilesystemsCompletedEventHandler)System.Delegate.Remove(previous, value);
+                    getFilesystemsCompletedEvent2 = getFilesystemsCompletedEvent;
+                    getFilesystemsCompletedEventHandler getFilesystemsCompletedEvent3 = (getFilesystemsCompletedEventHandler)System.Delegate.Remove(getFilesystemsCompletedEvent2, value);
                     // Removing the only handler leaves null.
-                    current = System.Threading.Interlocked.CompareExchange(ref this.getFilesystemsCompletedEvent, reduced, previous);
+                    getFilesystemsCompletedEvent = System.Threading.Interlocked.CompareExchange(ref this.getFilesystemsCompletedEvent, getFilesystemsCompletedEvent3, getFilesystemsCompletedEvent2);
                 }
-                while ((object)current != previous);
+                while ((object)getFilesystemsCompletedEvent != getFilesystemsCompletedEvent2);
             }
         }
         
@@ -717,26 +717,26 @@ namespace com.renrofen.winclient.common.Services {
         /// </summary>
         public event getFilesystemArrayCompletedEventHandler getFilesystemArrayCompleted {
             add {
-                getFilesystemArrayCompletedEventHandler current = this.getFilesystemArrayCompletedEvent;
-                getFilesystemArrayCompletedEventHandler previous;
+                getFilesystemArrayCompletedEventHandler getFilesystemArrayCompletedEvent = this.getFilesystemArrayCompletedEvent;
+                getFilesystemArrayCompletedEventHandler getFilesystemArrayCompletedEvent2;
                 do {
-                    previous = current;
-                    getFilesystemArrayCompletedEventHandler combined = (getFilesystemArrayCompletedEventHandler)System.Delegate.Combine(previous, value);
+                    getFilesystemArrayCompletedEvent2 = getFilesystemArrayCompletedEvent;
+                    getFilesystemArrayCompletedEventHandler getFilesystemArrayCompletedEvent3 = (getFilesystemArrayCompletedEventHandler)System.Delegate.Combine(getFilesystemArrayCompletedEvent2, value);
                     // A lost race retries with the newer list.
-                    current = System.Threading.Interlocked.CompareExchange(ref this.getFilesystemArrayCompletedEvent, combined, previous);
+                    getFilesystemArrayCompletedEvent = System.Threading.Interlocked.CompareExchange(ref this.getFilesystemArrayCompletedEvent, getFilesystemArrayCompletedEvent3, getFilesystemArrayCompletedEvent2);
                 }
-                while ((object)current != previous);
+                while ((object)getFilesystemArrayCompletedEvent != getFilesystemArrayCompletedEvent2);
             }
             remove {
-                getFilesystemArrayCompletedEventHandler current = this.getFilesystemArrayCompletedEvent;
-                getFilesystemArrayCompletedEventHandler previous;
+                getFilesystemArrayCompletedEventHandler getFilesystemArrayCompletedEvent = this.getFilesystemArrayCompletedEvent;
+                getFilesystemArrayCompletedEventHandler getFilesystemArrayCompletedEvent2;
                 do {
-                    previous = current;
-                    getFilesystemArrayCompletedEventHandler reduced = (getFilesystemArrayCompletedEventHandler)System.Delegate.Remove(previous, value);
+                    getFilesystemArrayCompletedEvent2 = getFilesystemArrayCompletedEvent;
+                    getFilesystemArrayCompletedEventHandler getFilesystemArrayCompletedEvent3 = (getFilesystemArrayCompletedEventHandler)System.Delegate.Remove(getFilesystemArrayCompletedEvent2, value);
                     // Only the last occurrence of the handler is removed.
-                    current = System.Threading.Interlocked.CompareExchange(ref this.getFilesystemArrayCompletedEvent, reduced, previous);
+                    getFilesystemArrayCompletedEvent = System.Threading.Interlocked.CompareExchange(ref this.getFilesystemArrayCompletedEvent, getFilesystemArrayCompletedEvent3, getFilesystemArrayCompletedEvent2);
                 }
-                while ((object)current != previous);
+                while ((object)getFilesystemArrayCompletedEvent != getFilesystemArrayCompletedEvent2);
             }
         }
         
@@ -746,26 +746,26 @@ namespace com.renrofen.winclient.common.Services {
         /// </summary>
         public event getFilesystemDataArrayCompletedEventHandler getFilesystemDataArrayCompleted {
             add {
-                getFilesystemDataArrayCompletedEventHandler current = this.getFilesystemDataArrayCompletedEvent;
-                getFilesystemDataArrayCompletedEventHandler previous;
+                getFilesystemDataArrayCompletedEventHandler getFilesystemDataArrayCompletedEvent = this.getFilesystemDataArrayCompletedEvent;
+                getFilesystemDataArrayCompletedEventHandler getFilesystemDataArrayCompletedEvent2;
                 do {
-                    previous = current;
-                    getFilesystemDataArrayCompletedEventHandler combined = (getFilesystemDataArrayCompletedEventHandler)System.Delegate.Combine(previous, value);
+                    getFilesystemDataArrayCompletedEvent2 = getFilesystemDataArrayCompletedEvent;
+                    getFilesystemDataArrayCompletedEventHandler getFilesystemDataArrayCompletedEvent3 = (getFilesystemDataArrayCompletedEventHandler)System.Delegate.Combine(getFilesystemDataArrayCompletedEvent2, value);
                     // The compare-and-swap keeps adds made in parallel.
-                    current = System.Threading.Interlocked.CompareExchange(ref this.getFilesystemDataArrayCompletedEvent, combined, previous);
+                    getFilesystemDataArrayCompletedEvent = System.Threading.Interlocked.CompareExchange(ref this.getFilesystemDataArrayCompletedEvent, getFilesystemDataArrayCompletedEvent3, getFilesystemDataArrayCompletedEvent2);
                 }
-                while ((object)current != previous);
+                while ((object)getFilesystemDataArrayCompletedEvent != getFilesystemDataArrayCompletedEvent2);
             }
             remove {
-                getFilesystemDataArrayCompletedEventHandler current = this.getFilesystemDataArrayCompletedEvent;
-                getFilesystemDataArrayCompletedEventHandler previous;
+                getFilesystemDataArrayCompletedEventHandler getFilesystemDataArrayCompletedEvent = this.getFilesystemDataArrayCompletedEvent;
+                getFilesystemDataArrayCompletedEventHandler getFilesystemDataArrayCompletedEvent2;
                 do {
-                    previous = current;
-                    getFilesystemDataArrayCompletedEventHandler reduced = (getFilesystemDataArrayCompletedEventHandler)System.Delegate.Remove(previous, value);
+                    getFilesystemDataArrayCompletedEvent2 = getFilesystemDataArrayCompletedEvent;
+                    getFilesystemDataArrayCompletedEventHandler getFilesystemDataArrayCompletedEvent3 = (getFilesystemDataArrayCompletedEventHandler)System.Delegate.Remove(getFilesystemDataArrayCompletedEvent2, value);
                     // A removal racing with an add retries, so both take effect.
-                    current = System.Threading.Interlocked.CompareExchange(ref this.getFilesystemDataArrayCompletedEvent, reduced, previous);
+                    getFilesystemDataArrayCompletedEvent = System.Threading.Interlocked.CompareExchange(ref this.getFilesystemDataArrayCompletedEvent, getFilesystemDataArrayCompletedEvent3, getFilesystemDataArrayCompletedEvent2);
                 }
-                while ((object)current != previous);
+                while ((object)getFilesystemDataArrayCompletedEvent != getFilesystemDataArrayCompletedEvent2);
             }
         }
         
@@ -774,26 +774,26 @@ namespace com.renrofen.winclient.common.Services {
         /// </summary>
         public event getFilesystemCompletedEventHandler getFilesystemCompleted {
             add {
-                getFilesystemCompletedEventHandler current = this.getFilesystemCompletedEvent;
-                getFilesystemCompletedEventHandler previous;
+                getFilesystemCompletedEventHandler getFilesystemCompletedEvent = this.getFilesystemCompletedEvent;
+                getFilesystemCompletedEventHandler getFilesystemCompletedEvent2;
                 do {
-                    previous = current;
-                    getFilesystemCompletedEventHandler combined = (getFilesystemCompletedEventHandler)System.Delegate.Combine(previous, value);
+                    getFilesystemCompletedEvent2 = getFilesystemCompletedEvent;
+                    getFilesystemCompletedEventHandler getFilesystemCompletedEvent3 = (getFilesystemCompletedEventHandler)System.Delegate.Combine(getFilesystemCompletedEvent2, value);
                     // The exchange succeeds only against an unchanged snapshot.
-                    current = System.Threading.Interlocked.CompareExchange(ref this.getFilesystemCompletedEvent, combined, previous);
+                    getFilesystemCompletedEvent = System.Threading.Interlocked.CompareExchange(ref this.getFilesystemCompletedEvent, getFilesystemCompletedEvent3, getFilesystemCompletedEvent2);
                 }
-                while ((object)current != previous);
+                while ((object)getFilesystemCompletedEvent != getFilesystemCompletedEvent2);
             }
             remove {
-                getFilesystemCompletedEventHandler current = this.getFilesystemCompletedEvent;
-                getFilesystemCompletedEventHandler previous;
+                getFilesystemCompletedEventHandler getFilesystemCompletedEvent = this.getFilesystemCompletedEvent;
+                getFilesystemCompletedEventHandler getFilesystemCompletedEvent2;
                 do {
-                    previous = current;
-                    getFilesystemCompletedEventHandler reduced = (getFilesystemCompletedEventHandler)System.Delegate.Remove(previous, value);
+                    getFilesystemCompletedEvent2 = getFilesystemCompletedEvent;
+                    getFilesystemCompletedEventHandler getFilesystemCompletedEvent3 = (getFilesystemCompletedEventHandler)System.Delegate.Remove(getFilesystemCompletedEvent2, value);
                     // Removing a handler that is not present leaves the list unchanged.
-                    current = System.Threading.Interlocked.CompareExchange(ref this.getFilesystemCompletedEvent, reduced, previous);
+                    getFilesystemCompletedEvent = System.Threading.Interlocked.CompareExchange(ref this.getFilesystemCompletedEvent, getFilesystemCompletedEvent3, getFilesystemCompletedEvent2);
                 }
-                while ((object)current != previous);
+                while ((object)getFilesystemCompletedEvent != getFilesystemCompletedEvent2);
             }
         }
     }

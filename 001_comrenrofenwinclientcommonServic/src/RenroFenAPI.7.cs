@@ -12,38 +12,38 @@ namespace com.renrofen.winclient.common.Services {
         /// </summary>
         public event getTrackerItemDuplicatesCompletedEventHandler getTrackerItemDuplicatesCompleted {
             add {
-                // Take one snapshot of the current list. On a retry, current already holds the value
+                // Take one snapshot of the current list. On a retry, h0 already holds the value
                 // CompareExchange saw, so the field is not read again.
-                getTrackerItemDuplicatesCompletedEventHandler previous, current = this.getTrackerItemDuplicatesCompletedEvent;
+                getTrackerItemDuplicatesCompletedEventHandler h1, h0 = this.getTrackerItemDuplicatesCompletedEvent;
                 // Lets add and remove race from several threads without losing a handler. Each
                 // pass retries against the newest list until the swap lands.
                 do {
-                    previous = current;
-                    // Combine returns a new delegate and leaves previous untouched, so the list other
-                    // threads read stays intact. A null value returns previous itself, which makes
+                    h1 = h0;
+                    // Combine returns a new delegate and leaves h1 untouched, so the list other
+                    // threads read stays intact. A null value returns h1 itself, which makes
                     // adding null a no-op that exits on the first pass. Adding the same handler
                     // twice makes it run twice.
-                    getTrackerItemDuplicatesCompletedEventHandler combined = (getTrackerItemDuplicatesCompletedEventHandler)System.Delegate.Combine(previous, value);
-                    // The swap happens only if the field still holds previous. The return value is
+                    getTrackerItemDuplicatesCompletedEventHandler h2 = (getTrackerItemDuplicatesCompletedEventHandler)System.Delegate.Combine(h1, value);
+                    // The swap happens only if the field still holds h1. The return value is
                     // whatever was there, so a mismatch means another thread won and the loop goes
                     // round with that newer list.
-                    current = System.Threading.Interlocked.CompareExchange(ref this.getTrackerItemDuplicatesCompletedEvent, combined, previous);
-                } while (current != previous);
+                    h0 = System.Threading.Interlocked.CompareExchange(ref this.getTrackerItemDuplicatesCompletedEvent, h2, h1);
+                } while (h0 != h1);
             }
             // Mirrors add. A handler that was never added, or a null value, leaves the list
             // unchanged, so no exception is thrown.
             remove {
-                getTrackerItemDuplicatesCompletedEventHandler previous, current = this.getTrackerItemDuplicatesCompletedEvent;
+                getTrackerItemDuplicatesCompletedEventHandler h1, h0 = this.getTrackerItemDuplicatesCompletedEvent;
                 do {
-                    previous = current;
+                    h1 = h0;
                     // Remove drops only the last matching occurrence. With a handler added twice,
                     // one removal still leaves one call. Removing the only handler yields null, so
                     // the field goes back to having no subscribers.
-                    getTrackerItemDuplicatesCompletedEventHandler reduced = (getTrackerItemDuplicatesCompletedEventHandler)System.Delegate.Remove(previous, value);
+                    getTrackerItemDuplicatesCompletedEventHandler h2 = (getTrackerItemDuplicatesCompletedEventHandler)System.Delegate.Remove(h1, value);
                     // Publishing through the same compare-and-swap keeps a concurrent add from
                     // being lost when a remove lands at the same moment.
-                    current = System.Threading.Interlocked.CompareExchange(ref this.getTrackerItemDuplicatesCompletedEvent, reduced, previous);
-                } while (current != previous);
+                    h0 = System.Threading.Interlocked.CompareExchange(ref this.getTrackerItemDuplicatesCompletedEvent, h2, h1);
+                } while (h0 != h1);
             }
         }
 
@@ -53,24 +53,24 @@ namespace com.renrofen.winclient.common.Services {
         public event addTrackerItemDuplicateCompletedEventHandler addTrackerItemDuplicateCompleted {
             add {
                 // Fresh snapshot; a retry reuses the value CompareExchange returned.
-                addTrackerItemDuplicateCompletedEventHandler previous, current = this.addTrackerItemDuplicateCompletedEvent;
+                addTrackerItemDuplicateCompletedEventHandler h1, h0 = this.addTrackerItemDuplicateCompletedEvent;
                 do {
-                    previous = current;
+                    h1 = h0;
                     // The cast is needed because Combine returns the base Delegate type.
-                    addTrackerItemDuplicateCompletedEventHandler combined = (addTrackerItemDuplicateCompletedEventHandler)System.Delegate.Combine(previous, value);
-                    // Published only while the field still equals previous, otherwise retried.
-                    current = System.Threading.Interlocked.CompareExchange(ref this.addTrackerItemDuplicateCompletedEvent, combined, previous);
-                } while (current != previous);
+                    addTrackerItemDuplicateCompletedEventHandler h2 = (addTrackerItemDuplicateCompletedEventHandler)System.Delegate.Combine(h1, value);
+                    // Published only while the field still equals h1, otherwise retried.
+                    h0 = System.Threading.Interlocked.CompareExchange(ref this.addTrackerItemDuplicateCompletedEvent, h2, h1);
+                } while (h0 != h1);
             }
             // Removing an absent or null handler is a no-op on the first pass.
             remove {
-                addTrackerItemDuplicateCompletedEventHandler previous, current = this.addTrackerItemDuplicateCompletedEvent;
+                addTrackerItemDuplicateCompletedEventHandler h1, h0 = this.addTrackerItemDuplicateCompletedEvent;
                 do {
-                    previous = current;
+                    h1 = h0;
                     // Only the last occurrence goes; the last handler leaves null.
-                    addTrackerItemDuplicateCompletedEventHandler reduced = (addTrackerItemDuplicateCompletedEventHandler)System.Delegate.Remove(previous, value);
-                    current = System.Threading.Interlocked.CompareExchange(ref this.addTrackerItemDuplicateCompletedEvent, reduced, previous);
-                } while (current != previous);
+                    addTrackerItemDuplicateCompletedEventHandler h2 = (addTrackerItemDuplicateCompletedEventHandler)System.Delegate.Remove(h1, value);
+                    h0 = System.Threading.Interlocked.CompareExchange(ref this.addTrackerItemDuplicateCompletedEvent, h2, h1);
+                } while (h0 != h1);
             }
         }
 
@@ -79,23 +79,23 @@ namespace com.renrofen.winclient.common.Services {
         /// </summary>
         public event deleteTrackerItemDuplicateCompletedEventHandler deleteTrackerItemDuplicateCompleted {
             add {
-                deleteTrackerItemDuplicateCompletedEventHandler previous, current = this.deleteTrackerItemDuplicateCompletedEvent;
+                deleteTrackerItemDuplicateCompletedEventHandler h1, h0 = this.deleteTrackerItemDuplicateCompletedEvent;
                 do {
-                    previous = current;
+                    h1 = h0;
                     // A new combined list; the old one stays valid for readers mid-call.
-                    deleteTrackerItemDuplicateCompletedEventHandler combined = (deleteTrackerItemDuplicateCompletedEventHandler)System.Delegate.Combine(previous, value);
+                    deleteTrackerItemDuplicateCompletedEventHandler h2 = (deleteTrackerItemDuplicateCompletedEventHandler)System.Delegate.Combine(h1, value);
                     // A lost race returns the newer list, and the loop retries with it.
-                    current = System.Threading.Interlocked.CompareExchange(ref this.deleteTrackerItemDuplicateCompletedEvent, combined, previous);
-                } while (current != previous);
+                    h0 = System.Threading.Interlocked.CompareExchange(ref this.deleteTrackerItemDuplicateCompletedEvent, h2, h1);
+                } while (h0 != h1);
             }
             remove {
-                deleteTrackerItemDuplicateCompletedEventHandler previous, current = this.deleteTrackerItemDuplicateCompletedEvent;
+                deleteTrackerItemDuplicateCompletedEventHandler h1, h0 = this.deleteTrackerItemDuplicateCompletedEvent;
                 do {
-                    previous = current;
+                    h1 = h0;
                     // Remove may return null once nothing is left subscribed.
-                    deleteTrackerItemDuplicateCompletedEventHandler reduced = (deleteTrackerItemDuplicateCompletedEventHandler)System.Delegate.Remove(previous, value);
-                    current = System.Threading.Interlocked.CompareExchange(ref this.deleteTrackerItemDuplicateCompletedEvent, reduced, previous);
-                } while (current != previous);
+                    deleteTrackerItemDuplicateCompletedEventHandler h2 = (deleteTrackerItemDuplicateCompletedEventHandler)System.Delegate.Remove(h1, value);
+                    h0 = System.Threading.Interlocked.CompareExchange(ref this.deleteTrackerItemDuplicateCompletedEvent, h2, h1);
+                } while (h0 != h1);
             }
         }
 
@@ -104,23 +104,23 @@ namespace com.renrofen.winclient.common.Services {
         /// </summary>
         public event getTrackerItemRelationsCompletedEventHandler getTrackerItemRelationsCompleted {
             add {
-                getTrackerItemRelationsCompletedEventHandler previous, current = this.getTrackerItemRelationsCompletedEvent;
+                getTrackerItemRelationsCompletedEventHandler h1, h0 = this.getTrackerItemRelationsCompletedEvent;
                 do {
-                    previous = current;
+                    h1 = h0;
                     // Adding the same handler again duplicates it in the list.
-                    getTrackerItemRelationsCompletedEventHandler combined = (getTrackerItemRelationsCompletedEventHandler)System.Delegate.Combine(previous, value);
+                    getTrackerItemRelationsCompletedEventHandler h2 = (getTrackerItemRelationsCompletedEventHandler)System.Delegate.Combine(h1, value);
                     // Retries until no concurrent change slipped in between read and swap.
-                    current = System.Threading.Interlocked.CompareExchange(ref this.getTrackerItemRelationsCompletedEvent, combined, previous);
-                } while (current != previous);
+                    h0 = System.Threading.Interlocked.CompareExchange(ref this.getTrackerItemRelationsCompletedEvent, h2, h1);
+                } while (h0 != h1);
             }
             remove {
-                getTrackerItemRelationsCompletedEventHandler previous, current = this.getTrackerItemRelationsCompletedEvent;
+                getTrackerItemRelationsCompletedEventHandler h1, h0 = this.getTrackerItemRelationsCompletedEvent;
                 do {
-                    previous = current;
+                    h1 = h0;
                     // A null result means no subscribers remain.
-                    getTrackerItemRelationsCompletedEventHandler reduced = (getTrackerItemRelationsCompletedEventHandler)System.Delegate.Remove(previous, value);
-                    current = System.Threading.Interlocked.CompareExchange(ref this.getTrackerItemRelationsCompletedEvent, reduced, previous);
-                } while (current != previous);
+                    getTrackerItemRelationsCompletedEventHandler h2 = (getTrackerItemRelationsCompletedEventHandler)System.Delegate.Remove(h1, value);
+                    h0 = System.Threading.Interlocked.CompareExchange(ref this.getTrackerItemRelationsCompletedEvent, h2, h1);
+                } while (h0 != h1);
             }
         }
 
@@ -129,23 +129,23 @@ namespace com.renrofen.winclient.common.Services {
         /// </summary>
         public event deleteTrackerItemRelationCompletedEventHandler deleteTrackerItemRelationCompleted {
             add {
-                deleteTrackerItemRelationCompletedEventHandler previous, current = this.deleteTrackerItemRelationCompletedEvent;
+                deleteTrackerItemRelationCompletedEventHandler h1, h0 = this.deleteTrackerItemRelationCompletedEvent;
                 do {
-                    previous = current;
-                    // Combine never mutates previous, so a failed swap leaves nothing to undo.
-                    deleteTrackerItemRelationCompletedEventHandler combined = (deleteTrackerItemRelationCompletedEventHandler)System.Delegate.Combine(previous, value);
+                    h1 = h0;
+                    // Combine never mutates h1, so a failed swap leaves nothing to undo.
+                    deleteTrackerItemRelationCompletedEventHandler h2 = (deleteTrackerItemRelationCompletedEventHandler)System.Delegate.Combine(h1, value);
                     // Compare against the snapshot, retry on mismatch.
-                    current = System.Threading.Interlocked.CompareExchange(ref this.deleteTrackerItemRelationCompletedEvent, combined, previous);
-                } while (current != previous);
+                    h0 = System.Threading.Interlocked.CompareExchange(ref this.deleteTrackerItemRelationCompletedEvent, h2, h1);
+                } while (h0 != h1);
             }
             remove {
-                deleteTrackerItemRelationCompletedEventHandler previous, current = this.deleteTrackerItemRelationCompletedEvent;
+                deleteTrackerItemRelationCompletedEventHandler h1, h0 = this.deleteTrackerItemRelationCompletedEvent;
                 do {
-                    previous = current;
-                    // Unknown handlers leave previous as is and the loop exits at once.
-                    deleteTrackerItemRelationCompletedEventHandler reduced = (deleteTrackerItemRelationCompletedEventHandler)System.Delegate.Remove(previous, value);
-                    current = System.Threading.Interlocked.CompareExchange(ref this.deleteTrackerItemRelationCompletedEvent, reduced, previous);
-                } while (current != previous);
+                    h1 = h0;
+                    // Unknown handlers leave h1 as is and the loop exits at once.
+                    deleteTrackerItemRelationCompletedEventHandler h2 = (deleteTrackerItemRelationCompletedEventHandler)System.Delegate.Remove(h1, value);
+                    h0 = System.Threading.Interlocked.CompareExchange(ref this.deleteTrackerItemRelationCompletedEvent, h2, h1);
+                } while (h0 != h1);
             }
         }
 
@@ -154,23 +154,23 @@ namespace com.renrofen.winclient.common.Services {
         /// </summary>
         public event addTrackerItemRelationCompletedEventHandler addTrackerItemRelationCompleted {
             add {
-                addTrackerItemRelationCompletedEventHandler previous, current = this.addTrackerItemRelationCompletedEvent;
+                addTrackerItemRelationCompletedEventHandler h1, h0 = this.addTrackerItemRelationCompletedEvent;
                 do {
-                    previous = current;
-                    // A null value returns previous, so nothing changes.
-                    addTrackerItemRelationCompletedEventHandler combined = (addTrackerItemRelationCompletedEventHandler)System.Delegate.Combine(previous, value);
+                    h1 = h0;
+                    // A null value returns h1, so nothing changes.
+                    addTrackerItemRelationCompletedEventHandler h2 = (addTrackerItemRelationCompletedEventHandler)System.Delegate.Combine(h1, value);
                     // Publish only over an unchanged field.
-                    current = System.Threading.Interlocked.CompareExchange(ref this.addTrackerItemRelationCompletedEvent, combined, previous);
-                } while (current != previous);
+                    h0 = System.Threading.Interlocked.CompareExchange(ref this.addTrackerItemRelationCompletedEvent, h2, h1);
+                } while (h0 != h1);
             }
             remove {
-                addTrackerItemRelationCompletedEventHandler previous, current = this.addTrackerItemRelationCompletedEvent;
+                addTrackerItemRelationCompletedEventHandler h1, h0 = this.addTrackerItemRelationCompletedEvent;
                 do {
-                    previous = current;
+                    h1 = h0;
                     // The last occurrence is removed; duplicates need one removal each.
-                    addTrackerItemRelationCompletedEventHandler reduced = (addTrackerItemRelationCompletedEventHandler)System.Delegate.Remove(previous, value);
-                    current = System.Threading.Interlocked.CompareExchange(ref this.addTrackerItemRelationCompletedEvent, reduced, previous);
-                } while (current != previous);
+                    addTrackerItemRelationCompletedEventHandler h2 = (addTrackerItemRelationCompletedEventHandler)System.Delegate.Remove(h1, value);
+                    h0 = System.Threading.Interlocked.CompareExchange(ref this.addTrackerItemRelationCompletedEvent, h2, h1);
+                } while (h0 != h1);
             }
         }
 
@@ -179,23 +179,23 @@ namespace com.renrofen.winclient.common.Services {
         /// </summary>
         public event getTrackerItemsCompletedEventHandler getTrackerItemsCompleted {
             add {
-                getTrackerItemsCompletedEventHandler previous, current = this.getTrackerItemsCompletedEvent;
+                getTrackerItemsCompletedEventHandler h1, h0 = this.getTrackerItemsCompletedEvent;
                 do {
-                    previous = current;
+                    h1 = h0;
                     // Builds a new list rather than editing the shared one.
-                    getTrackerItemsCompletedEventHandler combined = (getTrackerItemsCompletedEventHandler)System.Delegate.Combine(previous, value);
+                    getTrackerItemsCompletedEventHandler h2 = (getTrackerItemsCompletedEventHandler)System.Delegate.Combine(h1, value);
                     // A mismatch means another thread changed the list first; retry.
-                    current = System.Threading.Interlocked.CompareExchange(ref this.getTrackerItemsCompletedEvent, combined, previous);
-                } while (current != previous);
+                    h0 = System.Threading.Interlocked.CompareExchange(ref this.getTrackerItemsCompletedEvent, h2, h1);
+                } while (h0 != h1);
             }
             remove {
-                getTrackerItemsCompletedEventHandler previous, current = this.getTrackerItemsCompletedEvent;
+                getTrackerItemsCompletedEventHandler h1, h0 = this.getTrackerItemsCompletedEvent;
                 do {
-                    previous = current;
+                    h1 = h0;
                     // May yield null when the last handler leaves.
-                    getTrackerItemsCompletedEventHandler reduced = (getTrackerItemsCompletedEventHandler)System.Delegate.Remove(previous, value);
-                    current = System.Threading.Interlocked.CompareExchange(ref this.getTrackerItemsCompletedEvent, reduced, previous);
-                } while (current != previous);
+                    getTrackerItemsCompletedEventHandler h2 = (getTrackerItemsCompletedEventHandler)System.Delegate.Remove(h1, value);
+                    h0 = System.Threading.Interlocked.CompareExchange(ref this.getTrackerItemsCompletedEvent, h2, h1);
+                } while (h0 != h1);
             }
         }
 
@@ -204,23 +204,23 @@ namespace com.renrofen.winclient.common.Services {
         /// </summary>
         public event getTrackerItemsFullCompletedEventHandler getTrackerItemsFullCompleted {
             add {
-                getTrackerItemsFullCompletedEventHandler previous, current = this.getTrackerItemsFullCompletedEvent;
+                getTrackerItemsFullCompletedEventHandler h1, h0 = this.getTrackerItemsFullCompletedEvent;
                 do {
-                    previous = current;
+                    h1 = h0;
                     // The cast back from Delegate is needed for the typed field.
-                    getTrackerItemsFullCompletedEventHandler combined = (getTrackerItemsFullCompletedEventHandler)System.Delegate.Combine(previous, value);
+                    getTrackerItemsFullCompletedEventHandler h2 = (getTrackerItemsFullCompletedEventHandler)System.Delegate.Combine(h1, value);
                     // Retry until the swap sees the snapshot still in place.
-                    current = System.Threading.Interlocked.CompareExchange(ref this.getTrackerItemsFullCompletedEvent, combined, previous);
-                } while (current != previous);
+                    h0 = System.Threading.Interlocked.CompareExchange(ref this.getTrackerItemsFullCompletedEvent, h2, h1);
+                } while (h0 != h1);
             }
             remove {
-                getTrackerItemsFullCompletedEventHandler previous, current = this.getTrackerItemsFullCompletedEvent;
+                getTrackerItemsFullCompletedEventHandler h1, h0 = this.getTrackerItemsFullCompletedEvent;
                 do {
-                    previous = current;
+                    h1 = h0;
                     // Removing a handler that was never added does not throw.
-                    getTrackerItemsFullCompletedEventHandler reduced = (getTrackerItemsFullCompletedEventHandler)System.Delegate.Remove(previous, value);
-                    current = System.Threading.Interlocked.CompareExchange(ref this.getTrackerItemsFullCompletedEvent, reduced, previous);
-                } while (current != previous);
+                    getTrackerItemsFullCompletedEventHandler h2 = (getTrackerItemsFullCompletedEventHandler)System.Delegate.Remove(h1, value);
+                    h0 = System.Threading.Interlocked.CompareExchange(ref this.getTrackerItemsFullCompletedEvent, h2, h1);
+                } while (h0 != h1);
             }
         }
 
@@ -229,24 +229,24 @@ namespace com.renrofen.winclient.common.Services {
         /// </summary>
         public event getTrackerItemArrayCompletedEventHandler getTrackerItemArrayCompleted {
             add {
-                getTrackerItemArrayCompletedEventHandler previous, current = this.getTrackerItemArrayCompletedEvent;
+                getTrackerItemArrayCompletedEventHandler h1, h0 = this.getTrackerItemArrayCompletedEvent;
                 do {
-                    previous = current;
+                    h1 = h0;
                     // The earlier list stays intact for any thread already invoking it.
-                    getTrackerItemArrayCompletedEventHandler combined = (getTrackerItemArrayCompletedEventHandler)System.Delegate.Combine(previous, value);
+                    getTrackerItemArrayCompletedEventHandler h2 = (getTrackerItemArrayCompletedEventHandler)System.Delegate.Combine(h1, value);
                     // Loops on contention; it cannot exit without publishing or finding nothing to
                     // change.
-                    current = System.Threading.Interlocked.CompareExchange(ref this.getTrackerItemArrayCompletedEvent, combined, previous);
-                } while (current != previous);
+                    h0 = System.Threading.Interlocked.CompareExchange(ref this.getTrackerItemArrayCompletedEvent, h2, h1);
+                } while (h0 != h1);
             }
             remove {
-                getTrackerItemArrayCompletedEventHandler previous, current = this.getTrackerItemArrayCompletedEvent;
+                getTrackerItemArrayCompletedEventHandler h1, h0 = this.getTrackerItemArrayCompletedEvent;
                 do {
-                    previous = current;
+                    h1 = h0;
                     // Only one occurrence is removed per call.
-                    getTrackerItemArrayCompletedEventHandler reduced = (getTrackerItemArrayCompletedEventHandler)System.Delegate.Remove(previous, value);
-                    current = System.Threading.Interlocked.CompareExchange(ref this.getTrackerItemArrayCompletedEvent, reduced, previous);
-                } while (current != previous);
+                    getTrackerItemArrayCompletedEventHandler h2 = (getTrackerItemArrayCompletedEventHandler)System.Delegate.Remove(h1, value);
+                    h0 = System.Threading.Interlocked.CompareExchange(ref this.getTrackerItemArrayCompletedEvent, h2, h1);
+                } while (h0 != h1);
             }
         }
 
@@ -255,23 +255,23 @@ namespace com.renrofen.winclient.common.Services {
         /// </summary>
         public event getTrackerItemCompletedEventHandler getTrackerItemCompleted {
             add {
-                getTrackerItemCompletedEventHandler previous, current = this.getTrackerItemCompletedEvent;
+                getTrackerItemCompletedEventHandler h1, h0 = this.getTrackerItemCompletedEvent;
                 do {
-                    previous = current;
+                    h1 = h0;
                     // Duplicates are allowed; each added copy runs.
-                    getTrackerItemCompletedEventHandler combined = (getTrackerItemCompletedEventHandler)System.Delegate.Combine(previous, value);
+                    getTrackerItemCompletedEventHandler h2 = (getTrackerItemCompletedEventHandler)System.Delegate.Combine(h1, value);
                     // Publish only if unchanged since the snapshot.
-                    current = System.Threading.Interlocked.CompareExchange(ref this.getTrackerItemCompletedEvent, combined, previous);
-                } while (current != previous);
+                    h0 = System.Threading.Interlocked.CompareExchange(ref this.getTrackerItemCompletedEvent, h2, h1);
+                } while (h0 != h1);
             }
             remove {
-                getTrackerItemCompletedEventHandler previous, current = this.getTrackerItemCompletedEvent;
+                getTrackerItemCompletedEventHandler h1, h0 = this.getTrackerItemCompletedEvent;
                 do {
-                    previous = current;
+                    h1 = h0;
                     // Null once the final handler is removed.
-                    getTrackerItemCompletedEventHandler reduced = (getTrackerItemCompletedEventHandler)System.Delegate.Remove(previous, value);
-                    current = System.Threading.Interlocked.CompareExchange(ref this.getTrackerItemCompletedEvent, reduced, previous);
-                } while (current != previous);
+                    getTrackerItemCompletedEventHandler h2 = (getTrackerItemCompletedEventHandler)System.Delegate.Remove(h1, value);
+                    h0 = System.Threading.Interlocked.CompareExchange(ref this.getTrackerItemCompletedEvent, h2, h1);
+                } while (h0 != h1);
             }
         }
 
@@ -280,23 +280,23 @@ namespace com.renrofen.winclient.common.Services {
         /// </summary>
         public event getTrackerItemFullCompletedEventHandler getTrackerItemFullCompleted {
             add {
-                getTrackerItemFullCompletedEventHandler previous, current = this.getTrackerItemFullCompletedEvent;
+                getTrackerItemFullCompletedEventHandler h1, h0 = this.getTrackerItemFullCompletedEvent;
                 do {
-                    previous = current;
-                    // New delegate instance; previous is not modified.
-                    getTrackerItemFullCompletedEventHandler combined = (getTrackerItemFullCompletedEventHandler)System.Delegate.Combine(previous, value);
+                    h1 = h0;
+                    // New delegate instance; h1 is not modified.
+                    getTrackerItemFullCompletedEventHandler h2 = (getTrackerItemFullCompletedEventHandler)System.Delegate.Combine(h1, value);
                     // A failed swap hands back the current list for the next pass.
-                    current = System.Threading.Interlocked.CompareExchange(ref this.getTrackerItemFullCompletedEvent, combined, previous);
-                } while (current != previous);
+                    h0 = System.Threading.Interlocked.CompareExchange(ref this.getTrackerItemFullCompletedEvent, h2, h1);
+                } while (h0 != h1);
             }
             remove {
-                getTrackerItemFullCompletedEventHandler previous, current = this.getTrackerItemFullCompletedEvent;
+                getTrackerItemFullCompletedEventHandler h1, h0 = this.getTrackerItemFullCompletedEvent;
                 do {
-                    previous = current;
+                    h1 = h0;
                     // An absent handler leaves the list as it was.
-                    getTrackerItemFullCompletedEventHandler reduced = (getTrackerItemFullCompletedEventHandler)System.Delegate.Remove(previous, value);
-                    current = System.Threading.Interlocked.CompareExchange(ref this.getTrackerItemFullCompletedEvent, reduced, previous);
-                } while (current != previous);
+                    getTrackerItemFullCompletedEventHandler h2 = (getTrackerItemFullCompletedEventHandler)System.Delegate.Remove(h1, value);
+                    h0 = System.Threading.Interlocked.CompareExchange(ref this.getTrackerItemFullCompletedEvent, h2, h1);
+                } while (h0 != h1);
             }
         }
 
@@ -305,23 +305,23 @@ namespace com.renrofen.winclient.common.Services {
         /// </summary>
         public event deleteTrackerItemCompletedEventHandler deleteTrackerItemCompleted {
             add {
-                deleteTrackerItemCompletedEventHandler previous, current = this.deleteTrackerItemCompletedEvent;
+                deleteTrackerItemCompletedEventHandler h1, h0 = this.deleteTrackerItemCompletedEvent;
                 do {
-                    previous = current;
+                    h1 = h0;
                     // Adding null changes nothing.
-                    deleteTrackerItemCompletedEventHandler combined = (deleteTrackerItemCompletedEventHandler)System.Delegate.Combine(previous, value);
+                    deleteTrackerItemCompletedEventHandler h2 = (deleteTrackerItemCompletedEventHandler)System.Delegate.Combine(h1, value);
                     // Retries while other threads win the race.
-                    current = System.Threading.Interlocked.CompareExchange(ref this.deleteTrackerItemCompletedEvent, combined, previous);
-                } while (current != previous);
+                    h0 = System.Threading.Interlocked.CompareExchange(ref this.deleteTrackerItemCompletedEvent, h2, h1);
+                } while (h0 != h1);
             }
             remove {
-                deleteTrackerItemCompletedEventHandler previous, current = this.deleteTrackerItemCompletedEvent;
+                deleteTrackerItemCompletedEventHandler h1, h0 = this.deleteTrackerItemCompletedEvent;
                 do {
-                    previous = current;
+                    h1 = h0;
                     // The last matching occurrence goes; the rest stay.
-                    deleteTrackerItemCompletedEventHandler reduced = (deleteTrackerItemCompletedEventHandler)System.Delegate.Remove(previous, value);
-                    current = System.Threading.Interlocked.CompareExchange(ref this.deleteTrackerItemCompletedEvent, reduced, previous);
-                } while (current != previous);
+                    deleteTrackerItemCompletedEventHandler h2 = (deleteTrackerItemCompletedEventHandler)System.Delegate.Remove(h1, value);
+                    h0 = System.Threading.Interlocked.CompareExchange(ref this.deleteTrackerItemCompletedEvent, h2, h1);
+                } while (h0 != h1);
             }
         }
 
@@ -330,23 +330,23 @@ namespace com.renrofen.winclient.common.Services {
         /// </summary>
         public event updateTrackerItemFullCompletedEventHandler updateTrackerItemFullCompleted {
             add {
-                updateTrackerItemFullCompletedEventHandler previous, current = this.updateTrackerItemFullCompletedEvent;
+                updateTrackerItemFullCompletedEventHandler h1, h0 = this.updateTrackerItemFullCompletedEvent;
                 do {
-                    previous = current;
+                    h1 = h0;
                     // The combined list is built off to the side, then swapped in.
-                    updateTrackerItemFullCompletedEventHandler combined = (updateTrackerItemFullCompletedEventHandler)System.Delegate.Combine(previous, value);
-                    // Compare against previous, the last value seen.
-                    current = System.Threading.Interlocked.CompareExchange(ref this.updateTrackerItemFullCompletedEvent, combined, previous);
-                } while (current != previous);
+                    updateTrackerItemFullCompletedEventHandler h2 = (updateTrackerItemFullCompletedEventHandler)System.Delegate.Combine(h1, value);
+                    // Compare against h1, the last value seen.
+                    h0 = System.Threading.Interlocked.CompareExchange(ref this.updateTrackerItemFullCompletedEvent, h2, h1);
+                } while (h0 != h1);
             }
             remove {
-                updateTrackerItemFullCompletedEventHandler previous, current = this.updateTrackerItemFullCompletedEvent;
+                updateTrackerItemFullCompletedEventHandler h1, h0 = this.updateTrackerItemFullCompletedEvent;
                 do {
-                    previous = current;
+                    h1 = h0;
                     // The result is null when nothing is left.
-                    updateTrackerItemFullCompletedEventHandler reduced = (updateTrackerItemFullCompletedEventHandler)System.Delegate.Remove(previous, value);
-                    current = System.Threading.Interlocked.CompareExchange(ref this.updateTrackerItemFullCompletedEvent, reduced, previous);
-                } while (current != previous);
+                    updateTrackerItemFullCompletedEventHandler h2 = (updateTrackerItemFullCompletedEventHandler)System.Delegate.Remove(h1, value);
+                    h0 = System.Threading.Interlocked.CompareExchange(ref this.updateTrackerItemFullCompletedEvent, h2, h1);
+                } while (h0 != h1);
             }
         }
 
@@ -355,23 +355,23 @@ namespace com.renrofen.winclient.common.Services {
         /// </summary>
         public event addTrackerItemCompletedEventHandler addTrackerItemCompleted {
             add {
-                addTrackerItemCompletedEventHandler previous, current = this.addTrackerItemCompletedEvent;
+                addTrackerItemCompletedEventHandler h1, h0 = this.addTrackerItemCompletedEvent;
                 do {
-                    previous = current;
+                    h1 = h0;
                     // The cast restores the event's own delegate type.
-                    addTrackerItemCompletedEventHandler combined = (addTrackerItemCompletedEventHandler)System.Delegate.Combine(previous, value);
+                    addTrackerItemCompletedEventHandler h2 = (addTrackerItemCompletedEventHandler)System.Delegate.Combine(h1, value);
                     // No lock; correctness rests on this swap succeeding once.
-                    current = System.Threading.Interlocked.CompareExchange(ref this.addTrackerItemCompletedEvent, combined, previous);
-                } while (current != previous);
+                    h0 = System.Threading.Interlocked.CompareExchange(ref this.addTrackerItemCompletedEvent, h2, h1);
+                } while (h0 != h1);
             }
             remove {
-                addTrackerItemCompletedEventHandler previous, current = this.addTrackerItemCompletedEvent;
+                addTrackerItemCompletedEventHandler h1, h0 = this.addTrackerItemCompletedEvent;
                 do {
-                    previous = current;
+                    h1 = h0;
                     // Removing an unknown handler is harmless.
-                    addTrackerItemCompletedEventHandler reduced = (addTrackerItemCompletedEventHandler)System.Delegate.Remove(previous, value);
-                    current = System.Threading.Interlocked.CompareExchange(ref this.addTrackerItemCompletedEvent, reduced, previous);
-                } while (current != previous);
+                    addTrackerItemCompletedEventHandler h2 = (addTrackerItemCompletedEventHandler)System.Delegate.Remove(h1, value);
+                    h0 = System.Threading.Interlocked.CompareExchange(ref this.addTrackerItemCompletedEvent, h2, h1);
+                } while (h0 != h1);
             }
         }
 
@@ -380,23 +380,23 @@ namespace com.renrofen.winclient.common.Services {
         /// </summary>
         public event addTrackerItemFullCompletedEventHandler addTrackerItemFullCompleted {
             add {
-                addTrackerItemFullCompletedEventHandler previous, current = this.addTrackerItemFullCompletedEvent;
+                addTrackerItemFullCompletedEventHandler h1, h0 = this.addTrackerItemFullCompletedEvent;
                 do {
-                    previous = current;
+                    h1 = h0;
                     // Duplicates accumulate if the same handler is added twice.
-                    addTrackerItemFullCompletedEventHandler combined = (addTrackerItemFullCompletedEventHandler)System.Delegate.Combine(previous, value);
+                    addTrackerItemFullCompletedEventHandler h2 = (addTrackerItemFullCompletedEventHandler)System.Delegate.Combine(h1, value);
                     // Retry on a concurrent change.
-                    current = System.Threading.Interlocked.CompareExchange(ref this.addTrackerItemFullCompletedEvent, combined, previous);
-                } while (current != previous);
+                    h0 = System.Threading.Interlocked.CompareExchange(ref this.addTrackerItemFullCompletedEvent, h2, h1);
+                } while (h0 != h1);
             }
             remove {
-                addTrackerItemFullCompletedEventHandler previous, current = this.addTrackerItemFullCompletedEvent;
+                addTrackerItemFullCompletedEventHandler h1, h0 = this.addTrackerItemFullCompletedEvent;
                 do {
-                    previous = current;
+                    h1 = h0;
                     // One removal per call, last occurrence first.
-                    addTrackerItemFullCompletedEventHandler reduced = (addTrackerItemFullCompletedEventHandler)System.Delegate.Remove(previous, value);
-                    current = System.Threading.Interlocked.CompareExchange(ref this.addTrackerItemFullCompletedEvent, reduced, previous);
-                } while (current != previous);
+                    addTrackerItemFullCompletedEventHandler h2 = (addTrackerItemFullCompletedEventHandler)System.Delegate.Remove(h1, value);
+                    h0 = System.Threading.Interlocked.CompareExchange(ref this.addTrackerItemFullCompletedEvent, h2, h1);
+                } while (h0 != h1);
             }
         }
 
@@ -405,23 +405,23 @@ namespace com.renrofen.winclient.common.Services {
         /// </summary>
         public event getTrackerItemsShortCompletedEventHandler getTrackerItemsShortCompleted {
             add {
-                getTrackerItemsShortCompletedEventHandler previous, current = this.getTrackerItemsShortCompletedEvent;
+                getTrackerItemsShortCompletedEventHandler h1, h0 = this.getTrackerItemsShortCompletedEvent;
                 do {
-                    previous = current;
-                    // previous is never mutated.
-                    getTrackerItemsShortCompletedEventHandler combined = (getTrackerItemsShortCompletedEventHandler)System.Delegate.Combine(previous, value);
+                    h1 = h0;
+                    // h1 is never mutated.
+                    getTrackerItemsShortCompletedEventHandler h2 = (getTrackerItemsShortCompletedEventHandler)System.Delegate.Combine(h1, value);
                     // Publish only over an unchanged field.
-                    current = System.Threading.Interlocked.CompareExchange(ref this.getTrackerItemsShortCompletedEvent, combined, previous);
-                } while (current != previous);
+                    h0 = System.Threading.Interlocked.CompareExchange(ref this.getTrackerItemsShortCompletedEvent, h2, h1);
+                } while (h0 != h1);
             }
             remove {
-                getTrackerItemsShortCompletedEventHandler previous, current = this.getTrackerItemsShortCompletedEvent;
+                getTrackerItemsShortCompletedEventHandler h1, h0 = this.getTrackerItemsShortCompletedEvent;
                 do {
-                    previous = current;
+                    h1 = h0;
                     // May leave the field null.
-                    getTrackerItemsShortCompletedEventHandler reduced = (getTrackerItemsShortCompletedEventHandler)System.Delegate.Remove(previous, value);
-                    current = System.Threading.Interlocked.CompareExchange(ref this.getTrackerItemsShortCompletedEvent, reduced, previous);
-                } while (current != previous);
+                    getTrackerItemsShortCompletedEventHandler h2 = (getTrackerItemsShortCompletedEventHandler)System.Delegate.Remove(h1, value);
+                    h0 = System.Threading.Interlocked.CompareExchange(ref this.getTrackerItemsShortCompletedEvent, h2, h1);
+                } while (h0 != h1);
             }
         }
 
@@ -430,23 +430,23 @@ namespace com.renrofen.winclient.common.Services {
         /// </summary>
         public event getTrackerQuerysCompletedEventHandler getTrackerQuerysCompleted {
             add {
-                getTrackerQuerysCompletedEventHandler previous, current = this.getTrackerQuerysCompletedEvent;
+                getTrackerQuerysCompletedEventHandler h1, h0 = this.getTrackerQuerysCompletedEvent;
                 do {
-                    previous = current;
+                    h1 = h0;
                     // Adding null is a no-op.
-                    getTrackerQuerysCompletedEventHandler combined = (getTrackerQuerysCompletedEventHandler)System.Delegate.Combine(previous, value);
+                    getTrackerQuerysCompletedEventHandler h2 = (getTrackerQuerysCompletedEventHandler)System.Delegate.Combine(h1, value);
                     // Loops until the swap lands or nothing changed.
-                    current = System.Threading.Interlocked.CompareExchange(ref this.getTrackerQuerysCompletedEvent, combined, previous);
-                } while (current != previous);
+                    h0 = System.Threading.Interlocked.CompareExchange(ref this.getTrackerQuerysCompletedEvent, h2, h1);
+                } while (h0 != h1);
             }
             remove {
-                getTrackerQuerysCompletedEventHandler previous, current = this.getTrackerQuerysCompletedEvent;
+                getTrackerQuerysCompletedEventHandler h1, h0 = this.getTrackerQuerysCompletedEvent;
                 do {
-                    previous = current;
+                    h1 = h0;
                     // An absent handler leaves the list untouched.
-                    getTrackerQuerysCompletedEventHandler reduced = (getTrackerQuerysCompletedEventHandler)System.Delegate.Remove(previous, value);
-                    current = System.Threading.Interlocked.CompareExchange(ref this.getTrackerQuerysCompletedEvent, reduced, previous);
-                } while (current != previous);
+                    getTrackerQuerysCompletedEventHandler h2 = (getTrackerQuerysCompletedEventHandler)System.Delegate.Remove(h1, value);
+                    h0 = System.Threading.Interlocked.CompareExchange(ref this.getTrackerQuerysCompletedEvent, h2, h1);
+                } while (h0 != h1);
             }
         }
 
@@ -455,23 +455,23 @@ namespace com.renrofen.winclient.common.Services {
         /// </summary>
         public event getTrackerQueryArrayCompletedEventHandler getTrackerQueryArrayCompleted {
             add {
-                getTrackerQueryArrayCompletedEventHandler previous, current = this.getTrackerQueryArrayCompletedEvent;
+                getTrackerQueryArrayCompletedEventHandler h1, h0 = this.getTrackerQueryArrayCompletedEvent;
                 do {
-                    previous = current;
+                    h1 = h0;
                     // A new list; readers of the old one are unaffected.
-                    getTrackerQueryArrayCompletedEventHandler combined = (getTrackerQueryArrayCompletedEventHandler)System.Delegate.Combine(previous, value);
+                    getTrackerQueryArrayCompletedEventHandler h2 = (getTrackerQueryArrayCompletedEventHandler)System.Delegate.Combine(h1, value);
                     // A mismatch returns the newer list to retry with.
-                    current = System.Threading.Interlocked.CompareExchange(ref this.getTrackerQueryArrayCompletedEvent, combined, previous);
-                } while (current != previous);
+                    h0 = System.Threading.Interlocked.CompareExchange(ref this.getTrackerQueryArrayCompletedEvent, h2, h1);
+                } while (h0 != h1);
             }
             remove {
-                getTrackerQueryArrayCompletedEventHandler previous, current = this.getTrackerQueryArrayCompletedEvent;
+                getTrackerQueryArrayCompletedEventHandler h1, h0 = this.getTrackerQueryArrayCompletedEvent;
                 do {
-                    previous = current;
+                    h1 = h0;
                     // Null when the last subscriber leaves.
-                    getTrackerQueryArrayCompletedEventHandler reduced = (getTrackerQueryArrayCompletedEventHandler)System.Delegate.Remove(previous, value);
-                    current = System.Threading.Interlocked.CompareExchange(ref this.getTrackerQueryArrayCompletedEvent, reduced, previous);
-                } while (current != previous);
+                    getTrackerQueryArrayCompletedEventHandler h2 = (getTrackerQueryArrayCompletedEventHandler)System.Delegate.Remove(h1, value);
+                    h0 = System.Threading.Interlocked.CompareExchange(ref this.getTrackerQueryArrayCompletedEvent, h2, h1);
+                } while (h0 != h1);
             }
         }
 
@@ -480,23 +480,23 @@ namespace com.renrofen.winclient.common.Services {
         /// </summary>
         public event getTrackerQueryCompletedEventHandler getTrackerQueryCompleted {
             add {
-                getTrackerQueryCompletedEventHandler previous, current = this.getTrackerQueryCompletedEvent;
+                getTrackerQueryCompletedEventHandler h1, h0 = this.getTrackerQueryCompletedEvent;
                 do {
-                    previous = current;
+                    h1 = h0;
                     // Duplicates are kept, each invoked.
-                    getTrackerQueryCompletedEventHandler combined = (getTrackerQueryCompletedEventHandler)System.Delegate.Combine(previous, value);
+                    getTrackerQueryCompletedEventHandler h2 = (getTrackerQueryCompletedEventHandler)System.Delegate.Combine(h1, value);
                     // Compare against the snapshot, retry on change.
-                    current = System.Threading.Interlocked.CompareExchange(ref this.getTrackerQueryCompletedEvent, combined, previous);
-                } while (current != previous);
+                    h0 = System.Threading.Interlocked.CompareExchange(ref this.getTrackerQueryCompletedEvent, h2, h1);
+                } while (h0 != h1);
             }
             remove {
-                getTrackerQueryCompletedEventHandler previous, current = this.getTrackerQueryCompletedEvent;
+                getTrackerQueryCompletedEventHandler h1, h0 = this.getTrackerQueryCompletedEvent;
                 do {
-                    previous = current;
+                    h1 = h0;
                     // Only the last matching occurrence is removed.
-                    getTrackerQueryCompletedEventHandler reduced = (getTrackerQueryCompletedEventHandler)System.Delegate.Remove(previous, value);
-                    current = System.Threading.Interlocked.CompareExchange(ref this.getTrackerQueryCompletedEvent, reduced, previous);
-                } while (current != previous);
+                    getTrackerQueryCompletedEventHandler h2 = (getTrackerQueryCompletedEventHandler)System.Delegate.Remove(h1, value);
+                    h0 = System.Threading.Interlocked.CompareExchange(ref this.getTrackerQueryCompletedEvent, h2, h1);
+                } while (h0 != h1);
             }
         }
 
@@ -505,23 +505,23 @@ namespace com.renrofen.winclient.common.Services {
         /// </summary>
         public event getTrackerItemsByQueryIdCompletedEventHandler getTrackerItemsByQueryIdCompleted {
             add {
-                getTrackerItemsByQueryIdCompletedEventHandler previous, current = this.getTrackerItemsByQueryIdCompletedEvent;
+                getTrackerItemsByQueryIdCompletedEventHandler h1, h0 = this.getTrackerItemsByQueryIdCompletedEvent;
                 do {
-                    previous = current;
+                    h1 = h0;
                     // The cast back from the base Delegate type.
-                    getTrackerItemsByQueryIdCompletedEventHandler combined = (getTrackerItemsByQueryIdCompletedEventHandler)System.Delegate.Combine(previous, value);
+                    getTrackerItemsByQueryIdCompletedEventHandler h2 = (getTrackerItemsByQueryIdCompletedEventHandler)System.Delegate.Combine(h1, value);
                     // Publish only if no other thread changed the field.
-                    current = System.Threading.Interlocked.CompareExchange(ref this.getTrackerItemsByQueryIdCompletedEvent, combined, previous);
-                } while (current != previous);
+                    h0 = System.Threading.Interlocked.CompareExchange(ref this.getTrackerItemsByQueryIdCompletedEvent, h2, h1);
+                } while (h0 != h1);
             }
             remove {
-                getTrackerItemsByQueryIdCompletedEventHandler previous, current = this.getTrackerItemsByQueryIdCompletedEvent;
+                getTrackerItemsByQueryIdCompletedEventHandler h1, h0 = this.getTrackerItemsByQueryIdCompletedEvent;
                 do {
-                    previous = current;
+                    h1 = h0;
                     // Removing an unknown handler does not throw.
-                    getTrackerItemsByQueryIdCompletedEventHandler reduced = (getTrackerItemsByQueryIdCompletedEventHandler)System.Delegate.Remove(previous, value);
-                    current = System.Threading.Interlocked.CompareExchange(ref this.getTrackerItemsByQueryIdCompletedEvent, reduced, previous);
-                } while (current != previous);
+                    getTrackerItemsByQueryIdCompletedEventHandler h2 = (getTrackerItemsByQueryIdCompletedEventHandler)System.Delegate.Remove(h1, value);
+                    h0 = System.Threading.Interlocked.CompareExchange(ref this.getTrackerItemsByQueryIdCompletedEvent, h2, h1);
+                } while (h0 != h1);
             }
         }
 
@@ -530,23 +530,23 @@ namespace com.renrofen.winclient.common.Services {
         /// </summary>
         public event getTrackerItemsFullByQueryIdCompletedEventHandler getTrackerItemsFullByQueryIdCompleted {
             add {
-                getTrackerItemsFullByQueryIdCompletedEventHandler previous, current = this.getTrackerItemsFullByQueryIdCompletedEvent;
+                getTrackerItemsFullByQueryIdCompletedEventHandler h1, h0 = this.getTrackerItemsFullByQueryIdCompletedEvent;
                 do {
-                    previous = current;
-                    // Builds the combined list without touching previous.
-                    getTrackerItemsFullByQueryIdCompletedEventHandler combined = (getTrackerItemsFullByQueryIdCompletedEventHandler)System.Delegate.Combine(previous, value);
+                    h1 = h0;
+                    // Builds the combined list without touching h1.
+                    getTrackerItemsFullByQueryIdCompletedEventHandler h2 = (getTrackerItemsFullByQueryIdCompletedEventHandler)System.Delegate.Combine(h1, value);
                     // Retry with the value CompareExchange returned.
-                    current = System.Threading.Interlocked.CompareExchange(ref this.getTrackerItemsFullByQueryIdCompletedEvent, combined, previous);
-                } while (current != previous);
+                    h0 = System.Threading.Interlocked.CompareExchange(ref this.getTrackerItemsFullByQueryIdCompletedEvent, h2, h1);
+                } while (h0 != h1);
             }
             remove {
-                getTrackerItemsFullByQueryIdCompletedEventHandler previous, current = this.getTrackerItemsFullByQueryIdCompletedEvent;
+                getTrackerItemsFullByQueryIdCompletedEventHandler h1, h0 = this.getTrackerItemsFullByQueryIdCompletedEvent;
                 do {
-                    previous = current;
+                    h1 = h0;
                     // May yield null.
-                    getTrackerItemsFullByQueryIdCompletedEventHandler reduced = (getTrackerItemsFullByQueryIdCompletedEventHandler)System.Delegate.Remove(previous, value);
-                    current = System.Threading.Interlocked.CompareExchange(ref this.getTrackerItemsFullByQueryIdCompletedEvent, reduced, previous);
-                } while (current != previous);
+                    getTrackerItemsFullByQueryIdCompletedEventHandler h2 = (getTrackerItemsFullByQueryIdCompletedEventHandler)System.Delegate.Remove(h1, value);
+                    h0 = System.Threading.Interlocked.CompareExchange(ref this.getTrackerItemsFullByQueryIdCompletedEvent, h2, h1);
+                } while (h0 != h1);
             }
         }
 
@@ -555,23 +555,23 @@ namespace com.renrofen.winclient.common.Services {
         /// </summary>
         public event deleteTrackerQueryCompletedEventHandler deleteTrackerQueryCompleted {
             add {
-                deleteTrackerQueryCompletedEventHandler previous, current = this.deleteTrackerQueryCompletedEvent;
+                deleteTrackerQueryCompletedEventHandler h1, h0 = this.deleteTrackerQueryCompletedEvent;
                 do {
-                    previous = current;
+                    h1 = h0;
                     // Adding null changes nothing.
-                    deleteTrackerQueryCompletedEventHandler combined = (deleteTrackerQueryCompletedEventHandler)System.Delegate.Combine(previous, value);
+                    deleteTrackerQueryCompletedEventHandler h2 = (deleteTrackerQueryCompletedEventHandler)System.Delegate.Combine(h1, value);
                     // Swap only over the unchanged snapshot.
-                    current = System.Threading.Interlocked.CompareExchange(ref this.deleteTrackerQueryCompletedEvent, combined, previous);
-                } while (current != previous);
+                    h0 = System.Threading.Interlocked.CompareExchange(ref this.deleteTrackerQueryCompletedEvent, h2, h1);
+                } while (h0 != h1);
             }
             remove {
-                deleteTrackerQueryCompletedEventHandler previous, current = this.deleteTrackerQueryCompletedEvent;
+                deleteTrackerQueryCompletedEventHandler h1, h0 = this.deleteTrackerQueryCompletedEvent;
                 do {
-                    previous = current;
+                    h1 = h0;
                     // One occurrence removed per call.
-                    deleteTrackerQueryCompletedEventHandler reduced = (deleteTrackerQueryCompletedEventHandler)System.Delegate.Remove(previous, value);
-                    current = System.Threading.Interlocked.CompareExchange(ref this.deleteTrackerQueryCompletedEvent, reduced, previous);
-                } while (current != previous);
+                    deleteTrackerQueryCompletedEventHandler h2 = (deleteTrackerQueryCompletedEventHandler)System.Delegate.Remove(h1, value);
+                    h0 = System.Threading.Interlocked.CompareExchange(ref this.deleteTrackerQueryCompletedEvent, h2, h1);
+                } while (h0 != h1);
             }
         }
 
@@ -580,23 +580,23 @@ namespace com.renrofen.winclient.common.Services {
         /// </summary>
         public event updateTrackerQueryCompletedEventHandler updateTrackerQueryCompleted {
             add {
-                updateTrackerQueryCompletedEventHandler previous, current = this.updateTrackerQueryCompletedEvent;
+                updateTrackerQueryCompletedEventHandler h1, h0 = this.updateTrackerQueryCompletedEvent;
                 do {
-                    previous = current;
+                    h1 = h0;
                     // A new delegate; the old list stays valid.
-                    updateTrackerQueryCompletedEventHandler combined = (updateTrackerQueryCompletedEventHandler)System.Delegate.Combine(previous, value);
+                    updateTrackerQueryCompletedEventHandler h2 = (updateTrackerQueryCompletedEventHandler)System.Delegate.Combine(h1, value);
                     // Retry on contention.
-                    current = System.Threading.Interlocked.CompareExchange(ref this.updateTrackerQueryCompletedEvent, combined, previous);
-                } while (current != previous);
+                    h0 = System.Threading.Interlocked.CompareExchange(ref this.updateTrackerQueryCompletedEvent, h2, h1);
+                } while (h0 != h1);
             }
             remove {
-                updateTrackerQueryCompletedEventHandler previous, current = this.updateTrackerQueryCompletedEvent;
+                updateTrackerQueryCompletedEventHandler h1, h0 = this.updateTrackerQueryCompletedEvent;
                 do {
-                    previous = current;
+                    h1 = h0;
                     // Null once empty.
-                    updateTrackerQueryCompletedEventHandler reduced = (updateTrackerQueryCompletedEventHandler)System.Delegate.Remove(previous, value);
-                    current = System.Threading.Interlocked.CompareExchange(ref this.updateTrackerQueryCompletedEvent, reduced, previous);
-                } while (current != previous);
+                    updateTrackerQueryCompletedEventHandler h2 = (updateTrackerQueryCompletedEventHandler)System.Delegate.Remove(h1, value);
+                    h0 = System.Threading.Interlocked.CompareExchange(ref this.updateTrackerQueryCompletedEvent, h2, h1);
+                } while (h0 != h1);
             }
         }
 
@@ -605,23 +605,23 @@ namespace com.renrofen.winclient.common.Services {
         /// </summary>
         public event addTrackerQueryCompletedEventHandler addTrackerQueryCompleted {
             add {
-                addTrackerQueryCompletedEventHandler previous, current = this.addTrackerQueryCompletedEvent;
+                addTrackerQueryCompletedEventHandler h1, h0 = this.addTrackerQueryCompletedEvent;
                 do {
-                    previous = current;
+                    h1 = h0;
                     // Duplicates run once per add.
-                    addTrackerQueryCompletedEventHandler combined = (addTrackerQueryCompletedEventHandler)System.Delegate.Combine(previous, value);
+                    addTrackerQueryCompletedEventHandler h2 = (addTrackerQueryCompletedEventHandler)System.Delegate.Combine(h1, value);
                     // Publish only if unchanged.
-                    current = System.Threading.Interlocked.CompareExchange(ref this.addTrackerQueryCompletedEvent, combined, previous);
-                } while (current != previous);
+                    h0 = System.Threading.Interlocked.CompareExchange(ref this.addTrackerQueryCompletedEvent, h2, h1);
+                } while (h0 != h1);
             }
             remove {
-                addTrackerQueryCompletedEventHandler previous, current = this.addTrackerQueryCompletedEvent;
+                addTrackerQueryCompletedEventHandler h1, h0 = this.addTrackerQueryCompletedEvent;
                 do {
-                    previous = current;
+                    h1 = h0;
                     // An absent handler is a no-op.
-                    addTrackerQueryCompletedEventHandler reduced = (addTrackerQueryCompletedEventHandler)System.Delegate.Remove(previous, value);
-                    current = System.Threading.Interlocked.CompareExchange(ref this.addTrackerQueryCompletedEvent, reduced, previous);
-                } while (current != previous);
+                    addTrackerQueryCompletedEventHandler h2 = (addTrackerQueryCompletedEventHandler)System.Delegate.Remove(h1, value);
+                    h0 = System.Threading.Interlocked.CompareExchange(ref this.addTrackerQueryCompletedEvent, h2, h1);
+                } while (h0 != h1);
             }
         }
 
@@ -630,23 +630,23 @@ namespace com.renrofen.winclient.common.Services {
         /// </summary>
         public event getTrackerQueryFieldsCompletedEventHandler getTrackerQueryFieldsCompleted {
             add {
-                getTrackerQueryFieldsCompletedEventHandler previous, current = this.getTrackerQueryFieldsCompletedEvent;
+                getTrackerQueryFieldsCompletedEventHandler h1, h0 = this.getTrackerQueryFieldsCompletedEvent;
                 do {
-                    previous = current;
+                    h1 = h0;
                     // The cast from the base Delegate type.
-                    getTrackerQueryFieldsCompletedEventHandler combined = (getTrackerQueryFieldsCompletedEventHandler)System.Delegate.Combine(previous, value);
+                    getTrackerQueryFieldsCompletedEventHandler h2 = (getTrackerQueryFieldsCompletedEventHandler)System.Delegate.Combine(h1, value);
                     // Retry with the newer list on mismatch.
-                    current = System.Threading.Interlocked.CompareExchange(ref this.getTrackerQueryFieldsCompletedEvent, combined, previous);
-                } while (current != previous);
+                    h0 = System.Threading.Interlocked.CompareExchange(ref this.getTrackerQueryFieldsCompletedEvent, h2, h1);
+                } while (h0 != h1);
             }
             remove {
-                getTrackerQueryFieldsCompletedEventHandler previous, current = this.getTrackerQueryFieldsCompletedEvent;
+                getTrackerQueryFieldsCompletedEventHandler h1, h0 = this.getTrackerQueryFieldsCompletedEvent;
                 do {
-                    previous = current;
+                    h1 = h0;
                     // The last occurrence goes first.
-                    getTrackerQueryFieldsCompletedEventHandler reduced = (getTrackerQueryFieldsCompletedEventHandler)System.Delegate.Remove(previous, value);
-                    current = System.Threading.Interlocked.CompareExchange(ref this.getTrackerQueryFieldsCompletedEvent, reduced, previous);
-                } while (current != previous);
+                    getTrackerQueryFieldsCompletedEventHandler h2 = (getTrackerQueryFieldsCompletedEventHandler)System.Delegate.Remove(h1, value);
+                    h0 = System.Threading.Interlocked.CompareExchange(ref this.getTrackerQueryFieldsCompletedEvent, h2, h1);
+                } while (h0 != h1);
             }
         }
 
@@ -655,23 +655,23 @@ namespace com.renrofen.winclient.common.Services {
         /// </summary>
         public event deleteTrackerQueryFieldCompletedEventHandler deleteTrackerQueryFieldCompleted {
             add {
-                deleteTrackerQueryFieldCompletedEventHandler previous, current = this.deleteTrackerQueryFieldCompletedEvent;
+                deleteTrackerQueryFieldCompletedEventHandler h1, h0 = this.deleteTrackerQueryFieldCompletedEvent;
                 do {
-                    previous = current;
-                    // previous is left intact for concurrent readers.
-                    deleteTrackerQueryFieldCompletedEventHandler combined = (deleteTrackerQueryFieldCompletedEventHandler)System.Delegate.Combine(previous, value);
+                    h1 = h0;
+                    // h1 is left intact for concurrent readers.
+                    deleteTrackerQueryFieldCompletedEventHandler h2 = (deleteTrackerQueryFieldCompletedEventHandler)System.Delegate.Combine(h1, value);
                     // The swap must see the snapshot still in place.
-                    current = System.Threading.Interlocked.CompareExchange(ref this.deleteTrackerQueryFieldCompletedEvent, combined, previous);
-                } while (current != previous);
+                    h0 = System.Threading.Interlocked.CompareExchange(ref this.deleteTrackerQueryFieldCompletedEvent, h2, h1);
+                } while (h0 != h1);
             }
             remove {
-                deleteTrackerQueryFieldCompletedEventHandler previous, current = this.deleteTrackerQueryFieldCompletedEvent;
+                deleteTrackerQueryFieldCompletedEventHandler h1, h0 = this.deleteTrackerQueryFieldCompletedEvent;
                 do {
-                    previous = current;
+                    h1 = h0;
                     // The field may become null when the last handler leaves.
-                    deleteTrackerQueryFieldCompletedEventHandler reduced = (deleteTrackerQueryFieldCompletedEventHandler)System.Delegate.Remove(previous, value);
-                    current = System.Threading.Interlocked.CompareExchange(ref this.deleteTrackerQueryFieldCompletedEvent, reduced, previous);
-                } while (current != previous);
+                    deleteTrackerQueryFieldCompletedEventHandler h2 = (deleteTrackerQueryFieldCompletedEventHandler)System.Delegate.Remove(h1, value);
+                    h0 = System.Threading.Interlocked.CompareExchange(ref this.deleteTrackerQueryFieldCompletedEvent, h2, h1);
+                } while (h0 != h1);
             }
         }
     }
